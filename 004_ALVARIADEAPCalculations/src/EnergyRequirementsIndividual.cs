@@ -1,4 +1,3 @@
-using ALVARIA.DEAP.Common;
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Linq;
 using System.Collections.Generic;
-using ALVARIA.DEAP.Calculations.Rules;
 
 
 namespace ALVARIA.DEAP.Calculations
@@ -229,8 +228,8 @@ namespace ALVARIA.DEAP.Calculations
 
             protected override void ExtractValuesFromXElement(XElement roofElement)
             {
-                insulationThicknessId = roofElement.Element(ns + "InsulationThicknessId").ParseXElementToInt();
-                roofTypeId = roofElement.Element(ns + "RoofTypeId").ParseXElementToInt();
+                insulationThicknessId = Utilities.ParseXElementToInt(roofElement.Element(ns + "InsulationThicknessId"));
+                roofTypeId = Utilities.ParseXElementToInt(roofElement.Element(ns + "RoofTypeId"));
 
                 // The base class reads the shared fields after the roof-specific ids.
                 base.ExtractValuesFromXElement(roofElement);
