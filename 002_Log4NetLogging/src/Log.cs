@@ -11,8 +11,8 @@ using log4net.Util;
 namespace Log4Net.Logging
 {
     /// <summary>
-    /// Static wrapper around the single log4net logger named "mainLogger"; the path and logger-name
-    /// properties are stored here but not read by any shown member.
+    /// Static wrapper around the single log4net logger named "mainLogger"; Initialize configures
+    /// log4net from the file named by PathToConfigurationFile.
     /// </summary>
     public static class Log
     {
@@ -27,6 +27,7 @@ namespace Log4Net.Logging
 
         public static void Initialize()
         {
+            XmlConfigurator.ConfigureAndWatch(new System.IO.FileInfo(_pathToConfigurationFile));
         }
 
         public static string PathToConfigurationFile

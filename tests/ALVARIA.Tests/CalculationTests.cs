@@ -1,0 +1,31 @@
+using System;
+using System.IO;
+using System.Xml;
+using ALVARIA.DEAP.Calculations;
+using Xunit;
+
+namespace ALVARIA.Tests
+{
+    public class CalculationTests
+    {
+        [Fact]
+        public void ProcessRatesTheSampleDwellingFromItsInput()
+        {
+            // The default constructor reads the lookup file from the working directory.
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Dwelling321.xml"));
+            var calculator = new Calculator();
+
+            CalculationResult small = calculator.Process(doc);
+            doc.DocumentElement["DimensionDetails"]["FirstFloorArea"].InnerText = "70";
+            CalculationResult large = calculator.Process(doc);
+
+            Assert.True(small != null, calculator.Logs);
+            Assert.Equal(100m, small.DimensionsResult.TotalFloorArea);
+            Assert.Equal(120m, large.DimensionsResult.TotalFloorArea);
+            Assert.InRange(small.BERValue, 50m, 300m);
+            Assert.NotEqual(small.BERValue, large.BERValue);
+        }
+    }
+}
