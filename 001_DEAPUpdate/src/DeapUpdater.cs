@@ -140,7 +140,8 @@ namespace DEAPUpdate
 		public static bool PerformDictCeDatabaseReplacement(string strDeapInstallationDirectory)
 		{
 			// Overwrites any existing DICT file; copy failures throw rather than returning false.
-			File.Copy(strDeapInstallationDirectory + @"\DB\DICT.sdf", DictDatabasePath, true);
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DictDatabasePath)));
+			File.Copy(Path.Combine(strDeapInstallationDirectory, "DB", "DICT.sdf"), DictDatabasePath, true);
 			return true;
 		}
     }
