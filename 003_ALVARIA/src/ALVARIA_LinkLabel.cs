@@ -1,7 +1,7 @@
 namespace ALVARIA
 {
     using System.Windows.Forms;
-    using ALVARIA.DataDictionary;
+    using DataDictionary;
 
     public class ALVARIA_LinkLabel : LinkLabel, ISEIControl
     {
@@ -35,7 +35,7 @@ namespace ALVARIA
         // Methods
         public void DoDataDictionary()
         {
-            ALVARIA.DataDictionary.DataDictionary.SetControlText(this);
+            DataDictionary.SetControlText(this);
         }
 
         protected override void Dispose(bool disposing)

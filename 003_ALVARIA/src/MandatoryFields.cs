@@ -121,11 +121,11 @@ namespace ALVARIA
                     // is empty, and the textbox is allowed to be populated (AllowEmpty = false)
                     // then highlight the field, otherwise set its background colour to white.
 
-                    if (entry.GetType() == typeof(ALVARIA.ALVARIA_Controls.ALVARIA_TextBox))
+                    if (entry.GetType() == typeof(ALVARIA.ALVARIA_TextBox))
                     {
                         if (((ALVARIA_TextBox)entry).AllowEmpty == false)
                         {
-                            ((ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)entry).BackColor = MandatoryFieldColour;
+                            ((ALVARIA.ALVARIA_TextBox)entry).BackColor = MandatoryFieldColour;
                         }
                     }
 
@@ -133,11 +133,11 @@ namespace ALVARIA
                     // empty, and the combobox is allowed to be populated (AllowEmpty = false)
                     // then highlight the field, otherwise set its background colour to white.
 
-                    else if (entry.GetType() == typeof(ALVARIA.ALVARIA_Controls.ALVARIA_ComboBox) || entry.GetType().IsSubclassOf(typeof(ALVARIA.ALVARIA_Controls.ALVARIA_ComboBox)))
+                    else if (entry.GetType() == typeof(ALVARIA.ALVARIA_ComboBox) || entry.GetType().IsSubclassOf(typeof(ALVARIA.ALVARIA_ComboBox)))
                     {
                         if (((ALVARIA_ComboBox)entry).AllowEmpty == false)
                         {
-                            ((ALVARIA.ALVARIA_Controls.ALVARIA_ComboBox)entry).BackColor = MandatoryFieldColour;
+                            ((ALVARIA.ALVARIA_ComboBox)entry).BackColor = MandatoryFieldColour;
                         }
                     }
                 }
@@ -169,64 +169,64 @@ namespace ALVARIA
             ALVARIA.UserControls.ucEnergyRequirements myUcEnergyReqs = (ALVARIA.UserControls.ucEnergyRequirements)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucEnergyRequirements);
 
             // Controls
-            ALVARIA_ComboBox cboSpaceHeatingType = (ALVARIA.ALVARIA_Controls.ALVARIA_ComboBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "cbo6SpaceHeatingType");
+            ALVARIA_ComboBox cboSpaceHeatingType = (ALVARIA.ALVARIA_ComboBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "cbo6SpaceHeatingType");
 
             // Energy produced 1, 2 AND 3
-            ALVARIA_TextBox txtBox1EnerProdComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdComment");
-            ALVARIA_TextBox txtBox1EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy");
-            ALVARIA_TextBox txtBox1EnerProdConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdConvFactor");
-            ALVARIA_TextBox txtBox1EnerProdCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdCO2Factor");
-            ALVARIA_TextBox txtBox2EnerProdComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdComment2");
-            ALVARIA_TextBox txtBox2EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy2");
-            ALVARIA_TextBox txtBox2EnerProdConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdConvFactor2");
-            ALVARIA_TextBox txtBox2EnerProdCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdCO2Factor2");
-            ALVARIA_TextBox txtBox3EnerProdComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdComment3");
-            ALVARIA_TextBox txtBox3EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy3");
-            ALVARIA_TextBox txtBox3EnerProdConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdConvFactor3");
-            ALVARIA_TextBox txtBox3EnerProdCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdCO2Factor3");
+            ALVARIA_TextBox txtBox1EnerProdComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdComment");
+            ALVARIA_TextBox txtBox1EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy");
+            ALVARIA_TextBox txtBox1EnerProdConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdConvFactor");
+            ALVARIA_TextBox txtBox1EnerProdCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterProdCO2Factor");
+            ALVARIA_TextBox txtBox2EnerProdComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdComment2");
+            ALVARIA_TextBox txtBox2EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy2");
+            ALVARIA_TextBox txtBox2EnerProdConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdConvFactor2");
+            ALVARIA_TextBox txtBox2EnerProdCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdCO2Factor2");
+            ALVARIA_TextBox txtBox3EnerProdComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdComment3");
+            ALVARIA_TextBox txtBox3EnerProdDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerProdDeliveredEnergy3");
+            ALVARIA_TextBox txtBox3EnerProdConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdConvFactor3");
+            ALVARIA_TextBox txtBox3EnerProdCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyProdCO2Factor3");
 
             // Energy consumed 1, 2 AND 3
-            ALVARIA_TextBox txtBox1EnerConsComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsComment");
-            ALVARIA_TextBox txtBox1EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy");
-            ALVARIA_TextBox txtBox1EnerConsConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsConvFactor");
-            ALVARIA_TextBox txtBox1EnerConsCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsCO2Factor");
-            ALVARIA_TextBox txtBox2EnerConsComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsComment2");
-            ALVARIA_TextBox txtBox2EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy2");
-            ALVARIA_TextBox txtBox2EnerConsConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsConvFactor2");
-            ALVARIA_TextBox txtBox2EnerConsCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsCO2Factor2");
-            ALVARIA_TextBox txtBox3EnerConsComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsComment3");
-            ALVARIA_TextBox txtBox3EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy3");
-            ALVARIA_TextBox txtBox3EnerConsConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsConvFactor3");
-            ALVARIA_TextBox txtBox3EnerConsCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsCO2Factor3");
+            ALVARIA_TextBox txtBox1EnerConsComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsComment");
+            ALVARIA_TextBox txtBox1EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy");
+            ALVARIA_TextBox txtBox1EnerConsConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsConvFactor");
+            ALVARIA_TextBox txtBox1EnerConsCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnterConsCO2Factor");
+            ALVARIA_TextBox txtBox2EnerConsComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsComment2");
+            ALVARIA_TextBox txtBox2EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy2");
+            ALVARIA_TextBox txtBox2EnerConsConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsConvFactor2");
+            ALVARIA_TextBox txtBox2EnerConsCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsCO2Factor2");
+            ALVARIA_TextBox txtBox3EnerConsComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsComment3");
+            ALVARIA_TextBox txtBox3EnerConsDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnerConsDeliveredEnergy3");
+            ALVARIA_TextBox txtBox3EnerConsConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsConvFactor3");
+            ALVARIA_TextBox txtBox3EnerConsCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt6EnergyConsCO2Factor3");
 
             // Section 11 energy produced 1, 2 AND 3
-            ALVARIA_TextBox txtBox1EnerProdCompareComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdComment");
-            ALVARIA_TextBox txtBox1EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy");
-            ALVARIA_TextBox txtBox1EnerProdCompareConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdConvFactor");
-            ALVARIA_TextBox txtBox1EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdCO2Factor");
-            ALVARIA_TextBox txtBox2EnerProdCompareComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdComment2");
-            ALVARIA_TextBox txtBox2EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy2");
-            ALVARIA_TextBox txtBox2EnerProdCompareConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdConvFactor2");
-            ALVARIA_TextBox txtBox2EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdCO2Factor2");
-            ALVARIA_TextBox txtBox3EnerProdCompareComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdComment3");
-            ALVARIA_TextBox txtBox3EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy3");
-            ALVARIA_TextBox txtBox3EnerProdCompareConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdConvFactor3");
-            ALVARIA_TextBox txtBox3EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdCO2Factor3");
+            ALVARIA_TextBox txtBox1EnerProdCompareComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdComment");
+            ALVARIA_TextBox txtBox1EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy");
+            ALVARIA_TextBox txtBox1EnerProdCompareConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdConvFactor");
+            ALVARIA_TextBox txtBox1EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterProdCO2Factor");
+            ALVARIA_TextBox txtBox2EnerProdCompareComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdComment2");
+            ALVARIA_TextBox txtBox2EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy2");
+            ALVARIA_TextBox txtBox2EnerProdCompareConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdConvFactor2");
+            ALVARIA_TextBox txtBox2EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdCO2Factor2");
+            ALVARIA_TextBox txtBox3EnerProdCompareComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdComment3");
+            ALVARIA_TextBox txtBox3EnerProdCompareDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdDeliveredEnergy3");
+            ALVARIA_TextBox txtBox3EnerProdCompareConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdConvFactor3");
+            ALVARIA_TextBox txtBox3EnerProdCompareCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerProdCO2Factor3");
 
 
             // Section 11 energy consumed 1, 2 AND 3
-            ALVARIA_TextBox txtBox1EnerConsAppComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsComment");
-            ALVARIA_TextBox txtBox1EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy");
-            ALVARIA_TextBox txtBox1EnerConsAppConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsConvFactor");
-            ALVARIA_TextBox txtBox1EnerConsAppCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsCO2Factor");
-            ALVARIA_TextBox txtBox2EnerConsAppComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsComment2");
-            ALVARIA_TextBox txtBox2EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy2");
-            ALVARIA_TextBox txtBox2EnerConsAppConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsConvFactor2");
-            ALVARIA_TextBox txtBox2EnerConsAppCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsCO2Factor2");
-            ALVARIA_TextBox txtBox3EnerConsAppComment = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsComment3");
-            ALVARIA_TextBox txtBox3EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy3");
-            ALVARIA_TextBox txtBox3EnerConsAppConvFactor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsConvFactor3");
-            ALVARIA_TextBox txtBox3EnerConsAppCO2Factor = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsCO2Factor3");
+            ALVARIA_TextBox txtBox1EnerConsAppComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsComment");
+            ALVARIA_TextBox txtBox1EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy");
+            ALVARIA_TextBox txtBox1EnerConsAppConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsConvFactor");
+            ALVARIA_TextBox txtBox1EnerConsAppCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnterConsCO2Factor");
+            ALVARIA_TextBox txtBox2EnerConsAppComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsComment2");
+            ALVARIA_TextBox txtBox2EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy2");
+            ALVARIA_TextBox txtBox2EnerConsAppConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsConvFactor2");
+            ALVARIA_TextBox txtBox2EnerConsAppCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsCO2Factor2");
+            ALVARIA_TextBox txtBox3EnerConsAppComment = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsComment3");
+            ALVARIA_TextBox txtBox3EnerConsAppDeliveredEnergy = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsDeliveredEnergy3");
+            ALVARIA_TextBox txtBox3EnerConsAppConvFactor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsConvFactor3");
+            ALVARIA_TextBox txtBox3EnerConsAppCO2Factor = (ALVARIA.ALVARIA_TextBox)Utilities.Utilities.getControl(myUcEnergyReqs, "ucEnergyRequirements", "txt11EnerConsCO2Factor3");
 
             // Annual Delivered Energy - energy produced
             if (txtBox1EnerProdDeliveredEnergy.Text.Trim() != string.Empty && txtBox1EnerProdDeliveredEnergy.IsValid)
@@ -462,7 +462,7 @@ namespace ALVARIA
             ALVARIA_TextBox txtGridRef = (ALVARIA_TextBox)Utilities.Utilities.getControl(ucStrt, "ucStart", "txt1GridRef");
             ComboBox cbo1RatingSubmittedToNas = (ComboBox)Utilities.Utilities.getControl(ucStrt, "ucStart", "cbo1RatingSubmittedToNas");
             ALVARIA_TextBox txt1BERnumber = (ALVARIA_TextBox)Utilities.Utilities.getControl(ucStrt, "ucStart", "txt1BERnumber");
-            ALVARIA_ComboBox cbo1IsExtension = (ALVARIA.ALVARIA_Controls.ALVARIA_ComboBox)Utilities.Utilities.getControl(ucStrt, "ucStart", "cbo1IsExtension");
+            ALVARIA_ComboBox cbo1IsExtension = (ALVARIA.ALVARIA_ComboBox)Utilities.Utilities.getControl(ucStrt, "ucStart", "cbo1IsExtension");
 
             // For rating type "E", an extension answer must be chosen. An index of 0 or -1, where
             // -1 means nothing is selected, fails the check. SelectedValue must not be null here,
@@ -1251,10 +1251,10 @@ namespace ALVARIA
 
                     // If the entry is a textbox that is not allowed to be empty (AllowEmpty = false)
                     // then it must be valid and populated, unless it is read only or an ignored hidden field.
-                    if (entry.GetType() == typeof(ALVARIA.ALVARIA_Controls.ALVARIA_TextBox))
+                    if (entry.GetType() == typeof(ALVARIA.ALVARIA_TextBox))
                     {
-                        ALVARIA.ALVARIA_Controls.ALVARIA_TextBox myTextBox;
-                        myTextBox = (ALVARIA.ALVARIA_Controls.ALVARIA_TextBox)entry;
+                        ALVARIA.ALVARIA_TextBox myTextBox;
+                        myTextBox = (ALVARIA.ALVARIA_TextBox)entry;
                         if (myTextBox.AllowEmpty == false)
                         {
                             // Operator precedence groups this as (IsValid & non-empty) | ReadOnly

@@ -10,15 +10,12 @@ using System.Windows.Forms;
 using System.Xml;
 using ALVARIA.DataSynchronization;
 using ALVARIA.DeapUpload;
-using ALVARIA.DEAPWebAddin;
-using ALVARIA.OleUtilities;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_DetailedReportTableAdapters;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_Controls;
 using ALVARIA.UserControls;
 using ALVARIA.Utilities;
-using ALVARIA.Xml;
 
 namespace ALVARIA
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
-using ALVARIA.Resources;
 using ALVARIA.DEAPIntegration;
 
 namespace ALVARIA

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ALVARIA.Calculations;
 using ALVARIA.ALVARIA_Controls;
 using ALVARIA.Utilities;
-using ALVARIA.Lookups;
 
 namespace ALVARIA
 {

@@ -15,9 +15,9 @@ namespace ALVARIA.ALVARIA_Controls
    /// <summary>
    /// Represents a date time picker control.
    /// Usage Notes:
-   /// MinValue and MaxValue are not required.  Do not set them as ''; even though they are 
-   /// defined as type string, they are treated as datetime.  If setting them as strings they 
-   /// need to be valid datetimes.  If they are not being set, don't assign them a value within the control.
+   /// MinValue and MaxValue are not required.  Even though they are defined as type string, 
+   /// they are treated as datetime.  Null, '' or a string that is not a valid datetime 
+   /// leaves the picker's own limit.
    /// </summary>
    public class ALVARIA_DateTimePicker : DateTimePicker, ISEIinputControl, ISEIControl
    {
@@ -153,10 +153,11 @@ namespace ALVARIA.ALVARIA_Controls
           set 
           {
              _MinValue = value;
-             DateTime dt = DateTime.MinValue;
-             if (value != null)
+             // Mono's picker rejects DateTime.MinValue, so its own limit stands in.
+             DateTime dt;
+             if (value == null || !DateTime.TryParse(value, out dt))
              {
-                DateTime.TryParse(value, out dt);
+                dt = DateTimePicker.MinimumDateTime;
              }
              MinDate = dt;
           }
@@ -171,10 +172,11 @@ namespace ALVARIA.ALVARIA_Controls
           set 
           {
              _MaxValue = value;
-             DateTime dt = DateTime.MaxValue;
-             if (value != null)
+             // Mono's picker rejects DateTime.MaxValue, so its own limit stands in.
+             DateTime dt;
+             if (value == null || !DateTime.TryParse(value, out dt))
              {
-                DateTime.TryParse(value, out dt);
+                dt = DateTimePicker.MaximumDateTime;
              }
              MaxDate = dt;
           }

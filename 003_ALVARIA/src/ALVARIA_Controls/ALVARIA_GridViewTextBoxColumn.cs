@@ -134,7 +134,7 @@ namespace ALVARIA.ALVARIA_Controls
         // Methods
         public void DoDataDictionary()
         {
-           ALVARIA.DataDictionary.DataDictionary.SetControlDefaults(this);
+           DataDictionary.SetControlDefaults(this);
            this.ToolTipText = ToolTip;
         }
 

@@ -4,16 +4,8 @@ namespace ALVARIA.ALVARIA_DataSets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ALVARIA_Results")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ALVARIA_Results : global::System.Data.DataSet {
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RPartLResultsDataTable : global::System.Data.TypedTableBase<RPartLResultsRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

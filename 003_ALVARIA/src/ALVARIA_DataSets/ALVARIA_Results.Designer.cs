@@ -9,7 +9,6 @@ namespace ALVARIA.ALVARIA_DataSets {
     [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     [global::System.Xml.Serialization.XmlRootAttribute("ALVARIA_Results")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ALVARIA_Results : global::System.Data.DataSet {
@@ -327,7 +326,6 @@ namespace ALVARIA.ALVARIA_DataSets {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class RWindowOrientationsDataTable : global::System.Data.TypedTableBase<RWindowOrientationsRow> {
             
             private global::System.Data.DataColumn columnResultID;

@@ -156,6 +156,10 @@ namespace ALVARIA.DeapDownload {
   
   /// <remarks/>
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.21006.1")]
+  public delegate void DownloadXMLCompletedEventHandler(object sender, DownloadXMLCompletedEventArgs e);
+  
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.21006.1")]
   [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.ComponentModel.DesignerCategoryAttribute("code")]
   public class DownloadXMLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -181,6 +181,10 @@ namespace ALVARIA.DeapUpload {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.21006.1")]
+    public delegate void RatingUploadCompletedEventHandler(object sender, RatingUploadCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.21006.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class RatingUploadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using ALVARIA.Calculations;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_ReportingTableAdapters;
 using ALVARIA.Utilities;
 using System.Data.SqlServerCe;

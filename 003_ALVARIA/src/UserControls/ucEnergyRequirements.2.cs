@@ -5,9 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_Controls;
-using ALVARIA.ALVARIA_ControlsMetadata;
-using ALVARIA.BusinessLogic;
-using Logging;
 using LorleVex;
 
 namespace ALVARIA.UserControls

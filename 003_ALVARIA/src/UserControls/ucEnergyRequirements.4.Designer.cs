@@ -2,10 +2,6 @@ namespace ALVARIA.UserControls
 {
     public partial class ucEnergyRequirements : ALVARIAControl
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Component Designer generated code
 

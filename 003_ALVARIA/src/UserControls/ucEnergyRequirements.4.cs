@@ -1,8 +1,8 @@
+using ALVARIA.Utilities;
 namespace ALVARIA.UserControls
 {
     using ALVARIA.ALVARIA_Controls;
     using ALVARIA.ALVARIA_DataSets;
-    using ALVARIA.Utilities;
     using System;
     using System.Collections.Generic;
     using System.Data;

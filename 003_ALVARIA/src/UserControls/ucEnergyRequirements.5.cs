@@ -9,7 +9,7 @@ namespace ALVARIA.UserControls
 {
     using Utilities = ALVARIA.Utilities.Utilities;
 
-    public partial class ucEnergyRequirements : ALVARIA.UserControls.ALVARIAControl
+    public partial class ucEnergyRequirements : ALVARIAControl
     {
         /// <summary>
         /// Copies every field on this control into the individual-system row and the group-heating

@@ -3,7 +3,6 @@
 using Microsoft.Reporting.WinForms;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.Utilities;
-using ALVARIA.Validation;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -61,9 +60,9 @@ namespace ALVARIA.UserControls
             isPopulating = true;
             // The tables must be filled before the FindByResultID lookups below, because those
             // only search rows already loaded into the dataset.
-            rIndividualEnergyReqsTableAdapter.FillByResultID(this.frmMain.ALVARIAResultSet.RIndividualEnergyReqs, Utilities.Utilities.ResultID);
-            rGroupEnergyReqsTableAdapter.FillBy(this.frmMain.ALVARIAResultSet.RGroupEnergyReqs,Utilities.Utilities.ResultID);
-            rResultsTableAdapter1.FillBy(this.frmMain.ALVARIAResultSet.RResults, Utilities.Utilities.ResultID);
+            rIndividualEnergyReqsTableAdapter.FillByResultID(frmMain.ALVARIAResultSet.RIndividualEnergyReqs, Utilities.Utilities.ResultID);
+            rGroupEnergyReqsTableAdapter.FillBy(frmMain.ALVARIAResultSet.RGroupEnergyReqs,Utilities.Utilities.ResultID);
+            rResultsTableAdapter1.FillBy(frmMain.ALVARIAResultSet.RResults, Utilities.Utilities.ResultID);
 
             // FindByResultID returns null when no row has this ResultID. The first member access
             // on a null row then throws, and the empty catch below swallows it, leaving the rest

@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using ALVARIA.Utilities;
-using ALVARIA.ForLoops;
 using System.Drawing.Drawing2D;
-using SystemHelper;
 
 namespace ALVARIA.UserControls
 {

@@ -26,72 +26,23 @@ namespace ALVARIA.UserControls
 
         #region Section 6 Variables
 
-        ALVARIA_TextBox txt6EffSecSystem, txt6SecondaryFraction, txt6EffAdjFactorHeat, txt6ModelName, txt6ManuName,
-            txt6EffMainHeating;
-        ALVARIA_Label lbl6SpaceHeatingType;
-        ALVARIA_ComboBox cbo6SpaceHeatingType;
-        ALVARIA_TextBox txt6EffAdjFactorWater, txt6EffMainWaterHeater,  txt6EnterConsComment,  txt6EnterProdComment,
-         txt6EnterConsCO2Factor, txt6EnterProdCO2Factor;
-        ALVARIA_TextBox txt6EnterConsConvFactor, txt6EnterProdConvFactor;
-        ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp6Calculation;
-        ALVARIA_ComboBox cbo6WHNeed, cbo6SHNeed;
-        ALVARIA_TextBox txt6EnerConsDeliveredEnergy, txt6EnerProdDeliveredEnergy, txt6EnerConsDeliveredEnergy3, txt6EnerProdDeliveredEnergy3, 
-            txt6EnergyConsComment3, txt6EnergyProdComment3, txt6EnergyConsCO2Factor3, txt6EnergyProdCO2Factor3;
-        ALVARIA_TextBox txt6EnergyConsConvFactor3, txt6EnergyProdConvFactor3, txt6EnerConsDeliveredEnergy2, txt6EnerProdDeliveredEnergy2,
-            txt6EnergyConsComment2, txt6EnergyProdComment2, txt6EnergyConsCO2Factor2, txt6EnergyProdCO2Factor2, 
-            txt6EnergyConsConvFactor2, txt6EnergyProdConvFactor2, txt6PartLContribution3;
-        ALVARIA_EnabledListComboBox cbo6Type3, cbo6Type2, cbo6Type1;
-        ALVARIA_TextBox txt6PartLContribution2, txt6PartLContribution1;
-        ALVARIA_TextBox  txt6MainWHModelName, txt6MainWHName;
-        ALVARIA_EnabledListComboBox cbo6HeatSystemFuelMainHeat, cbo6HeatSystemFuelSecWater, cbo6HeatSystemFuelMainWater, cbo6HeatSystemFuelSecHeat;
-        ALVARIA_TextBox txt6SecondaryModelName, txt6SecondaryManuName;
 
         #endregion
 
         #region Section 11 Variables
 
-        ALVARIA_TextBox txt12SolarSpaceHeatingSysHeatPercentage;
-        ALVARIA_ComboBox cbo11ChargingBasis;
 
         //Group Space Heating
-        ALVARIA_TextBox txt11PercentageOfHeat3, txt11CHPUnitFraction, txt11DistLossFactor, txt11PercentageOfHeat2, txt11PercentageOfHeat, txt11EffSupplSystem,
-            txt11HeatFractionSuppl;
 
         #region Boiler and CHP Controls
 
         //User Input comboboxes
-        ALVARIA_TextBox txt11BoilersSystemEfficiency;
-        ALVARIA_EnabledListComboBox cbo11FuelType3;
-        ALVARIA_EnabledListComboBox cbo11FuelType2;
-        ALVARIA_EnabledListComboBox cbo11FuelType;
-        ALVARIA_TextBox txt11BoilersSystemEfficiency2, txt11BoilersSystemEfficiency3;
-        ALVARIA_ComboBox cbo11SystemType;
-        ALVARIA_EnabledListComboBox cbo11CHPFuelType;
 
         #endregion
 
-        ALVARIA_TextBox txt11CHPHeatEff, txt11CHPElecEff;
-        ALVARIA_TextBox txt11EnerConsDeliveredEnergy3, txt11EnerProdDeliveredEnergy3, txt11EnerConsCO2Factor3, txt11EnerProdCO2Factor3;
-        ALVARIA_TextBox txt11EnerConsConvFactor3, txt11EnerProdConvFactor3, txt11EnerConsComment3, txt11EnerProdComment3, txt11PartLContribution3;
-        ALVARIA_EnabledListComboBox cbo11Type3;
-        ALVARIA_TextBox txt11EnerConsDeliveredEnergy2, txt11EnerProdDeliveredEnergy2, txt11EnerConsCO2Factor2, txt11EnerProdCO2Factor2;
-        ALVARIA_TextBox txt11EnerConsConvFactor2, txt11EnerProdConvFactor2, txt11EnerConsComment2, txt11EnerProdComment2, txt11PartLContribution2;
-        ALVARIA_EnabledListComboBox cbo11Type2;
-        ALVARIA_TextBox txt11PartLContribution1;
-        ALVARIA_EnabledListComboBox cbo11Type1;
-        ALVARIA_TextBox txt11EnerConsDeliveredEnergy, txt11EnerProdDeliveredEnergy, txt11EnterConsComment,
-            txt11EnterProdComment, txt11EnterConsCO2Factor, txt11EnterProdCO2Factor;
-        ALVARIA_TextBox txt11EnterConsConvFactor, txt11EnterProdConvFactor;
-        ALVARIA_ComboBox cbo11WHNeed, cbo11SHNeed;
-        ALVARIA_EnabledListComboBox cbo11HeatSystemFuelSecHeat;
-        ALVARIA_TextBox txt6FractOfMainSpace;
         #endregion
         #region "Common to Sec 6 & Sec 11"
 
-        ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp6CHPData;
-        ALVARIA_TextBox txt6CHPDataHeatEff;
-        ALVARIA_ComboBox cboCHPDataFuelType;
-        ALVARIA_TextBox txt6CHPDataElectEff;
 
         #endregion
 

@@ -419,9 +419,8 @@ namespace ALVARIA.UserControls
         /// target instance reachable after the control is disposed. Assigning it from one instance
         /// replaces the value every other instance sees.
         /// </summary>
-        private static EventHandler cachedEventHandler;
+        private static EventHandler oo;
         private bool isPopulating;
-        private int gap;
 
         /// <summary>
         /// Standard Windows Forms dispose pattern. The designer container is released only on an

@@ -6,11 +6,10 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.Linq;
 using System.Windows.Forms;
-using ALVARIA.BusinessLogic.HomeData;
 using ALVARIA.DEAP.Calculations;
 using ALVARIA.ALVARIA_DataSets;
-using ALVARIA.ALVARIA_Lookup;
 using ALVARIA.Utilities;
+using ALVARIA_ResultsTableAdapters = ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters;
 
 namespace ALVARIA.UserControls
 {
@@ -405,6 +404,16 @@ namespace ALVARIA.UserControls
             {
                 alvariaResults.RHeatLoss.AddRHeatLossRow(dr);
             }
+        }
+
+        public override bool SaveData(SqlCeTransaction oTran)
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void setScreenDefaults()
+        {
+            throw new NotImplementedException();
         }
 
         public override void Populate()

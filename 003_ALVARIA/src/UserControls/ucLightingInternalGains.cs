@@ -6,7 +6,6 @@ using System.Data.SqlServerCe;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters;
 using ALVARIA.DEAP.Calculations;
-using ALVARIA.DEAP.Calculations.ALVARIAData.Interface;
 using ALVARIA.Utilities;
 
 namespace ALVARIA.UserControls {
@@ -175,7 +174,7 @@ namespace ALVARIA.UserControls {
             IsLoading = false;
         }
 
-        public override void PopulateFromXML(System.Collections.Generic.List<DataAccess.FieldData> ScreenData)
+        public override void PopulateFromXML(System.Collections.Generic.List<FieldData> ScreenData)
         {
             IsLoading = true;
             InitValues();

@@ -215,6 +215,34 @@ namespace ALVARIA.UserControls
             grp4ConformityResults2006.Visible = true;
         }
 
+        #region IBuildingElementsPartL Members
+        public override bool SaveData(SqlCeTransaction oTran)
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void Populate()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override bool RefreshCalculation()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void setScreenDefaults()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void PopulateFromXML(List<FieldData> ScreenData)
+        {
+            throw new NotImplementedException();
+        }
+
+        #endregion
+
         #region Component Designer generated code
 
        /// <summary> 
@@ -239,47 +267,47 @@ namespace ALVARIA.UserControls
         protected override void InitializeComponent()
         {
             this.grp4DetailedConformity2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
-            this.lnk4ShowLessDetail2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel();
+            this.lnk4ShowLessDetail2006 = new ALVARIA.ALVARIA_LinkLabel();
             this.grp4ConformityOverall = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
-            this.lbl4Uavg = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4Um = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt4MaxUvalReq = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl4Uavg = new ALVARIA.ALVARIA_Label();
+            this.lbl4Um = new ALVARIA.ALVARIA_Label();
+            this.txt4MaxUvalReq = new ALVARIA.ALVARIA_TextBox();
             this.ucComplyAvgUval = new ALVARIA.UserControls.ucComply();
             this.ucComplyOverWalls = new ALVARIA.UserControls.ucComply();
             this.ucComplyOverFloors = new ALVARIA.UserControls.ucComply();
             this.ucComplyOverRoof = new ALVARIA.UserControls.ucComply();
-            this.lbl4MaxElementalVals1 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4AvgUvalReq = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4OverFloorsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4OverWallsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4OverRoofMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt4OverRoofMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4AvgUvalReq = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4OverWallsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4OverFloorsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl4MaxElementalVals1 = new ALVARIA.ALVARIA_Label();
+            this.lbl4AvgUvalReq = new ALVARIA.ALVARIA_Label();
+            this.lbl4OverFloorsMaxVal = new ALVARIA.ALVARIA_Label();
+            this.lbl4OverWallsMaxVal = new ALVARIA.ALVARIA_Label();
+            this.lbl4OverRoofMaxVal = new ALVARIA.ALVARIA_Label();
+            this.txt4OverRoofMaxVal = new ALVARIA.ALVARIA_TextBox();
+            this.txt4AvgUvalReq = new ALVARIA.ALVARIA_TextBox();
+            this.txt4OverWallsMaxVal = new ALVARIA.ALVARIA_TextBox();
+            this.txt4OverFloorsMaxVal = new ALVARIA.ALVARIA_TextBox();
             this.grp4ConformityElemental = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
-            this.lbl4ElemRoofDesc = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.lbl4ElemRoofDesc = new ALVARIA.ALVARIA_Label();
             this.ucComplyEleOpening = new ALVARIA.UserControls.ucComply();
             this.ucComplyElemWalls = new ALVARIA.UserControls.ucComply();
             this.ucComplyElemFloor = new ALVARIA.UserControls.ucComply();
             this.ucComplyElemRoof = new ALVARIA.UserControls.ucComply();
-            this.lbl4MaxElementalVals2 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4AvgUValOpenings = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4PercentOpenAreas = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4ElemFloorsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4ElemWallsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl4ElemRoofMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt4PercentOpenAreas = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4ElemRoofMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4ElemWallsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4ElemFloorsMaxVal = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt4AvgUValOpenings = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl4MaxElementalVals2 = new ALVARIA.ALVARIA_Label();
+            this.lbl4AvgUValOpenings = new ALVARIA.ALVARIA_Label();
+            this.lbl4PercentOpenAreas = new ALVARIA.ALVARIA_Label();
+            this.lbl4ElemFloorsMaxVal = new ALVARIA.ALVARIA_Label();
+            this.lbl4ElemWallsMaxVal = new ALVARIA.ALVARIA_Label();
+            this.lbl4ElemRoofMaxVal = new ALVARIA.ALVARIA_Label();
+            this.txt4PercentOpenAreas = new ALVARIA.ALVARIA_TextBox();
+            this.txt4ElemRoofMaxVal = new ALVARIA.ALVARIA_TextBox();
+            this.txt4ElemWallsMaxVal = new ALVARIA.ALVARIA_TextBox();
+            this.txt4ElemFloorsMaxVal = new ALVARIA.ALVARIA_TextBox();
+            this.txt4AvgUValOpenings = new ALVARIA.ALVARIA_TextBox();
             this.grp4ConformityResults2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
             this.ucComplyElement2006 = new ALVARIA.UserControls.ucComply();
             this.ucComplyOverall2006 = new ALVARIA.UserControls.ucComply();
-            this.lbl4OverallConformity2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lnk4ConformityDetails2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel();
-            this.lbl4ElementalConformity2006 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.lbl4OverallConformity2006 = new ALVARIA.ALVARIA_Label();
+            this.lnk4ConformityDetails2006 = new ALVARIA.ALVARIA_LinkLabel();
+            this.lbl4ElementalConformity2006 = new ALVARIA.ALVARIA_Label();
             this.lbl4ElemConformity = new System.Windows.Forms.Label();
             this.grp4DetailedConformity2006.SuspendLayout();
             this.grp4ConformityOverall.SuspendLayout();

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using ALVARIA.ALVARIA_Controls;
 using System.Data.SqlServerCe;
@@ -193,6 +195,34 @@ namespace ALVARIA.UserControls
             return complie;            
         }
 
+        #region IBuildingElementsPartL Members
+        public override bool SaveData(SqlCeTransaction oTran)
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void Populate()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override bool RefreshCalculation()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void setScreenDefaults()
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void PopulateFromXML(List<FieldData> ScreenData)
+        {
+            throw new NotImplementedException();
+        }
+
+        #endregion
+
         #region Designer
         #region Windows Form Designer generated code
 
@@ -209,56 +239,56 @@ namespace ALVARIA.UserControls
         {
             this.grp4ConformityResults2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
             this.ucConformity2008Under1323 = new ALVARIA.UserControls.ucComply();
-            this.lbl4Conformity2008Under1323 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.lbl4Conformity2008Under1323 = new ALVARIA.ALVARIA_Label();
             this.ucComplyElement2008 = new ALVARIA.UserControls.ucComply();
             this.ucComplyOverall2008 = new ALVARIA.UserControls.ucComply();
-            this.lbl4OverallConformity2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lnk4ConformityDetails2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel();
-            this.lbl4ElementalConformity2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.lbl4OverallConformity2008 = new ALVARIA.ALVARIA_Label();
+            this.lnk4ConformityDetails2008 = new ALVARIA.ALVARIA_LinkLabel();
+            this.lbl4ElementalConformity2008 = new ALVARIA.ALVARIA_Label();
             this.grp4DetailedConformity2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
             this.grp4MaxAvgUvalueReqConformity = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
             this.uc12Conformity2008Under1323 = new ALVARIA.UserControls.ucComply();
-            this.lbl12Conformity2008Under1323 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.alvaRia_Label1 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.lbl12Conformity2008Under1323 = new ALVARIA.ALVARIA_Label();
+            this.alvaRia_Label1 = new ALVARIA.ALVARIA_Label();
             this.ucComply2008FlatRoof = new ALVARIA.UserControls.ucComply();
             this.ucComply2008PitchedRoofInsSlope = new ALVARIA.UserControls.ucComply();
-            this.txt12PercentOpenAreas2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.lbl12PercentOpenAreas2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12FlatRoof = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12AvgUValOpenings2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt12FlatRoof = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12AvgUValOpenings2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.lbl12PitchedRoofInsCeiling = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
+            this.txt12PercentOpenAreas2008 = new ALVARIA.ALVARIA_TextBox();
+            this.lbl12PercentOpenAreas2008 = new ALVARIA.ALVARIA_Label();
+            this.lbl12FlatRoof = new ALVARIA.ALVARIA_Label();
+            this.lbl12AvgUValOpenings2008 = new ALVARIA.ALVARIA_Label();
+            this.txt12FlatRoof = new ALVARIA.ALVARIA_TextBox();
+            this.txt12AvgUValOpenings2008 = new ALVARIA.ALVARIA_TextBox();
+            this.lbl12PitchedRoofInsCeiling = new ALVARIA.ALVARIA_Label();
             this.ucComply2008OpenAreas = new ALVARIA.UserControls.ucComply();
             this.ucComply2008AvgWalls = new ALVARIA.UserControls.ucComply();
             this.ucComply2008FloorsWithUnderFloorHeat = new ALVARIA.UserControls.ucComply();
             this.ucComply2008FloorsNoUnderFloorHeat = new ALVARIA.UserControls.ucComply();
-            this.lbl12PitchedRoofInsSlope = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt12PitchedRoofInsCeiling = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl12PitchedRoofInsSlope = new ALVARIA.ALVARIA_Label();
+            this.txt12PitchedRoofInsCeiling = new ALVARIA.ALVARIA_TextBox();
             this.ucComply2008PitchedRoofInsCeiling = new ALVARIA.UserControls.ucComply();
-            this.lbl12AvgElementalUVals = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12MaxAvgWalls = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12FloorsWithUnderFloorHeat = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12FloorsNoUnderFloorHeat = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt12FloorsNoUnderFloorHeat = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12PitchedRoofInsSlope = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12FloorsWithUnderFloorHeat = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12AvgWalls = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.lnk4ShowLessDetail2008 = new ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel();
+            this.lbl12AvgElementalUVals = new ALVARIA.ALVARIA_Label();
+            this.lbl12MaxAvgWalls = new ALVARIA.ALVARIA_Label();
+            this.lbl12FloorsWithUnderFloorHeat = new ALVARIA.ALVARIA_Label();
+            this.lbl12FloorsNoUnderFloorHeat = new ALVARIA.ALVARIA_Label();
+            this.txt12FloorsNoUnderFloorHeat = new ALVARIA.ALVARIA_TextBox();
+            this.txt12PitchedRoofInsSlope = new ALVARIA.ALVARIA_TextBox();
+            this.txt12FloorsWithUnderFloorHeat = new ALVARIA.ALVARIA_TextBox();
+            this.txt12AvgWalls = new ALVARIA.ALVARIA_TextBox();
+            this.lnk4ShowLessDetail2008 = new ALVARIA.ALVARIA_LinkLabel();
             this.grp4MaxUvalueReqConformity = new ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox();
-            this.lbl12ExternalDoorsWindowsRooflights = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt12ExternalDoorsWindowsRooflights = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl12ExternalDoorsWindowsRooflights = new ALVARIA.ALVARIA_Label();
+            this.txt12ExternalDoorsWindowsRooflights = new ALVARIA.ALVARIA_TextBox();
             this.ucComply2008ExternalDoorsWindowsRooflights = new ALVARIA.UserControls.ucComply();
             this.ucComply2008MaxFloors = new ALVARIA.UserControls.ucComply();
             this.ucComply2008MaxWalls = new ALVARIA.UserControls.ucComply();
             this.ucComply2008MaxRoofs = new ALVARIA.UserControls.ucComply();
-            this.lbl12MaxElementalUVals = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12MaxFloors = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12MaxWalls = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.lbl12MaxRoofs = new ALVARIA.ALVARIA_Controls.ALVARIA_Label();
-            this.txt12MaxRoofs = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12MaxWalls = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
-            this.txt12MaxFloors = new ALVARIA.ALVARIA_Controls.ALVARIA_TextBox();
+            this.lbl12MaxElementalUVals = new ALVARIA.ALVARIA_Label();
+            this.lbl12MaxFloors = new ALVARIA.ALVARIA_Label();
+            this.lbl12MaxWalls = new ALVARIA.ALVARIA_Label();
+            this.lbl12MaxRoofs = new ALVARIA.ALVARIA_Label();
+            this.txt12MaxRoofs = new ALVARIA.ALVARIA_TextBox();
+            this.txt12MaxWalls = new ALVARIA.ALVARIA_TextBox();
+            this.txt12MaxFloors = new ALVARIA.ALVARIA_TextBox();
             this.grp4ConformityResults2008.SuspendLayout();
             this.grp4DetailedConformity2008.SuspendLayout();
             this.grp4MaxAvgUvalueReqConformity.SuspendLayout();
@@ -1033,56 +1063,56 @@ namespace ALVARIA.UserControls
         private System.ComponentModel.IContainer components;
         private ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp4ConformityResults2008;
         private ALVARIA.UserControls.ucComply ucConformity2008Under1323;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl4Conformity2008Under1323;
+        private ALVARIA.ALVARIA_Label lbl4Conformity2008Under1323;
         private ALVARIA.UserControls.ucComply ucComplyElement2008;
         private ALVARIA.UserControls.ucComply ucComplyOverall2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl4OverallConformity2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel lnk4ConformityDetails2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl4ElementalConformity2008;
+        private ALVARIA.ALVARIA_Label lbl4OverallConformity2008;
+        private ALVARIA.ALVARIA_LinkLabel lnk4ConformityDetails2008;
+        private ALVARIA.ALVARIA_Label lbl4ElementalConformity2008;
         private ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp4DetailedConformity2008;
         private ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp4MaxAvgUvalueReqConformity;
         private ALVARIA.UserControls.ucComply uc12Conformity2008Under1323;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12Conformity2008Under1323;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label alvaRia_Label1;
+        private ALVARIA.ALVARIA_Label lbl12Conformity2008Under1323;
+        private ALVARIA.ALVARIA_Label alvaRia_Label1;
         private ALVARIA.UserControls.ucComply ucComply2008FlatRoof;
         private ALVARIA.UserControls.ucComply ucComply2008PitchedRoofInsSlope;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12PercentOpenAreas2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12PercentOpenAreas2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12FlatRoof;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12AvgUValOpenings2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12FlatRoof;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12AvgUValOpenings2008;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12PitchedRoofInsCeiling;
+        private ALVARIA.ALVARIA_TextBox txt12PercentOpenAreas2008;
+        private ALVARIA.ALVARIA_Label lbl12PercentOpenAreas2008;
+        private ALVARIA.ALVARIA_Label lbl12FlatRoof;
+        private ALVARIA.ALVARIA_Label lbl12AvgUValOpenings2008;
+        private ALVARIA.ALVARIA_TextBox txt12FlatRoof;
+        private ALVARIA.ALVARIA_TextBox txt12AvgUValOpenings2008;
+        private ALVARIA.ALVARIA_Label lbl12PitchedRoofInsCeiling;
         private ALVARIA.UserControls.ucComply ucComply2008OpenAreas;
         private ALVARIA.UserControls.ucComply ucComply2008AvgWalls;
         private ALVARIA.UserControls.ucComply ucComply2008FloorsWithUnderFloorHeat;
         private ALVARIA.UserControls.ucComply ucComply2008FloorsNoUnderFloorHeat;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12PitchedRoofInsSlope;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12PitchedRoofInsCeiling;
+        private ALVARIA.ALVARIA_Label lbl12PitchedRoofInsSlope;
+        private ALVARIA.ALVARIA_TextBox txt12PitchedRoofInsCeiling;
         private ALVARIA.UserControls.ucComply ucComply2008PitchedRoofInsCeiling;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12AvgElementalUVals;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12MaxAvgWalls;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12FloorsWithUnderFloorHeat;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12FloorsNoUnderFloorHeat;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12FloorsNoUnderFloorHeat;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12PitchedRoofInsSlope;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12FloorsWithUnderFloorHeat;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12AvgWalls;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_LinkLabel lnk4ShowLessDetail2008;
+        private ALVARIA.ALVARIA_Label lbl12AvgElementalUVals;
+        private ALVARIA.ALVARIA_Label lbl12MaxAvgWalls;
+        private ALVARIA.ALVARIA_Label lbl12FloorsWithUnderFloorHeat;
+        private ALVARIA.ALVARIA_Label lbl12FloorsNoUnderFloorHeat;
+        private ALVARIA.ALVARIA_TextBox txt12FloorsNoUnderFloorHeat;
+        private ALVARIA.ALVARIA_TextBox txt12PitchedRoofInsSlope;
+        private ALVARIA.ALVARIA_TextBox txt12FloorsWithUnderFloorHeat;
+        private ALVARIA.ALVARIA_TextBox txt12AvgWalls;
+        private ALVARIA.ALVARIA_LinkLabel lnk4ShowLessDetail2008;
         private ALVARIA.ALVARIA_Controls.ALVARIA_GroupBox grp4MaxUvalueReqConformity;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12ExternalDoorsWindowsRooflights;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12ExternalDoorsWindowsRooflights;
+        private ALVARIA.ALVARIA_Label lbl12ExternalDoorsWindowsRooflights;
+        private ALVARIA.ALVARIA_TextBox txt12ExternalDoorsWindowsRooflights;
         private ALVARIA.UserControls.ucComply ucComply2008ExternalDoorsWindowsRooflights;
         private ALVARIA.UserControls.ucComply ucComply2008MaxFloors;
         private ALVARIA.UserControls.ucComply ucComply2008MaxWalls;
         private ALVARIA.UserControls.ucComply ucComply2008MaxRoofs;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12MaxElementalUVals;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12MaxFloors;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12MaxWalls;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_Label lbl12MaxRoofs;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12MaxRoofs;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12MaxWalls;
-        private ALVARIA.ALVARIA_Controls.ALVARIA_TextBox txt12MaxFloors;
+        private ALVARIA.ALVARIA_Label lbl12MaxElementalUVals;
+        private ALVARIA.ALVARIA_Label lbl12MaxFloors;
+        private ALVARIA.ALVARIA_Label lbl12MaxWalls;
+        private ALVARIA.ALVARIA_Label lbl12MaxRoofs;
+        private ALVARIA.ALVARIA_TextBox txt12MaxRoofs;
+        private ALVARIA.ALVARIA_TextBox txt12MaxWalls;
+        private ALVARIA.ALVARIA_TextBox txt12MaxFloors;
         #endregion
     }
 }

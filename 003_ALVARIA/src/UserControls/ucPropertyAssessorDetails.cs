@@ -11,8 +11,6 @@ using ALVARIA.ALVARIA_Controls;
 
 
 using ALVARIA.Utilities;
-using ALVARIA.Export.Calculation.Constants;
-using ALVARIA.BER.BO;
 
 using ALVARIA.DEAPIntegration;
 

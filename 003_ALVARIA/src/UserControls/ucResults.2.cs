@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ALVARIA.Utilities;
 using ALVARIA.DEAP.Calculations;
 using System.Linq;
-using DeapInterface;
 
 namespace ALVARIA.UserControls
 {

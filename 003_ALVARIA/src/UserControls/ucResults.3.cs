@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using ALVARIA.Utilities;
-using ALVARIA.Utilities.Localization;
 using ALVARIA.DEAP.Calculations;
-using ALVARIA.DEAP.Utilities;
-using ALVARIA.DEAP.LookupGen;
 
 namespace ALVARIA.UserControls
 {
@@ -414,7 +411,7 @@ namespace ALVARIA.UserControls
 
         #endregion
 
-        private void displayUserControl(ALVARIA.Utilities.ALVARIA_Button btn, buttonClickEventArgs e)
+        private void displayUserControl(ALVARIA.ALVARIA_Button btn, buttonClickEventArgs e)
         {
             // Only a click on the cmdResults button, matched by name, triggers a recalculation.
             // The MPEPC and MPCPC values are set before the calculation runs, and the chart is
@@ -495,7 +492,7 @@ namespace ALVARIA.UserControls
             try
             {
                 //Refresh it from the database so that we will get all the necc values that we require for the calculations
-                if (DEAPSaveMode.MDBMODE == Utilities.Utilities.ALVARIASaveMode)
+                if (Utilities.Utilities.SaveMode.Update == Utilities.Utilities.ALVARIASaveMode)
                 {
                     this.rResultsTableAdapter1.FillBy(frmMain.ALVARIAResultSet.RResults, Utilities.Utilities.ResultID);
                 }

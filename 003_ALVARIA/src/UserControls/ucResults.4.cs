@@ -2,12 +2,10 @@ using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ALVARIA.ALVARIA_Domain;
 using ALVARIA.Utilities;
 using ALVARIA;
 using ExtensionMethods;
 using ALVARIA.DEAP.Calculations;
-using ALVARIA.Fuels;
 
 namespace ALVARIA.UserControls
 {

@@ -1,4 +1,3 @@
-using ALVARIA.UserControls.ResultsExtended;
 
 namespace ALVARIA.UserControls {
     public partial class ucResults {

@@ -2,16 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ALVARIA.ErrorCheckers;
-using ALVARIA.Validators;
 using ALVARIA.DEAP.Calculations;
 using Microsoft.Reporting.WinForms;
-using ALVARIA.DEAP.Database;
-using ALVARIA.Extractors;
-using ALVARIA.DataGrabber;
-using ALVARIA.Commands;
 using System.Text.RegularExpressions;
-using ALVARIA.UpdateDataDownLoad;
 
 namespace ALVARIA.UserControls
 {

@@ -7,8 +7,6 @@ using ALVARIA.DEAPIntegration;
 using System.Data.SqlServerCe;
 using ALVARIA.Forms;
 using ALVARIA.ALVARIA_DataSets;
-using Common.Utilities;
-using ALVARIA.Common.Utilities;
 
 namespace ALVARIA.UserControls
 {

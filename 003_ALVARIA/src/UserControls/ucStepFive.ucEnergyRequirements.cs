@@ -5,11 +5,7 @@ using System.Data.SqlServerCe;
 
 using ALVARIA;
 using ALVARIA.Utilities;
-using ALVARIA.Model;
 using ALVARIA.DEAP.Calculations;
-using ALVARIA.DEAP.LookupGen;
-using ALVARIA.DEAP.StandardData;
-using ALVARIA.DEAP.SapFIle;
 
 namespace ALVARIA.UserControls
 {

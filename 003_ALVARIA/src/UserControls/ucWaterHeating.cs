@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using ALVARIA.ALVARIA_SAPDataSetTableAdapters;
-using ALVARIA.ALVARIA_DataSetTableAdapters;
 using ALVARIA.DEAP;
 using System.Data.SqlServerCe;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.Utilities;
 using System.Xml.Linq;
 using Microsoft.Reporting.WinForms;
-using ALVARIA.Reports;
 using System.Web;
 using System.Linq;
 using ALVARIA.DEAP.Calculations;
@@ -115,11 +112,11 @@ namespace ALVARIA.UserControls
 
             // Cleared before the fill so that FindByResultID sees only the rows loaded for this
             // result.
-            this.frmMain.ALVARIAResultSet.RSolarWaterHeat.Clear();
+            frmMain.ALVARIAResultSet.RSolarWaterHeat.Clear();
             //populate SolarWaterHeatting
             tblAdptSolarWaterHeating = new ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters.RSolarWaterHeatTableAdapter();
-            tblAdptSolarWaterHeating.FillByResultID(this.frmMain.ALVARIAResultSet.RSolarWaterHeat, Utilities.Utilities.ResultID);
-            ALVARIA_Results.RSolarWaterHeatRow SWHrow = this.frmMain.ALVARIAResultSet.RSolarWaterHeat.FindByResultID(Utilities.Utilities.ResultID);
+            tblAdptSolarWaterHeating.FillByResultID(frmMain.ALVARIAResultSet.RSolarWaterHeat, Utilities.Utilities.ResultID);
+            ALVARIA_Results.RSolarWaterHeatRow SWHrow = frmMain.ALVARIAResultSet.RSolarWaterHeat.FindByResultID(Utilities.Utilities.ResultID);
             populateSWHValues(SWHrow);
             this.IsLoading = false;
         }//void
@@ -925,9 +922,9 @@ namespace ALVARIA.UserControls
                 // Fill with no filter loads the rows of every result, not just this ResultID.
                 tblAdpWtrHeating.Fill(frmMain.ALVARIAResultSet.RWaterHeating);
 
-                this.frmMain.ALVARIAResultSet.RSolarWaterHeat.Clear();
+                frmMain.ALVARIAResultSet.RSolarWaterHeat.Clear();
                 tblAdptSolarWaterHeating = new ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters.RSolarWaterHeatTableAdapter();
-                tblAdptSolarWaterHeating.Fill(this.frmMain.ALVARIAResultSet.RSolarWaterHeat);
+                tblAdptSolarWaterHeating.Fill(frmMain.ALVARIAResultSet.RSolarWaterHeat);
             }
             catch (Exception ex)
             {
@@ -944,17 +941,17 @@ namespace ALVARIA.UserControls
             if (Utilities.Utilities.ALVARIASaveMode == Utilities.Utilities.SaveMode.Insert)
             {
                 row = frmMain.ALVARIAResultSet.RWaterHeating.NewRWaterHeatingRow();
-                SWHrow = this.frmMain.ALVARIAResultSet.RSolarWaterHeat.NewRSolarWaterHeatRow();
+                SWHrow = frmMain.ALVARIAResultSet.RSolarWaterHeat.NewRSolarWaterHeatRow();
                 setValues(row);
                 setSWHValues(SWHrow);
                 frmMain.ALVARIAResultSet.RWaterHeating.AddRWaterHeatingRow(row);
-                this.frmMain.ALVARIAResultSet.RSolarWaterHeat.AddRSolarWaterHeatRow(SWHrow);
+                frmMain.ALVARIAResultSet.RSolarWaterHeat.AddRSolarWaterHeatRow(SWHrow);
             }
             else //mode is update
             {
                 row = frmMain.ALVARIAResultSet.RWaterHeating.FindByResultID(Utilities.Utilities.ResultID);
                 setValues(row);
-                SWHrow = this.frmMain.ALVARIAResultSet.RSolarWaterHeat.FindByResultID(Utilities.Utilities.ResultID);
+                SWHrow = frmMain.ALVARIAResultSet.RSolarWaterHeat.FindByResultID(Utilities.Utilities.ResultID);
                 setSWHValues(SWHrow);
             }
             // Both adapters join the caller's transaction before Update, so the two tables are
@@ -963,7 +960,7 @@ namespace ALVARIA.UserControls
             tblAdptSolarWaterHeating.Transaction = oTran;
 
             tblAdpWtrHeating.Update(frmMain.ALVARIAResultSet.RWaterHeating);
-            tblAdptSolarWaterHeating.Update(this.frmMain.ALVARIAResultSet.RSolarWaterHeat);
+            tblAdptSolarWaterHeating.Update(frmMain.ALVARIAResultSet.RSolarWaterHeat);
         }//void
 
         private void setValues(ALVARIA_Results.RWaterHeatingRow row)

@@ -19,10 +19,8 @@ using System.Security.Cryptography;
 using System.Drawing;
 using Log4Net.Logging;
 using ALVARIA.DEAPIntegration;
-using ALVARIA.ALVARIA_DataSets.ALVARIA_BEROptionsTableAdapters;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters;
-using ALVARIA.DEAP.Calculations.Elements;
 namespace ALVARIA.Utilities
 {
     public static class Utilities
@@ -1726,6 +1724,16 @@ namespace ALVARIA.Utilities
         {
             Update,
             Insert
+        }
+        /// <summary>
+        /// ConstantValueID of the ConstantValues lookup rows.
+        /// </summary>
+        public enum ConstantValue
+        {
+            ReqMeanIntTempLivingAreaConst = 1,
+            ReqMeanIntTempRestOfDwellingConst = 2,
+            UnheatedPeriodLengthConst = 3,
+            UnheatedPeriodsPerWeekConst = 4
         }
     }
 }

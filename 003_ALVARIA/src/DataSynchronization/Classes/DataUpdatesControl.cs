@@ -89,7 +89,7 @@ namespace ALVARIA.DataSynchronization.Classes
             // Get the proxy information
             String urlServer = Settings.Default.ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService;
             System.Uri uriProxyServer = new System.Uri(urlServer);
-            System.Net.WebProxy proxyDS = Utilities.Utilities.GetWebProxy(uriProxyServer);
+            System.Net.WebProxy proxyDS = ALVARIA.Utilities.Utilities.GetWebProxy(uriProxyServer);
             if (proxyDS != null)
             {
                 ws.Proxy = proxyDS;
@@ -219,7 +219,7 @@ namespace ALVARIA.DataSynchronization.Classes
                         if (row.DateUpdated >= dtDateUpdatedLocal)
                         {
                             arlResult.Add(row.TableName.ToString());
-                            Utilities.Utilities.WriteToEventLog("Table for updating: " + row.TableName.ToString());
+                            ALVARIA.Utilities.Utilities.WriteToEventLog("Table for updating: " + row.TableName.ToString());
                         }
                     }
 
@@ -282,7 +282,7 @@ namespace ALVARIA.DataSynchronization.Classes
                 }
                 else
                 {
-                    Utilities.Utilities.WriteToEventLog("No tables require updating");
+                    ALVARIA.Utilities.Utilities.WriteToEventLog("No tables require updating");
                 }
             }
             return arlResult;

@@ -96,7 +96,7 @@ namespace ALVARIA.DataSynchronization.Classes
             String urlServer = Settings.Default.ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService;
             // Throws UriFormatException if the configured service URL is malformed.
             System.Uri uriProxyServer = new System.Uri(urlServer);
-            System.Net.WebProxy proxyDS = Utilities.Utilities.GetWebProxy(uriProxyServer);
+            System.Net.WebProxy proxyDS = ALVARIA.Utilities.Utilities.GetWebProxy(uriProxyServer);
             if (proxyDS != null)
             {
                 ws.Proxy = proxyDS;

@@ -77,7 +77,7 @@ namespace ALVARIA.DataSynchronization.Classes
             string serverUrl = ALVARIA.Properties.Settings.Default.ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService;
             // Throws if the configured service URL is not a valid absolute URI.
             Uri uri = new Uri(serverUrl);
-            WebProxy webProxy = Utilities.Utilities.GetWebProxy(uri);
+            WebProxy webProxy = ALVARIA.Utilities.Utilities.GetWebProxy(uri);
             // With no proxy returned, the service keeps its default proxy settings.
             if (webProxy != null)
             {

@@ -95,7 +95,7 @@ namespace ALVARIA.DataSynchronization.Classes
             ALVARIA.WSDataSynchronization.DataSynchronizationWebService wsDataSynchronizationWebService = new WSDataSynchronization.DataSynchronizationWebService();
             String strProxyAddress = Properties.Settings.Default.ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService;
             Uri targetUri = new Uri(strProxyAddress);
-            System.Net.WebProxy myProxy = Utilities.Utilities.GetWebProxy(targetUri);
+            System.Net.WebProxy myProxy = ALVARIA.Utilities.Utilities.GetWebProxy(targetUri);
             // When no proxy is returned, the service keeps its default proxy settings.
             if (myProxy != null)
             {

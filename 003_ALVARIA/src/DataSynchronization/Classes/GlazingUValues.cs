@@ -72,7 +72,7 @@ namespace ALVARIA.DataSynchronization.Classes
             Uri wsURL = new Uri(strWSDataSynchronizationURL);
             // The proxy is set only when one is found for the service address; otherwise the
             // default proxy handling is kept.
-            System.Net.WebProxy myProxy = Utilities.Utilities.GetWebProxy(wsURL);
+            System.Net.WebProxy myProxy = ALVARIA.Utilities.Utilities.GetWebProxy(wsURL);
             if (myProxy != null)
             {
                 ws.Proxy = myProxy;

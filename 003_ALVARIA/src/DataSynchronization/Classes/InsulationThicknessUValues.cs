@@ -148,13 +148,8 @@ namespace ALVARIA.DataSynchronization.Classes
         {
             foreach (WSDataSynchronization.DataSynchronizationSet.InsulationThicknessUValuesRow drLocal in _dtInsulationThicknessUValuesServer.Rows)
             {
-                _dtInsulationThicknessUValuesLocal.AddInsulationThicknessUValuesRow(
-                    drLocal.Id
-                    , drLocal.Description
-                    , drLocal.Thickness
-                    , drLocal.UValue
-                    , drLocal.ListSequence
-                    );
+                // Copied as values, so the "Unknown" row's empty thickness and U-value come across.
+                _dtInsulationThicknessUValuesLocal.Rows.Add(drLocal.ItemArray);
             }
         }
 

@@ -60,7 +60,7 @@ namespace ALVARIA.DataSynchronization.Classes
             DataSynchronizationWebService wsSync = new DataSynchronizationWebService();
             string url = Properties.Settings.Default.ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService;
             Uri uri = new Uri(url);
-            WebProxy proxy = Utilities.Utilities.GetWebProxy(uri);
+            WebProxy proxy = ALVARIA.Utilities.Utilities.GetWebProxy(uri);
             if (proxy != null)
                 wsSync.Proxy = proxy; // If the web call returns null anyway, the proxy will be ignored.
             _dtWallTypesServer = wsSync.GetWallTypesData();

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Collections.Specialized ;
 using System.Collections.Generic;
 using ALVARIA.Utilities;
-using ALVARIA.DataBusinessLayer;
 using System.Drawing;
 
 namespace ALVARIA.UserControls.BuldingElements
@@ -549,6 +548,16 @@ namespace ALVARIA.UserControls.BuldingElements
                 }
             }
             return true;
+        }
+
+        public override bool SaveData(SqlCeTransaction oTran)
+        {
+            throw new NotImplementedException();
+        }
+
+        public override void setScreenDefaults()
+        {
+            throw new NotImplementedException();
         }
 
         #region --Obsolete--

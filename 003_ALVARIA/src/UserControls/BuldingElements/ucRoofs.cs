@@ -1340,7 +1340,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // _colRoofType
             // 
             this._colRoofType.AllowEmpty = false;
-            this._colRoofType.DataLength = ((ushort)(0));
+            this._colRoofType.DataLength = ((short)(0));
             this._colRoofType.DataPrecision = ((byte)(0));
             this._colRoofType.DataScale = ((byte)(0));
             this._colRoofType.DefaultValue = null;
@@ -1360,7 +1360,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // _colRoofTypeDescription
             // 
             this._colRoofTypeDescription.AllowEmpty = false;
-            this._colRoofTypeDescription.DataLength = ((ushort)(0));
+            this._colRoofTypeDescription.DataLength = ((short)(0));
             this._colRoofTypeDescription.DataPrecision = ((byte)(0));
             this._colRoofTypeDescription.DataScale = ((byte)(0));
             this._colRoofTypeDescription.DefaultValue = null;
@@ -1394,7 +1394,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // _colArea
             // 
             this._colArea.AllowEmpty = false;
-            this._colArea.DataLength = ((ushort)(0));
+            this._colArea.DataLength = ((short)(0));
             this._colArea.DataPrecision = ((byte)(0));
             this._colArea.DataScale = ((byte)(0));
             this._colArea.DefaultValue = null;
@@ -1507,7 +1507,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // 
             this.txtRoofDescription.AllowEmpty = false;
             this.txtRoofDescription.BackColor = System.Drawing.Color.LightPink;
-            this.txtRoofDescription.DataLength = ((ushort)(0));
+            this.txtRoofDescription.DataLength = ((short)(0));
             this.txtRoofDescription.DataPrecision = ((byte)(0));
             this.txtRoofDescription.DataScale = ((byte)(0));
             this.txtRoofDescription.DefaultValue = null;
@@ -1543,7 +1543,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // cboRoofType
             // 
             this.cboRoofType.AllowEmpty = false;
-            this.cboRoofType.DataLength = ((ushort)(0));
+            this.cboRoofType.DataLength = ((short)(0));
             this.cboRoofType.DataPrecision = ((byte)(0));
             this.cboRoofType.DataScale = ((byte)(0));
             this.cboRoofType.DatatableType = "";
@@ -1592,7 +1592,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // cboAgeBand
             // 
             this.cboAgeBand.AllowEmpty = false;
-            this.cboAgeBand.DataLength = ((ushort)(0));
+            this.cboAgeBand.DataLength = ((short)(0));
             this.cboAgeBand.DataPrecision = ((byte)(0));
             this.cboAgeBand.DataScale = ((byte)(0));
             this.cboAgeBand.DatatableType = "";
@@ -1702,7 +1702,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // cboRoofInsulationThickness
             // 
             this.cboRoofInsulationThickness.AllowEmpty = false;
-            this.cboRoofInsulationThickness.DataLength = ((ushort)(0));
+            this.cboRoofInsulationThickness.DataLength = ((short)(0));
             this.cboRoofInsulationThickness.DataPrecision = ((byte)(0));
             this.cboRoofInsulationThickness.DataScale = ((byte)(0));
             this.cboRoofInsulationThickness.DatatableType = "";
@@ -1767,7 +1767,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // 
             this.txtRoofArea.AllowEmpty = false;
             this.txtRoofArea.BackColor = System.Drawing.Color.LightPink;
-            this.txtRoofArea.DataLength = ((ushort)(0));
+            this.txtRoofArea.DataLength = ((short)(0));
             this.txtRoofArea.DataPrecision = ((byte)(0));
             this.txtRoofArea.DataScale = ((byte)(0));
             this.txtRoofArea.DefaultValue = null;
@@ -1817,7 +1817,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // 
             this.txtRoofAUValue.AllowEmpty = true;
             this.txtRoofAUValue.BackColor = System.Drawing.Color.White;
-            this.txtRoofAUValue.DataLength = ((ushort)(0));
+            this.txtRoofAUValue.DataLength = ((short)(0));
             this.txtRoofAUValue.DataPrecision = ((byte)(0));
             this.txtRoofAUValue.DataScale = ((byte)(0));
             this.txtRoofAUValue.DefaultValue = null;
@@ -1853,7 +1853,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // 
             this.txtRoofUValue.AllowEmpty = false;
             this.txtRoofUValue.BackColor = System.Drawing.Color.LightPink;
-            this.txtRoofUValue.DataLength = ((ushort)(0));
+            this.txtRoofUValue.DataLength = ((short)(0));
             this.txtRoofUValue.DataPrecision = ((byte)(0));
             this.txtRoofUValue.DataScale = ((byte)(0));
             this.txtRoofUValue.DefaultValue = null;
@@ -1969,7 +1969,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // 
             this.txt4TotalRoofArea.AllowEmpty = true;
             this.txt4TotalRoofArea.BackColor = System.Drawing.Color.White;
-            this.txt4TotalRoofArea.DataLength = ((ushort)(0));
+            this.txt4TotalRoofArea.DataLength = ((short)(0));
             this.txt4TotalRoofArea.DataPrecision = ((byte)(0));
             this.txt4TotalRoofArea.DataScale = ((byte)(0));
             this.txt4TotalRoofArea.DefaultValue = null;

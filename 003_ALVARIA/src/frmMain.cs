@@ -1,0 +1,333 @@
+using System;
+using System.Data.SqlServerCe;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using ExtensionMethods;
+using Log4Net.Logging;
+using LorleVex;
+using ALVARIA.DEAP.Calculations;
+using ALVARIA.UserControls;
+
+namespace ALVARIA
+{
+    using Utils = ALVARIA.Utilities.Utilities;
+
+    /// <summary>
+    /// The main window: the menu buttons, and every screen of the assessment in one panel.
+    /// </summary>
+    public partial class frmMain : Form
+    {
+        public static ListUserControl list;
+        public static ALVARIA_DataSets.ALVARIA_Results ALVARIAResultSet = new ALVARIA_DataSets.ALVARIA_Results();
+        private static Calculator _calculator;
+
+        public frmMain()
+        {
+            InitializeComponent();
+
+            // Menu order: a screen's constructor may look up the screens before it.
+            list = new ListUserControl(pnlOuterCtrlContainer);
+            list.Add(new ucStart(), true);
+            list.Add(new ucPropertyAssessorDetails(), true);
+            list.Add(new ucDimensions(), true);
+            list.Add(new ucVentilation(), true);
+            list.Add(new ucBuildingElements(), true);
+            list.Add(new ucWaterHeating(), true);
+            list.Add(new ucLightingInternalGains(), true);
+            list.Add(new ucNetSpaceHeatDemand(), true);
+            list.Add(new ucDistSystemLossesGains(), true);
+            list.Add(new ucEnergyRequirements(), true);
+            list.Add(new ucSummerInternalTemp(), true);
+            list.Add(new ucResults(), true);
+            list.Add(new ucNetSpaceHeatDemandDetails(), false);
+            list.Add(new ucSearchRecords(), true);
+            list.Add(new ucDetailedReport(), true);
+
+            NewRecord();
+        }
+
+        #region Calculation and export
+
+        public void RefreshCalculations()
+        {
+            if (_calculator == null)
+                _calculator = new Calculator();
+            Utils.CalculationResult = _calculator.Process(GenerateXDocForExport(true).ToXmlDocument());
+            if (Utils.CalculationResult == null)
+                Log.WriteError(_calculator.Logs);
+
+            foreach (ALVARIAControl screen in list)
+                screen.RefreshCalculation();
+        }
+
+        /// <summary>
+        /// The dwelling document: the screens' elements in menu order, with the root-level values
+        /// that no screen writes placed after the screen they belong to. The solar water heating
+        /// element is nested by the water heating screen.
+        /// </summary>
+        public XDocument GenerateXDocForExport(bool updateFactors)
+        {
+            XNamespace ns = AlvariaXmlDocument.DeapNamespace;
+            XElement root = new XElement(ns + "DwellingData",
+                new XElement(ns + "DEAPVersion", "3.2.1"),
+                new XElement(ns + "ElectricityPEFactor", Utils.Options.ElecPEF),
+                new XElement(ns + "ElectricityCO2Factor", Utils.Options.ElecCO2));
+
+            foreach (ALVARIAControl screen in list)
+            {
+                root.Add(screen.GenerateXElement(ns));
+
+                if (screen is ucBuildingElements)
+                    AddValue(root, ns + "ThermalBridgingFactor", ((ucBuildingElements)screen).HeatLossResultsUserControl.ThermalBridgingFactor);
+                else if (screen is ucLightingInternalGains)
+                    AddValue(root, ns + "LowEnergyFixedLighting", ((ucLightingInternalGains)screen).LowEnergyLighting);
+                else if (screen is ucNetSpaceHeatDemand)
+                    AddValue(root, ns + "ThermalMassCategory", ((ucNetSpaceHeatDemand)screen).ThermalMassCategory);
+                else if (screen is ucSummerInternalTemp)
+                {
+                    ucSummerInternalTemp summer = (ucSummerInternalTemp)screen;
+                    AddValue(root, ns + "SummerEffACH", summer.EffSummerACH == string.Empty ? null : summer.EffSummerACH);
+                    AddValue(root, ns + "SummerMeanExtTemp", summer.SummerMeanExtTemp);
+                }
+            }
+            return new XDocument(root);
+        }
+
+        private static void AddValue(XElement parent, XName name, object value)
+        {
+            if (value != null)
+                parent.Add(new XElement(name, value));
+        }
+
+        #endregion
+
+        #region Records
+
+        /// <summary>
+        /// Clears every screen and gives it its defaults, ready for a new assessment.
+        /// </summary>
+        public void NewRecord()
+        {
+            foreach (ALVARIAControl screen in list)
+            {
+                if (screen is ucSearchRecords)
+                    continue;
+                if (screen is ucWaterHeating)
+                    ((ucWaterHeating)screen).ClearSolarWaterHeating();
+                else if (screen is ucBuildingElements)
+                {
+                    ucBuildingElements be = (ucBuildingElements)screen;
+                    be.EffectiveCollectingAreaGroup.Clear();
+                    be.listElements.Clear();
+                    be.clearGrid();
+                }
+                else if (screen is ucNetSpaceHeatDemand)
+                    ((ucNetSpaceHeatDemand)screen).hasLoaded = false;
+                else if (screen is ucLightingInternalGains)
+                    ((ucLightingInternalGains)screen).hasLoaded = false;
+                else if (screen is ucResults)
+                    ((ucResults)screen).SetDefaults();
+                screen.ClearControls(screen);
+                screen.setScreenDefaults();
+            }
+            Utils.CalculationResult = null;
+            Utils.ResultID = 0;
+            Utils.ALVARIASaveMode = Utils.SaveMode.Insert;
+            lblRecordNo.Text = string.Empty;
+            lblRecordName.Text = string.Empty;
+            goToStart();
+            Utils.AssessmentAltered = false;
+        }
+
+        /// <summary>
+        /// Saves every screen in one transaction. A new assessment gets the next ResultID and its
+        /// record name row.
+        /// </summary>
+        public void SaveRecord(string recordName)
+        {
+            bool insert = Utils.ALVARIASaveMode == Utils.SaveMode.Insert;
+            using (SqlCeConnection connection = new SqlCeConnection(Properties.Settings.Default.EveryWhereDEAP))
+            {
+                connection.Open();
+                SqlCeTransaction tran = connection.BeginTransaction();
+                try
+                {
+                    if (insert)
+                        Utils.ResultID = (int)Utils.GetNextResultId(tran);
+
+                    SqlCeCommand command = new SqlCeCommand(insert
+                        ? "INSERT INTO [RRecordName] ([ResultID], [ResultName], [PreviouslyLogged], [IsDeleted]) VALUES (@ResultID, @ResultName, @PreviouslyLogged, 0)"
+                        : "UPDATE [RRecordName] SET [PreviouslyLogged] = @PreviouslyLogged WHERE [ResultID] = @ResultID") { Connection = connection, Transaction = tran };
+                    command.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultID", Value = Utils.ResultID });
+                    if (insert)
+                        command.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultName", Value = recordName });
+                    command.Parameters.Add(new SqlCeParameter { ParameterName = "@PreviouslyLogged",
+                        Value = Utils.getBooleanValue(((ucStart)list.GetScreenInstance(ListUserControl.ScreenName.ucStart)).cbo1RatingSubmittedToNas) });
+                    command.ExecuteNonQuery();
+
+                    foreach (ALVARIAControl screen in list)
+                        screen.SaveData(tran);
+                    Utils.Options.SaveData(tran);
+                    tran.Commit();
+                }
+                catch
+                {
+                    tran.Rollback();
+                    throw;
+                }
+            }
+            Utils.ALVARIASaveMode = Utils.SaveMode.Update;
+            Utils.AssessmentAltered = false;
+            lblRecordNo.Text = "Number:  " + Utils.ResultID;
+            if (insert)
+                lblRecordName.Text = recordName;
+            lblRecordNo.Visible = true;
+            lblRecordName.Visible = true;
+        }
+
+        #endregion
+
+        #region Navigation
+
+        /// <summary>
+        /// Shows the menu and the Start screen.
+        /// </summary>
+        public void goToStart()
+        {
+            pnlDeapAssessmentDetails.Visible = true;
+            ucButtons1.Visible = true;
+            if (pnlOuterCtrlContainer.Left == 10)
+            {
+                lblScreenName.Left += 115;
+                pnlOuterCtrlContainer.Left += 115;
+                pnlOuterCtrlContainer.Width -= 115;
+            }
+            list.Push(typeof(ucStart));
+            lblScreenName.Text = "Start";
+            foreach (ALVARIA_Button button in ucButtons1.Controls)
+                button.BackgroundImage = button.Name == "cmdStart"
+                    ? Properties.Resources.ALVARIA_Green_Highlighted_Button
+                    : Properties.Resources.ALVARIA_Blue_Menu_Button;
+        }
+
+        /// <summary>
+        /// Shows a screen across the whole width, without the menu.
+        /// </summary>
+        private void ShowWithoutMenu(Type screen, string screenName)
+        {
+            ucButtons1.Visible = false;
+            if (pnlOuterCtrlContainer.Left != 10)
+            {
+                lblScreenName.Left -= 115;
+                pnlOuterCtrlContainer.Left = 10;
+                pnlOuterCtrlContainer.Width += 115;
+            }
+            list.Push(screen);
+            lblScreenName.Text = screenName;
+        }
+
+        public void Event_BerLookupRequest(object sender, BerLookupRequestArgs e)
+        {
+            using (frmImportData import = new frmImportData(e.BerNumber))
+                import.ShowDialog(this);
+        }
+
+        #endregion
+
+        #region Menu
+
+        private void mnuNew_Click(object sender, EventArgs e)
+        {
+            NewRecord();
+        }
+
+        private void mnuOpen_Click(object sender, EventArgs e)
+        {
+            ShowWithoutMenu(typeof(ucSearchRecords), "Open assessment");
+        }
+
+        private void mnuSave_Click(object sender, EventArgs e)
+        {
+            string recordName = lblRecordName.Text;
+            if (Utils.ALVARIASaveMode == Utils.SaveMode.Insert && !AskRecordName(ref recordName))
+                return;
+            try
+            {
+                SaveRecord(recordName);
+            }
+            catch (Exception ex)
+            {
+                Log.LogException(ex);
+                MessageBox.Show("The assessment could not be saved:\n" + ex.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private bool AskRecordName(ref string recordName)
+        {
+            using (Form prompt = new Form())
+            {
+                TextBox txtName = new TextBox { Location = new Point(10, 10), Width = 260, Text = recordName };
+                Button btnOk = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(114, 40) };
+                Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(195, 40) };
+                prompt.Text = "Save as";
+                prompt.ClientSize = new Size(280, 75);
+                prompt.FormBorderStyle = FormBorderStyle.FixedDialog;
+                prompt.StartPosition = FormStartPosition.CenterParent;
+                prompt.Controls.AddRange(new Control[] { txtName, btnOk, btnCancel });
+                prompt.AcceptButton = btnOk;
+                prompt.CancelButton = btnCancel;
+                if (prompt.ShowDialog(this) != DialogResult.OK || txtName.Text.Trim() == string.Empty)
+                    return false;
+                recordName = txtName.Text.Trim();
+                return true;
+            }
+        }
+
+        private void mnuImport_Click(object sender, EventArgs e)
+        {
+            using (frmImportData import = new frmImportData())
+                import.ShowDialog(this);
+        }
+
+        private void mnuExport_Click(object sender, EventArgs e)
+        {
+            string elecFactorMessage;
+            frmExportData.CheckElectricityFactors(out elecFactorMessage);
+            using (frmExportData export = new frmExportData(elecFactorMessage))
+                export.ShowDialog(this);
+        }
+
+        private void mnuOptions_Click(object sender, EventArgs e)
+        {
+            using (Form dialog = new Form())
+            {
+                ucOptions options = new ucOptions();
+                options.SaveClick += delegate { dialog.DialogResult = DialogResult.OK; };
+                options.CancelClick += delegate { dialog.DialogResult = DialogResult.Cancel; };
+                dialog.Text = "Options";
+                dialog.ClientSize = options.Size;
+                dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.Controls.Add(options);
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    RefreshCalculations();
+            }
+        }
+
+        private void mnuReport_Click(object sender, EventArgs e)
+        {
+            lblRecordNo.Visible = false;
+            lblRecordName.Visible = false;
+            ShowWithoutMenu(typeof(ucDetailedReport), "Reports");
+            ((ucDetailedReport)list.GetScreenInstance(ListUserControl.ScreenName.ucDetailedReport)).GetAllReports();
+        }
+
+        private void mnuExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        #endregion
+    }
+}

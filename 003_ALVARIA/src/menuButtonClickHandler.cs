@@ -1,0 +1,7 @@
+namespace ALVARIA
+{
+    /// <summary>
+    /// Handler of ucButtons.OnMenuButtonClick.
+    /// </summary>
+    public delegate void menuButtonClickHandler(ALVARIA_Button button, buttonClickEventArgs buttonNameContainer);
+}

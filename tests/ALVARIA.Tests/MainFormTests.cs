@@ -1,0 +1,160 @@
+using System;
+using System.Data.SqlServerCe;
+using System.IO;
+using System.Linq;
+using ALVARIA.Properties;
+using ALVARIA.UserControls;
+using DEAPUpdate;
+using LorleVex;
+using Xunit;
+using Utils = ALVARIA.Utilities.Utilities;
+
+namespace ALVARIA.Tests
+{
+    /// <summary>
+    /// Starts the main window as Program.Main does, on copies of the built databases in a temp
+    /// folder that the settings point at. One window for all the tests: the screens hook static
+    /// events, so the program builds it once.
+    /// </summary>
+    public sealed class MainFormFixture : IDisposable
+    {
+        public readonly frmMain Form;
+        private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "alvaria-main-" + Guid.NewGuid().ToString("N"));
+
+        public MainFormFixture()
+        {
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(_dataFolder);
+            string builtDb = Path.GetDirectoryName(Directory.GetFiles(RepoFolder("003_ALVARIA/bin"), "DICT.sdf", SearchOption.AllDirectories).First());
+            foreach (string file in new[] { "DEAPv321.sdf", "DICT.sdf" })
+                File.Copy(Path.Combine(builtDb, file), Path.Combine(_dataFolder, file));
+            Settings.Default["EveryWhereDEAP"] = "Data Source=" + Path.Combine(_dataFolder, "DEAPv321.sdf");
+            Settings.Default["EveryWhereDICT"] = "Data Source=" + Path.Combine(_dataFolder, "DICT.sdf");
+            Settings.Default["ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService"] = "http://127.0.0.1:8731/ALVARIA_DEAP_DataSynchronization.asmx";
+
+            DeapUpdater.DeapConnectionString = Settings.Default.EveryWhereDEAP;
+            DeapUpdater.DictConnectionString = Settings.Default.EveryWhereDICT;
+            Assert.False(DeapUpdater.DeapUpdateRequired());
+            ALVARIA.DataSynchronization.Utilities.DataSynchronization();
+            global::DataDictionary.DataDictionary.LoadDataDictionary();
+            Form = new frmMain();
+        }
+
+        private static string RepoFolder(string relative)
+        {
+            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, relative)))
+                dir = dir.Parent;
+            return Path.Combine(dir.FullName, relative);
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Directory.Delete(_dataFolder, true);
+        }
+    }
+
+    public class MainFormTests : IClassFixture<MainFormFixture>
+    {
+        private readonly MainFormFixture _main;
+
+        public MainFormTests(MainFormFixture main)
+        {
+            _main = main;
+            _main.Form.NewRecord();
+        }
+
+        private static ALVARIA_TextBox Box(ListUserControl.ScreenName screen, string name)
+        {
+            return (ALVARIA_TextBox)Utils.getControl(frmMain.list.GetScreenInstance(screen), screen.ToString(), name);
+        }
+
+        /// <summary>The test house, entered on the screens the way an import enters it.</summary>
+        private void EnterTestHouse()
+        {
+            using (frmImportData import = new frmImportData { Owner = _main.Form })
+                import.ImportDocument(new AlvariaXmlDocument(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Dwelling321.xml")));
+        }
+
+        private static void TypeGroundFloorArea(string area)
+        {
+            ALVARIA_TextBox box = Box(ListUserControl.ScreenName.ucDimensions, "txt2GFA");
+            box.Text = area;
+            box.SetAlvariaValue();
+        }
+
+        [Fact]
+        public void MainWindowHoldsEveryScreenInMenuOrderInOnePanel()
+        {
+            Assert.Equal(new[] { "ucStart", "ucPropertyAssessorDetails", "ucDimensions", "ucVentilation", "ucBuildingElements",
+                "ucWaterHeating", "ucLightingInternalGains", "ucNetSpaceHeatDemand", "ucDistSystemLossesGains", "ucEnergyRequirements",
+                "ucSummerInternalTemp", "ucResults", "ucNetSpaceHeatDemandDetails", "ucSearchRecords", "ucDetailedReport" },
+                frmMain.list.Select(s => s.GetType().Name).ToArray());
+            Assert.All(frmMain.list, s => Assert.Equal(s.GetType().Name, s.Name));
+            Assert.Single(frmMain.list.Select(s => s.Parent).Distinct());
+            Assert.True(frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucStart).Visible);
+            Assert.IsType<frmSolarWaterHeating>(frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucSolarWaterHeating).Parent);
+        }
+
+        [Fact]
+        public void EnteredDwellingIsRecalculatedAndTheResultsScreenShowsItsRating()
+        {
+            ucResults results = (ucResults)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucResults);
+            EnterTestHouse();
+            _main.Form.RefreshCalculations();
+            Assert.NotNull(Utils.CalculationResult);
+            decimal rating = Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy;
+            Assert.Equal(Math.Round(rating, 2), Math.Round(results.EnergyRatingValue, 2));
+
+            TypeGroundFloorArea("80");
+            _main.Form.RefreshCalculations();
+            Assert.Equal(Math.Round(Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy, 2), Math.Round(results.EnergyRatingValue, 2));
+            Assert.NotEqual(rating, results.EnergyRatingValue);
+        }
+
+        [Fact]
+        public void SavedAssessmentOpensAgainWithItsInputs()
+        {
+            EnterTestHouse();
+            TypeGroundFloorArea("84");
+            _main.Form.RefreshCalculations();
+            decimal rating = Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy;
+            _main.Form.SaveRecord("Saved house");
+            int resultId = Utils.ResultID;
+            Assert.Equal(Utils.SaveMode.Update, Utils.ALVARIASaveMode);
+
+            _main.Form.NewRecord();
+            Utils.ResultID = resultId;
+            Utils.ALVARIASaveMode = Utils.SaveMode.Update;
+            foreach (ALVARIAControl screen in frmMain.list)
+                screen.Populate();
+
+            _main.Form.RefreshCalculations();
+
+            Assert.Equal(84m, Box(ListUserControl.ScreenName.ucDimensions, "txt2GFA").AlvariaRealValue);
+            Assert.Equal(rating, Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy);
+            using (SqlCeConnection connection = new SqlCeConnection(Settings.Default.EveryWhereDEAP))
+            using (SqlCeCommand command = new SqlCeCommand("SELECT [ResultName] FROM [RRecordName] WHERE [ResultID] = @ResultID") { Connection = connection })
+            {
+                command.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultID", Value = resultId });
+                connection.Open();
+                Assert.Equal("Saved house", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void NewClearsTheAssessment()
+        {
+            EnterTestHouse();
+            _main.Form.RefreshCalculations();
+            Utils.ALVARIASaveMode = Utils.SaveMode.Update;
+
+            _main.Form.NewRecord();
+
+            Assert.Null(Box(ListUserControl.ScreenName.ucDimensions, "txt2GFA").AlvariaRealValue);
+            Assert.Null(Utils.CalculationResult);
+            Assert.Equal(Utils.SaveMode.Insert, Utils.ALVARIASaveMode);
+        }
+    }
+}
