@@ -76,14 +76,14 @@ CREATE TABLE InsulationThicknessUValues (
     ListSequence INT,
     Enabled BIT NOT NULL DEFAULT 1
 );
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (1, 'Unknown', NULL, NULL, 1, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (2, 'None', 0, 2.3, 2, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (3, '25 mm', 25, 1.0, 3, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (4, '50 mm', 50, 0.68, 4, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (5, '100 mm', 100, 0.4, 5, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (6, '150 mm', 150, 0.3, 6, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (7, '200 mm', 200, 0.21, 7, 1);
-INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (8, '300 mm', 300, 0.14, 8, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (1, 'None', 0, 2.3, 1, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (2, '25 mm', 25, 1.0, 2, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (3, '50 mm', 50, 0.68, 3, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (4, '100 mm', 100, 0.4, 4, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (5, '150 mm', 150, 0.3, 5, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (6, '200 mm', 200, 0.21, 6, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (7, '300 mm', 300, 0.14, 7, 1);
+INSERT INTO InsulationThicknessUValues (Id, Description, Thickness, UValue, ListSequence, Enabled) VALUES (8, 'Unknown (default for roof type and age)', NULL, NULL, 8, 1);
 
 CREATE TABLE PARatios (
     Id INT NOT NULL PRIMARY KEY,
@@ -587,7 +587,6 @@ CREATE TABLE GlazingUValues (
     Enabled BIT NOT NULL DEFAULT 1,
     PRIMARY KEY (GlazingTypeID, GapID)
 );
-INSERT INTO GlazingUValues (GlazingTypeID, GapID, WoodPVCFrame, MetalFrame, Enabled) VALUES (1, 0, 4.8, 5.7, 1);
 INSERT INTO GlazingUValues (GlazingTypeID, GapID, WoodPVCFrame, MetalFrame, Enabled) VALUES (1, 1, 4.8, 5.7, 1);
 INSERT INTO GlazingUValues (GlazingTypeID, GapID, WoodPVCFrame, MetalFrame, Enabled) VALUES (1, 2, 4.8, 5.7, 1);
 INSERT INTO GlazingUValues (GlazingTypeID, GapID, WoodPVCFrame, MetalFrame, Enabled) VALUES (1, 3, 4.8, 5.7, 1);
@@ -655,27 +654,122 @@ CREATE TABLE SummerShadingFactors (
     ShadingFactor NUMERIC(6,3)
 );
 INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (1, 'None', 1.0);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (2, 'Net curtain', 0.8);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (3, 'Dark curtain or roller blind', 0.85);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (4, 'Light curtain or roller blind', 0.6);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (5, 'Dark venetian blind', 0.88);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (6, 'Light venetian blind', 0.7);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (7, 'External shutters', 0.27);
-INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (13, 'User defined (value entered)', 0);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (2, 'Net curtain, whole window', 0.8);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (3, 'Net curtain, half window', 0.9);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (4, 'Dark curtain or roller blind', 0.85);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (5, 'Light curtain or roller blind', 0.6);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (6, 'Dark venetian blind', 0.88);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (7, 'Light venetian blind', 0.7);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (8, 'Dark external shutter, closed', 0.27);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (9, 'White external shutter, closed', 0.24);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (10, 'Dark external shutter, open', 0.85);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (11, 'White external shutter, open', 0.65);
+INSERT INTO SummerShadingFactors (ShadingFactorID, ShadingFactorDesc, ShadingFactor) VALUES (13, 'User defined (the entered factor)', 0.0);
 
 CREATE TABLE SummerOverhangFactors (
     OverhangFactorID INT NOT NULL PRIMARY KEY,
-    OverhangType NVARCHAR(1),
+    OverhangType NVARCHAR(2),
     OrientationID INT,
     OverhangDepth NVARCHAR(50),
     OverhangFactor NUMERIC(6,3)
 );
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (1, NULL, NULL, 'None', 1.0);
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (2, NULL, NULL, '0.2', 0.9);
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (3, NULL, NULL, '0.4', 0.8);
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (4, NULL, NULL, '0.6', 0.7);
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (5, NULL, NULL, '0.8', 0.6);
-INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (6, NULL, NULL, '1.0 or more', 0.5);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (110, 'N', 1, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (111, 'N', 1, '0.2', 0.92);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (112, 'N', 1, '0.4', 0.85);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (113, 'N', 1, '0.6', 0.79);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (114, 'N', 1, '0.8', 0.73);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (115, 'N', 1, '1.0 or more', 0.69);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (120, 'N', 2, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (121, 'N', 2, '0.2', 0.89);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (122, 'N', 2, '0.4', 0.8);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (123, 'N', 2, '0.6', 0.72);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (124, 'N', 2, '0.8', 0.65);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (125, 'N', 2, '1.0 or more', 0.6);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (130, 'N', 3, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (131, 'N', 3, '0.2', 0.88);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (132, 'N', 3, '0.4', 0.76);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (133, 'N', 3, '0.6', 0.66);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (134, 'N', 3, '0.8', 0.58);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (135, 'N', 3, '1.0 or more', 0.53);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (140, 'N', 4, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (141, 'N', 4, '0.2', 0.84);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (142, 'N', 4, '0.4', 0.7);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (143, 'N', 4, '0.6', 0.59);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (144, 'N', 4, '0.8', 0.51);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (145, 'N', 4, '1.0 or more', 0.46);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (150, 'N', 5, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (151, 'N', 5, '0.2', 0.81);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (152, 'N', 5, '0.4', 0.67);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (153, 'N', 5, '0.6', 0.55);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (154, 'N', 5, '0.8', 0.47);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (155, 'N', 5, '1.0 or more', 0.43);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (160, 'N', 6, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (161, 'N', 6, '0.2', 0.84);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (162, 'N', 6, '0.4', 0.7);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (163, 'N', 6, '0.6', 0.59);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (164, 'N', 6, '0.8', 0.51);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (165, 'N', 6, '1.0 or more', 0.46);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (170, 'N', 7, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (171, 'N', 7, '0.2', 0.88);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (172, 'N', 7, '0.4', 0.76);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (173, 'N', 7, '0.6', 0.66);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (174, 'N', 7, '0.8', 0.58);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (175, 'N', 7, '1.0 or more', 0.53);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (180, 'N', 8, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (181, 'N', 8, '0.2', 0.89);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (182, 'N', 8, '0.4', 0.8);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (183, 'N', 8, '0.6', 0.72);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (184, 'N', 8, '0.8', 0.65);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (185, 'N', 8, '1.0 or more', 0.6);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (210, 'W', 1, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (211, 'W', 1, '0.2', 0.9);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (212, 'W', 1, '0.4', 0.81);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (213, 'W', 1, '0.6', 0.73);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (214, 'W', 1, '0.8', 0.65);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (215, 'W', 1, '1.0 or more', 0.6);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (220, 'W', 2, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (221, 'W', 2, '0.2', 0.85);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (222, 'W', 2, '0.4', 0.73);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (223, 'W', 2, '0.6', 0.62);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (224, 'W', 2, '0.8', 0.55);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (225, 'W', 2, '1.0 or more', 0.48);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (230, 'W', 3, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (231, 'W', 3, '0.2', 0.83);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (232, 'W', 3, '0.4', 0.68);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (233, 'W', 3, '0.6', 0.55);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (234, 'W', 3, '0.8', 0.46);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (235, 'W', 3, '1.0 or more', 0.39);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (240, 'W', 4, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (241, 'W', 4, '0.2', 0.77);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (242, 'W', 4, '0.4', 0.62);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (243, 'W', 4, '0.6', 0.48);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (244, 'W', 4, '0.8', 0.38);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (245, 'W', 4, '1.0 or more', 0.31);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (250, 'W', 5, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (251, 'W', 5, '0.2', 0.77);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (252, 'W', 5, '0.4', 0.59);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (253, 'W', 5, '0.6', 0.44);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (254, 'W', 5, '0.8', 0.35);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (255, 'W', 5, '1.0 or more', 0.28);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (260, 'W', 6, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (261, 'W', 6, '0.2', 0.77);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (262, 'W', 6, '0.4', 0.62);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (263, 'W', 6, '0.6', 0.48);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (264, 'W', 6, '0.8', 0.38);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (265, 'W', 6, '1.0 or more', 0.31);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (270, 'W', 7, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (271, 'W', 7, '0.2', 0.83);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (272, 'W', 7, '0.4', 0.68);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (273, 'W', 7, '0.6', 0.55);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (274, 'W', 7, '0.8', 0.46);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (275, 'W', 7, '1.0 or more', 0.39);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (280, 'W', 8, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (281, 'W', 8, '0.2', 0.85);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (282, 'W', 8, '0.4', 0.73);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (283, 'W', 8, '0.6', 0.62);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (284, 'W', 8, '0.8', 0.55);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (285, 'W', 8, '1.0 or more', 0.48);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (999, 'NA', NULL, 'NA', 1.0);
 
 CREATE TABLE ConstantValues (
     ConstantValueID INT NOT NULL PRIMARY KEY,
@@ -686,9 +780,10 @@ INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (1, 'Req
 INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (2, 'Required mean internal temperature, rest of dwelling (C)', 18);
 INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (3, 'Length of unheated period (hours)', 8);
 INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (4, 'Unheated periods per week', 14);
-INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (5, 'Days in heating season', 243);
+INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (5, 'Utilisation factor parameter', 1);
 INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (6, 'Time constant of building (hours)', 15);
 INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (7, 'Basic energy consumption for lighting (kWh/m2/year)', 9.3);
+INSERT INTO ConstantValues (ConstantValueID, Description, Value) VALUES (8, 'Days in heating season', 243);
 
 CREATE TABLE InternalHeatCapacity (
     ThermalMassCategoryID INT NOT NULL PRIMARY KEY,

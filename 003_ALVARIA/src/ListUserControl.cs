@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 using ALVARIA.UserControls;
 
@@ -33,17 +34,13 @@ namespace ALVARIA
         }
 
         /// <summary>
-        /// The screen is listed before it is built, because later screens look up earlier ones
-        /// while they are built. A screen that builds itself is not initialised again.
+        /// Lists the screen and sites it, hidden, in the panel. Screens are listed as they are
+        /// created, because later screens look up earlier ones in their constructors.
         /// </summary>
-        public void Add(ALVARIAControl screen, bool initialise)
+        public void Add(ALVARIAControl screen)
         {
             _screens.Add(screen);
-            if (initialise)
-                screen.ManuallyInitializeComponent();
-            screen.BindDataDictionary(screen);
             screen.Visible = false;
-            screen.Location = new System.Drawing.Point(0, 0);
             _host.Controls.Add(screen);
         }
 
@@ -57,11 +54,15 @@ namespace ALVARIA
             return _screens.Find(s => s.GetType().Name == screen.ToString());
         }
 
+        /// <summary>
+        /// Shows that screen alone, scrolled to its top left corner.
+        /// </summary>
         public void Push(Type screen)
         {
-            _host.AutoScrollPosition = new System.Drawing.Point(0, 0);
             foreach (ALVARIAControl s in _screens)
                 s.Visible = s.GetType() == screen;
+            _host.AutoScrollPosition = Point.Empty;
+            _screens.Find(s => s.GetType() == screen).Location = Point.Empty;
         }
 
         public IEnumerator<ALVARIAControl> GetEnumerator()

@@ -226,8 +226,7 @@ namespace ALVARIA
             // 
             // frmMain
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1180, 780);
             this.Controls.Add(this.pnlDeapAssessmentDetails);
             this.Controls.Add(this.lblToolTip);

@@ -26,23 +26,30 @@ namespace ALVARIA
         {
             InitializeComponent();
 
-            // Menu order: a screen's constructor may look up the screens before it.
+            // Menu order: a screen's constructor may look up the screens before it. The screens
+            // are built once all are listed, and bound once all are built, because building and
+            // binding one screen reaches into the others.
             list = new ListUserControl(pnlOuterCtrlContainer);
-            list.Add(new ucStart(), true);
-            list.Add(new ucPropertyAssessorDetails(), true);
-            list.Add(new ucDimensions(), true);
-            list.Add(new ucVentilation(), true);
-            list.Add(new ucBuildingElements(), true);
-            list.Add(new ucWaterHeating(), true);
-            list.Add(new ucLightingInternalGains(), true);
-            list.Add(new ucNetSpaceHeatDemand(), true);
-            list.Add(new ucDistSystemLossesGains(), true);
-            list.Add(new ucEnergyRequirements(), true);
-            list.Add(new ucSummerInternalTemp(), true);
-            list.Add(new ucResults(), true);
-            list.Add(new ucNetSpaceHeatDemandDetails(), false);
-            list.Add(new ucSearchRecords(), true);
-            list.Add(new ucDetailedReport(), true);
+            list.Add(new ucStart());
+            list.Add(new ucPropertyAssessorDetails());
+            list.Add(new ucDimensions());
+            list.Add(new ucVentilation());
+            list.Add(new ucBuildingElements());
+            list.Add(new ucWaterHeating());
+            list.Add(new ucLightingInternalGains());
+            list.Add(new ucNetSpaceHeatDemand());
+            list.Add(new ucDistSystemLossesGains());
+            list.Add(new ucEnergyRequirements());
+            list.Add(new ucSummerInternalTemp());
+            list.Add(new ucResults());
+            list.Add(new ucNetSpaceHeatDemandDetails());
+            list.Add(new ucSearchRecords());
+            list.Add(new ucDetailedReport());
+            foreach (ALVARIAControl screen in list)
+                if (!(screen is ucNetSpaceHeatDemandDetails))   // builds itself
+                    screen.ManuallyInitializeComponent();
+            foreach (ALVARIAControl screen in list)
+                screen.BindDataDictionary(screen);
 
             NewRecord();
         }
@@ -69,7 +76,7 @@ namespace ALVARIA
         public XDocument GenerateXDocForExport(bool updateFactors)
         {
             XNamespace ns = AlvariaXmlDocument.DeapNamespace;
-            XElement root = new XElement(ns + "DwellingData",
+            XElement root = new XElement(ns + "DwellingData", new XAttribute("xmlns", ns.NamespaceName),
                 new XElement(ns + "DEAPVersion", "3.2.1"),
                 new XElement(ns + "ElectricityPEFactor", Utils.Options.ElecPEF),
                 new XElement(ns + "ElectricityCO2Factor", Utils.Options.ElecCO2));
@@ -79,25 +86,18 @@ namespace ALVARIA
                 root.Add(screen.GenerateXElement(ns));
 
                 if (screen is ucBuildingElements)
-                    AddValue(root, ns + "ThermalBridgingFactor", ((ucBuildingElements)screen).HeatLossResultsUserControl.ThermalBridgingFactor);
+                    root.AddElement(ns + "ThermalBridgingFactor", ((ucBuildingElements)screen).HeatLossResultsUserControl.ThermalBridgingFactor);
                 else if (screen is ucLightingInternalGains)
-                    AddValue(root, ns + "LowEnergyFixedLighting", ((ucLightingInternalGains)screen).LowEnergyLighting);
+                    root.AddElement(ns + "LowEnergyFixedLighting", ((ucLightingInternalGains)screen).LowEnergyLighting);
                 else if (screen is ucNetSpaceHeatDemand)
-                    AddValue(root, ns + "ThermalMassCategory", ((ucNetSpaceHeatDemand)screen).ThermalMassCategory);
+                    root.AddElement(ns + "ThermalMassCategory", ((ucNetSpaceHeatDemand)screen).ThermalMassCategory);
                 else if (screen is ucSummerInternalTemp)
                 {
-                    ucSummerInternalTemp summer = (ucSummerInternalTemp)screen;
-                    AddValue(root, ns + "SummerEffACH", summer.EffSummerACH == string.Empty ? null : summer.EffSummerACH);
-                    AddValue(root, ns + "SummerMeanExtTemp", summer.SummerMeanExtTemp);
+                    root.AddElement(ns + "SummerEffACH", ((ucSummerInternalTemp)screen).EffSummerACH);
+                    root.AddElement(ns + "SummerMeanExtTemp", ((ucSummerInternalTemp)screen).SummerMeanExtTemp);
                 }
             }
             return new XDocument(root);
-        }
-
-        private static void AddValue(XElement parent, XName name, object value)
-        {
-            if (value != null)
-                parent.Add(new XElement(name, value));
         }
 
         #endregion

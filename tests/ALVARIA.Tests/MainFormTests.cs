@@ -38,6 +38,7 @@ namespace ALVARIA.Tests
             ALVARIA.DataSynchronization.Utilities.DataSynchronization();
             global::DataDictionary.DataDictionary.LoadDataDictionary();
             Form = new frmMain();
+            Form.Show();
         }
 
         private static string RepoFolder(string relative)

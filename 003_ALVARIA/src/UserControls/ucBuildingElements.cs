@@ -10,7 +10,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using ALVARIA.DEAP.Calculations;
-using ALVARIA.ExtensionMethods;
+using ExtensionMethods;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters;

@@ -4,7 +4,7 @@ using System.Data.SqlServerCe;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using ALVARIA.ExtensionMethods;
+using ExtensionMethods;
 using ALVARIA.Utilities;
 using static ALVARIA.Utilities.Utilities;
 

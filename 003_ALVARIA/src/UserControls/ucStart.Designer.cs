@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ALVARIA_Controls;
+using ALVARIA.ALVARIA_Controls;
 using ALVARIA.Utilities;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters;
 

@@ -1,4 +1,4 @@
-using ALVARIA_Controls;
+using ALVARIA.ALVARIA_Controls;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -87,7 +87,7 @@ namespace ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlServerCe.SqlCeCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT OverhangFactorID, OverhangDepth, OverhangFactor FROM SummerOverhangFactors WHERE ((OverhangType = @OverhangType) OR (OverhangType IS NULL)) AND ((OrientationID = @OrientationID) OR (OrientationID IS NULL)) ORDER BY OverhangFactorID";
+            this._commandCollection[1].CommandText = "SELECT OverhangFactorID, OverhangDepth, OverhangFactor FROM SummerOverhangFactors WHERE (OverhangType = @OverhangType) AND (OrientationID = @OrientationID) ORDER BY OverhangFactorID";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             param = new global::System.Data.SqlServerCe.SqlCeParameter();
             param.ParameterName = "@OverhangType";

@@ -8,7 +8,7 @@ namespace ALVARIA.UserControls.BuldingElements
     using System.Windows.Forms;
 
     using ALVARIA.DEAP.Calculations;
-    using ALVARIA.ExtensionMethods;
+    using ExtensionMethods;
     using ALVARIA.ALVARIA_DataSets;
     using ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters;
     using ALVARIA.Utilities;

@@ -13,7 +13,7 @@ using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_LookupTablesTableAdapters;
 using ALVARIA.ALVARIA_DataSets.ALVARIA_ResultsTableAdapters;
 using ALVARIA.Utilities;
-using ALVARIA.ExtensionMethods;
+using ExtensionMethods;
 
 namespace ALVARIA.UserControls.BuldingElements
 {
