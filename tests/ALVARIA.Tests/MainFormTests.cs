@@ -20,6 +20,8 @@ namespace ALVARIA.Tests
     {
         public readonly frmMain Form;
         private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "alvaria-main-" + Guid.NewGuid().ToString("N"));
+        private static readonly string[] SettingNames = { "EveryWhereDEAP", "EveryWhereDICT", "ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService" };
+        private readonly object[] _oldSettings = Array.ConvertAll(SettingNames, name => Settings.Default[name]);
 
         public MainFormFixture()
         {
@@ -52,6 +54,8 @@ namespace ALVARIA.Tests
         public void Dispose()
         {
             Form.Dispose();
+            for (int i = 0; i < SettingNames.Length; i++)
+                Settings.Default[SettingNames[i]] = _oldSettings[i];
             Directory.Delete(_dataFolder, true);
         }
     }
