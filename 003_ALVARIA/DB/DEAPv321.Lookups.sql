@@ -721,6 +721,12 @@ INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (183, 'N', 8, '0.6', 0.72);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (184, 'N', 8, '0.8', 0.65);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (185, 'N', 8, '1.0 or more', 0.6);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (190, 'N', 9, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (191, 'N', 9, '0.2', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (192, 'N', 9, '0.4', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (193, 'N', 9, '0.6', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (194, 'N', 9, '0.8', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (195, 'N', 9, '1.0 or more', 1.0);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (210, 'W', 1, '0.0', 1.0);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (211, 'W', 1, '0.2', 0.9);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (212, 'W', 1, '0.4', 0.81);
@@ -769,6 +775,12 @@ INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (283, 'W', 8, '0.6', 0.62);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (284, 'W', 8, '0.8', 0.55);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (285, 'W', 8, '1.0 or more', 0.48);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (290, 'W', 9, '0.0', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (291, 'W', 9, '0.2', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (292, 'W', 9, '0.4', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (293, 'W', 9, '0.6', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (294, 'W', 9, '0.8', 1.0);
+INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (295, 'W', 9, '1.0 or more', 1.0);
 INSERT INTO SummerOverhangFactors (OverhangFactorID, OverhangType, OrientationID, OverhangDepth, OverhangFactor) VALUES (999, 'NA', NULL, 'NA', 1.0);
 
 CREATE TABLE ConstantValues (

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ALVARIA
@@ -41,6 +42,13 @@ namespace ALVARIA
         {
             get { return _isValid; }
             set { _isValid = value; }
+        }
+
+        // Mono's ListControl matches the value with Equals; .NET converts it to the type of the string comboID values.
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set { base.SelectedValue = value != null && !(value is string) && Items.Count > 0 && FilterItemOnProperty(Items[0], ValueMember) is string ? Convert.ToString(value, CultureInfo.InvariantCulture) : value; }
         }
 
         public void DoDataDictionary()

@@ -108,10 +108,10 @@ namespace ALVARIA
 
             this.dgSaveFile.ShowDialog();
 
-            // A name with no backslash means no full path was chosen, as when the dialog is
+            // A name with no directory separator means no full path was chosen, as when the dialog is
             // cancelled while holding only the default name set above. The text box then keeps its
             // previous path.
-            if (this.dgSaveFile.FileName.IndexOf("\\") != -1)
+            if (this.dgSaveFile.FileName.IndexOf(Path.DirectorySeparatorChar) != -1)
             {
                 this.txtISelectFile.Text = dgSaveFile.FileName;
             }

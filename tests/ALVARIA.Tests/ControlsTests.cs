@@ -4,15 +4,6 @@ using Xunit;
 
 namespace ALVARIA.Tests
 {
-    /// <summary>
-    /// Runs alone: the test adds a row to the program's one dictionary, which other tests load.
-    /// </summary>
-    [CollectionDefinition("Dictionary rows", DisableParallelization = true)]
-    public class DictionaryRowsCollection
-    {
-    }
-
-    [Collection("Dictionary rows")]
     public class ControlsTests
     {
         [Fact]

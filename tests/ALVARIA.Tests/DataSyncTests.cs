@@ -7,9 +7,6 @@ using ALVARIA.Properties;
 using ServiceStandIn;
 using Xunit;
 
-// The program keeps its settings and service state in statics, so test classes must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace ALVARIA.Tests
 {
     /// <summary>Lookup and electricity-factor sync against the stand-in, on a copy of the built database.</summary>
@@ -24,11 +21,7 @@ namespace ALVARIA.Tests
         public DataSyncTests()
         {
             Directory.CreateDirectory(_dir);
-            DirectoryInfo repo = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(repo.FullName, "003_ALVARIA/bin")))
-                repo = repo.Parent;
-            string db = Directory.GetFiles(Path.Combine(repo.FullName, "003_ALVARIA/bin"), "DEAPv321.sdf", SearchOption.AllDirectories).First();
-            File.Copy(db, Path.Combine(_dir, "DEAPv321.sdf"));
+            File.Copy(TestData.BuiltFile("DEAPv321.sdf"), Path.Combine(_dir, "DEAPv321.sdf"));
             Settings.Default["EveryWhereDEAP"] = "Data Source=" + Path.Combine(_dir, "DEAPv321.sdf");
             Settings.Default["ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService"] = StandInFixture.Prefix + "ALVARIA_DEAP_DataSynchronization.asmx";
             _serviceData = DataSyncService.DataFile = Path.Combine(_dir, "datasync.xml");

@@ -12,51 +12,33 @@ using Utils = ALVARIA.Utilities.Utilities;
 namespace ALVARIA.Tests
 {
     /// <summary>
-    /// Starts the main window as Program.Main does, on copies of the built databases in a temp
-    /// folder that the settings point at. One window for all the tests: the screens hook static
-    /// events, so the program builds it once.
+    /// Starts the main window as Program.Main does, on the run's copies of the built databases
+    /// (TestData). One window for all the tests: the screens hook static events, so the program
+    /// builds it once.
     /// </summary>
     public sealed class MainFormFixture : IDisposable
     {
         public readonly frmMain Form;
-        private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "alvaria-main-" + Guid.NewGuid().ToString("N"));
-        private static readonly string[] SettingNames = { "EveryWhereDEAP", "EveryWhereDICT", "ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService" };
-        private readonly object[] _oldSettings = Array.ConvertAll(SettingNames, name => Settings.Default[name]);
+        private readonly object _oldSyncUrl = Settings.Default["ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService"];
 
         public MainFormFixture()
         {
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(_dataFolder);
-            string builtDb = Path.GetDirectoryName(Directory.GetFiles(RepoFolder("003_ALVARIA/bin"), "DICT.sdf", SearchOption.AllDirectories).First());
-            foreach (string file in new[] { "DEAPv321.sdf", "DICT.sdf" })
-                File.Copy(Path.Combine(builtDb, file), Path.Combine(_dataFolder, file));
-            Settings.Default["EveryWhereDEAP"] = "Data Source=" + Path.Combine(_dataFolder, "DEAPv321.sdf");
-            Settings.Default["EveryWhereDICT"] = "Data Source=" + Path.Combine(_dataFolder, "DICT.sdf");
+            TestData.Load();
             Settings.Default["ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService"] = "http://127.0.0.1:8731/ALVARIA_DEAP_DataSynchronization.asmx";
 
             DeapUpdater.DeapConnectionString = Settings.Default.EveryWhereDEAP;
             DeapUpdater.DictConnectionString = Settings.Default.EveryWhereDICT;
             Assert.False(DeapUpdater.DeapUpdateRequired());
             ALVARIA.DataSynchronization.Utilities.DataSynchronization();
-            global::DataDictionary.DataDictionary.LoadDataDictionary();
             Form = new frmMain();
             Form.Show();
-        }
-
-        private static string RepoFolder(string relative)
-        {
-            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, relative)))
-                dir = dir.Parent;
-            return Path.Combine(dir.FullName, relative);
         }
 
         public void Dispose()
         {
             Form.Dispose();
-            for (int i = 0; i < SettingNames.Length; i++)
-                Settings.Default[SettingNames[i]] = _oldSettings[i];
-            Directory.Delete(_dataFolder, true);
+            Settings.Default["ALVARIA_DEAP_WSDataSynchronization_DataSynchronizationWebService"] = _oldSyncUrl;
         }
     }
 

@@ -16,13 +16,6 @@ using Utils = ALVARIA.Utilities.Utilities;
 
 namespace ALVARIA.Tests
 {
-    /// <summary>Runs alone: the tests point the program's settings and current result at their own.</summary>
-    [CollectionDefinition("Reports", DisableParallelization = true)]
-    public class ReportsCollection
-    {
-    }
-
-    [Collection("Reports")]
     public class ReportTests : IDisposable
     {
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "alvaria-report-" + Guid.NewGuid().ToString("N"));
@@ -43,10 +36,7 @@ namespace ALVARIA.Tests
 
         private void SaveAssessment(int resultId)
         {
-            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_ALVARIA/bin")))
-                dir = dir.Parent;
-            File.Copy(Directory.GetFiles(Path.Combine(dir.FullName, "003_ALVARIA/bin"), "DEAPv321.sdf", SearchOption.AllDirectories).First(), Path.Combine(_folder, "DEAPv321.sdf"));
+            File.Copy(TestData.BuiltFile("DEAPv321.sdf"), Path.Combine(_folder, "DEAPv321.sdf"));
             Settings.Default["EveryWhereDEAP"] = "Data Source=" + Path.Combine(_folder, "DEAPv321.sdf");
             using (var connection = new SqlCeConnection(Settings.Default.EveryWhereDEAP))
             {

@@ -1003,7 +1003,7 @@ namespace ALVARIA.UserControls
 
 				// Only a dynamic upload with exactly two input values posts credentials. Any other
 				// case sends postData as null, which makes a plain GET despite the header.
-				if (_lookUpHtmlID == FormType.DynamicUpload && _inputParametersValues.Length == 2)
+				if (_lookUpHtmlID == FormType.DynamicUpload && _inputParametersValues != null && _inputParametersValues.Length == 2)
 				{
 					// Both values are percent-encoded so characters such as '&' or '=' cannot
 					// split the form fields. For example, "a b&c" becomes "a%20b%26c".
