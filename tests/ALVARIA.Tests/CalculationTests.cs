@@ -27,5 +27,21 @@ namespace ALVARIA.Tests
             Assert.InRange(small.BERValue, 50m, 300m);
             Assert.NotEqual(small.BERValue, large.BERValue);
         }
+
+        [Theory]
+        [InlineData("VentilationDetails", "VentilationMethod", "VentilationMethod")]   // the schema names it
+        [InlineData(null, "HeatingSchemeDetails", "Exception occurred")]                 // the calculation fails on it
+        public void DwellingMissingAMandatoryElementGivesNoResultAndLogsWhy(string parent, string element, string logged)
+        {
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Dwelling321.xml"));
+            XmlElement owner = parent == null ? doc.DocumentElement : doc.DocumentElement[parent];
+            owner.RemoveChild(owner[element]);
+            var calculator = new Calculator();
+
+            Assert.Null(calculator.Process(doc));
+            Assert.Contains(logged, calculator.Logs);
+        }
     }
 }

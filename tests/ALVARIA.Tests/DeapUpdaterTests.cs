@@ -70,13 +70,18 @@ namespace ALVARIA.Tests
         }
 
         [Fact]
-        public void UpdateIsRequiredWhenTheDatabaseIsMissingOrTheDictionaryUnusable()
+        public void UpdateIsRequiredWhenTheDatabaseIsMissingOrUnusableOrTheDictionaryUnusable()
         {
             DeapUpdater.DeapConnectionString = "Data Source=" + Path.Combine(_dir, "none.sdf");
             Assert.True(DeapUpdater.DeapUpdateRequired());
 
             DeapUpdater.DeapConnectionString = "Data Source=" + Path.Combine(_dir, "DB/DEAPv321.sdf");
             Assert.False(DeapUpdater.DeapUpdateRequired());
+
+            File.WriteAllText(Path.Combine(_dir, "notadb.sdf"), "not a database");
+            DeapUpdater.DeapConnectionString = "Data Source=" + Path.Combine(_dir, "notadb.sdf");
+            Assert.True(DeapUpdater.DeapUpdateRequired());
+            DeapUpdater.DeapConnectionString = "Data Source=" + Path.Combine(_dir, "DB/DEAPv321.sdf");
 
             File.WriteAllText(DeapUpdater.DictDatabasePath, "not a database");
             Assert.True(DeapUpdater.DeapUpdateRequired());

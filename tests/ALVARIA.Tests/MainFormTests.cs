@@ -2,6 +2,8 @@ using System;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ALVARIA.Properties;
 using ALVARIA.UserControls;
 using DEAPUpdate;
@@ -42,6 +44,7 @@ namespace ALVARIA.Tests
         }
     }
 
+    [Collection("ServiceStandIn")]
     public class MainFormTests : IClassFixture<MainFormFixture>
     {
         private readonly MainFormFixture _main;
@@ -142,6 +145,78 @@ namespace ALVARIA.Tests
             Assert.Null(Box(ListUserControl.ScreenName.ucDimensions, "txt2GFA").AlvariaRealValue);
             Assert.Null(Utils.CalculationResult);
             Assert.Equal(Utils.SaveMode.Insert, Utils.ALVARIASaveMode);
+        }
+
+        private static string TextOf(Control form, string name)
+        {
+            return form.Controls.Find(name, true)[0].Text;
+        }
+
+        [Fact]
+        public void ExportWritesTheEnteredDwellingToAFileThatPassesTheV320Schema()
+        {
+            EnterTestHouse();
+            string file = Path.Combine(Path.GetTempPath(), "export-" + Guid.NewGuid().ToString("N") + ".xml");
+            string message;
+            frmExportData.CheckElectricityFactors(out message);
+            using (frmExportData export = new frmExportData(message) { Owner = _main.Form })
+            {
+                export.Show();
+                export.Controls.Find("txtISelectFile", true)[0].Text = file;
+                ((Button)export.Controls.Find("cmdEOK", true)[0]).PerformClick();
+                Assert.Equal("Export completed successfully", TextOf(export, "lblExportFinished"));
+            }
+            AlvariaXmlDocument exported = new AlvariaXmlDocument(file);   // loading validates against the v320 schema
+            File.Delete(file);
+            Assert.Equal(321, exported.SourceVersion);
+            Assert.Equal(2, exported.XmlSourceDocument.GetElementsByTagName("WindowData").Count);
+            Assert.Equal(50m, decimal.Parse(exported.XmlSourceDocument.DocumentElement["DimensionDetails"]["GroundFloorArea"].InnerText));
+        }
+
+        [Fact]
+        public void WindowDetailsShowsTheWindowsGridOfTheAssessment()
+        {
+            EnterTestHouse();
+            ucBuildingElements elements = (ucBuildingElements)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucBuildingElements);
+            object[][] shown = null;
+            EventHandler readAndClose = delegate
+            {
+                frmWindowDetails details = Application.OpenForms.OfType<frmWindowDetails>().FirstOrDefault(f => f.Visible);
+                if (details == null)
+                    return;
+                shown = details.dg4WindowsData.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => new[] { r.Cells["dgGlazingReference"].Value, r.Cells["dgArea"].Value }).ToArray();
+                details.Close();
+            };
+            Application.Idle += readAndClose;   // the details form is modal
+            try
+            {
+                typeof(ucBuildingElements).GetMethod("btn8FullDetails_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(elements, new object[] { null, null });
+            }
+            finally
+            {
+                Application.Idle -= readAndClose;
+            }
+            Assert.Equal(new[] { "1:10", "2:8" }, shown.Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0.##")).ToArray());
+        }
+
+        [Fact]
+        public void MandatoryFieldCheckNamesTheScreenOfAMissingFieldAndUploadStaysDisabled()
+        {
+            EnterTestHouse();
+            MandatoryFields.checkMandatoryFields();
+            Assert.DoesNotContain("Dimensions", MandatoryFields.errorscreens);
+
+            // No storey left with both its area and room height.
+            TypeGroundFloorArea("");
+            Box(ListUserControl.ScreenName.ucDimensions, "txt2FFA").Text = "";
+            Assert.False(MandatoryFields.checkMandatoryFields());
+            Assert.Contains("Dimensions", MandatoryFields.errorscreens);
+            using (frmExportData export = new frmExportData(null) { Owner = _main.Form })
+            {
+                Assert.False(export.Controls.Find("btnUploadToNas", true)[0].Enabled);
+                Assert.Contains("mandatory fields missing", TextOf(export, "lblUploadStatus"));
+            }
         }
     }
 }

@@ -1,8 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
 using System.Net;
 using System.Windows.Forms;
 using System.Xml;
+using ALVARIA.Forms;
 using LorleVex;
 using Xunit;
 using Utils = ALVARIA.Utilities.Utilities;
@@ -38,7 +41,7 @@ namespace ALVARIA.Tests
     public class ServicesTests
     {
         /// <summary>Signs in through frmLogIn as the assessor would; returns the form's error text.</summary>
-        private static string SignIn(string userName, string password)
+        internal static string SignIn(string userName, string password)
         {
             using (var form = new frmLogIn())
             {
@@ -105,6 +108,58 @@ namespace ALVARIA.Tests
             var upload = Utils.wsDeapRatingUpload.RatingUpload(rating, "assessor1", "not-the-password", 101234, "x.xml");
             Assert.NotEqual(0, upload.Result);
             Assert.Null(upload.RatingResultUrl);
+        }
+
+        private static string TextOf(Control form, string name)
+        {
+            return form.Controls.Find(name, true)[0].Text;
+        }
+
+        [Fact]
+        public void MprnSearchSeparatesTheAddressFromItsNotesAndBerValidationFillsTheRegister()
+        {
+            Assert.Equal(string.Empty, SignIn("assessor1", "Rating-2024"));
+            using (var search = new frmMPRNAddressSearch(null) { PassedMPRN = "10000000003" })
+            {
+                search.Show();   // an 11-digit MPRN is searched on load
+                Assert.Equal("Hill Farm\nKilbeg\nCo. Galway\n", TextOf(search, "txtRAddress"));
+                Assert.Equal("USED FOR A PREVIOUS BER\n", TextOf(search, "lblRNotes"));
+                Assert.False(search.Controls.Find("btnDownloadAssessment", true)[0].Enabled);
+            }
+
+            // The Start screen's validation: the service's register fields shown by frmBERMPRNRegister.
+            foreach (string ber in new[] { "100123454", "100999990" })
+                using (var register = new frmBERMPRNRegister(Utils.wsDEAPIntegration.ValidateBERAndDownloadCheck(ber, "")) { BerNumber = ber })
+                {
+                    register.Show();
+                    bool known = ber == "100123454";
+                    Assert.Equal(known ? "Apartment" : "", TextOf(register, "txt14BERBuildingType"));
+                    Assert.Equal(known ? "02 Oct 2021" : "", TextOf(register, "txt14BERwasIssuedOn"));
+                    Assert.Equal(known, TextOf(register, "txt14MPRNAddress").Contains("Quay House"));
+                    Assert.Equal(known, register.Controls.Find("lnkCopyAddress", true)[0].Enabled);
+                    Assert.False(register.Controls.Find("btnDownload", true)[0].Enabled);
+                }
+        }
+
+        [Theory]
+        [InlineData("assessor1", "Rating-2024", "100543215", "The BER Assessment Number that was entered is not valid")]
+        [InlineData("assessor1", "Rating-2024", "10054321", "Value must be 9 digits long")]
+        [InlineData("trainee", "Trainee-2024", "100543214", "You NAS account permissions do not allow you to download assessments")]
+        public void DownloadIsRefusedBeforeTheServiceIsAsked(string user, string password, string ber, string issue)
+        {
+            Assert.Equal(string.Empty, SignIn(user, password));
+            using (var import = new frmImportData(ber))
+            {
+                import.Show();   // a BER number given starts the download on load
+                Control cancel = import.Controls.Find("btnCancel", true)[0];
+                for (int i = 0; i < 500 && !cancel.Enabled; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                }
+                string[] issues = ((ListBox)import.Controls.Find("lstIIssues", true)[0]).Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                Assert.Equal(new[] { issue }, issues);
+            }
         }
     }
 }
