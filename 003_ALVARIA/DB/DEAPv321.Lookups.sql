@@ -1,6 +1,7 @@
 -- Assessment database (DEAPv321.sdf): lookup tables with their seed rows (public DEAP/SAP style figures, approximate).
 -- IDs agree with the calculator lookup file 004_ALVARIADEAPCalculations/src/LookupTables/LookupDefaults.xml (see IDs.txt there).
 -- Record tables are in DEAPv321.sql.
+-- ID 0 rows with an empty text are the first, nothing-chosen entry of lists whose index 0 MandatoryFields treats so.
 
 CREATE TABLE AgeBands (
     Id INT NOT NULL PRIMARY KEY,
@@ -969,6 +970,7 @@ CREATE TABLE StructuralInfiltration (
     Description NVARCHAR(100),
     AirChangeRate NUMERIC(6,2)
 );
+INSERT INTO StructuralInfiltration (StructuralInfiltrationID, Description, AirChangeRate) VALUES (0, '', NULL);
 INSERT INTO StructuralInfiltration (StructuralInfiltrationID, Description, AirChangeRate) VALUES (1, 'Masonry', 0.35);
 INSERT INTO StructuralInfiltration (StructuralInfiltrationID, Description, AirChangeRate) VALUES (2, 'Steel or timber frame', 0.25);
 
@@ -1038,32 +1040,32 @@ CREATE TABLE Counties (
     Enabled BIT NOT NULL DEFAULT 1
 );
 INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (0, '', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (1, 'Carlow', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (2, 'Cavan', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (3, 'Clare', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (4, 'Cork', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (5, 'Donegal', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (6, 'Dublin', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (7, 'Galway', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (8, 'Kerry', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (9, 'Kildare', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (10, 'Kilkenny', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (11, 'Laois', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (12, 'Leitrim', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (13, 'Limerick', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (14, 'Longford', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (15, 'Louth', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (16, 'Mayo', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (17, 'Meath', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (18, 'Monaghan', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (19, 'Offaly', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (20, 'Roscommon', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (21, 'Sligo', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (22, 'Tipperary', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (23, 'Waterford', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (24, 'Westmeath', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (25, 'Wexford', 1);
-INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (26, 'Wicklow', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (1, 'Co. Carlow', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (2, 'Co. Cavan', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (3, 'Co. Clare', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (4, 'Co. Cork', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (5, 'Co. Donegal', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (6, 'Co. Dublin', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (7, 'Co. Galway', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (8, 'Co. Kerry', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (9, 'Co. Kildare', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (10, 'Co. Kilkenny', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (11, 'Co. Laois', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (12, 'Co. Leitrim', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (13, 'Co. Limerick', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (14, 'Co. Longford', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (15, 'Co. Louth', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (16, 'Co. Mayo', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (17, 'Co. Meath', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (18, 'Co. Monaghan', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (19, 'Co. Offaly', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (20, 'Co. Roscommon', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (21, 'Co. Sligo', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (22, 'Co. Tipperary', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (23, 'Co. Waterford', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (24, 'Co. Westmeath', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (25, 'Co. Wexford', 1);
+INSERT INTO Counties (CountyID, CountyDesc, Enabled) VALUES (26, 'Co. Wicklow', 1);
 
 CREATE TABLE PrimaryCircuitLosses (
     PrimaryCircuitLossID INT NOT NULL PRIMARY KEY,
@@ -1089,6 +1091,7 @@ CREATE TABLE CombiBoilerLosses (
     CombiDesc NVARCHAR(100),
     CombiValue NUMERIC(8,2)
 );
+INSERT INTO CombiBoilerLosses (CombiID, CombiDesc, CombiValue) VALUES (0, '', 0);
 INSERT INTO CombiBoilerLosses (CombiID, CombiDesc, CombiValue) VALUES (1, 'Instantaneous, keep-hot facility controlled by time clock', 600);
 INSERT INTO CombiBoilerLosses (CombiID, CombiDesc, CombiValue) VALUES (2, 'Instantaneous, no keep-hot facility', 600);
 INSERT INTO CombiBoilerLosses (CombiID, CombiDesc, CombiValue) VALUES (3, 'Instantaneous, keep-hot facility not controlled by time clock', 900);
@@ -1115,6 +1118,7 @@ CREATE TABLE FuelTypes (
     Enabled BIT NOT NULL DEFAULT 1,
     ListSequence INT
 );
+INSERT INTO FuelTypes (FuelTypeID, FuelTypeDesc, FuelTypeCategory, PrimaryEnergyFactor, CO2Emissions, IsFuelRenewableForPartL, Enabled, ListSequence) VALUES (0, '', NULL, NULL, NULL, 0, 1, 0);
 INSERT INTO FuelTypes (FuelTypeID, FuelTypeDesc, FuelTypeCategory, PrimaryEnergyFactor, CO2Emissions, IsFuelRenewableForPartL, Enabled, ListSequence) VALUES (1, 'Mains gas', 'Gas', 1.1, 0.203, 0, 1, 1);
 INSERT INTO FuelTypes (FuelTypeID, FuelTypeDesc, FuelTypeCategory, PrimaryEnergyFactor, CO2Emissions, IsFuelRenewableForPartL, Enabled, ListSequence) VALUES (2, 'Bulk LPG', 'Gas', 1.1, 0.229, 0, 1, 2);
 INSERT INTO FuelTypes (FuelTypeID, FuelTypeDesc, FuelTypeCategory, PrimaryEnergyFactor, CO2Emissions, IsFuelRenewableForPartL, Enabled, ListSequence) VALUES (3, 'Bottled LPG', 'Gas', 1.1, 0.229, 0, 1, 3);

@@ -41,6 +41,7 @@ namespace ALVARIA
             this.mnuTools = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOptions = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLogIn = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlDeapAssessmentDetails = new System.Windows.Forms.Panel();
             this.pnlOuterCtrlContainer = new System.Windows.Forms.Panel();
             this.ucButtons1 = new ALVARIA.ucButtons();
@@ -137,7 +138,8 @@ namespace ALVARIA
             // 
             this.mnuTools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuReport,
-            this.mnuOptions});
+            this.mnuOptions,
+            this.mnuLogIn});
             this.mnuTools.Name = "mnuTools";
             this.mnuTools.Size = new System.Drawing.Size(48, 20);
             this.mnuTools.Text = "&Tools";
@@ -155,6 +157,13 @@ namespace ALVARIA
             this.mnuOptions.Size = new System.Drawing.Size(160, 22);
             this.mnuOptions.Text = "&Options...";
             this.mnuOptions.Click += new System.EventHandler(this.mnuOptions_Click);
+            // 
+            // mnuLogIn
+            // 
+            this.mnuLogIn.Name = "mnuLogIn";
+            this.mnuLogIn.Size = new System.Drawing.Size(160, 22);
+            this.mnuLogIn.Text = "&Log In...";
+            this.mnuLogIn.Click += new System.EventHandler(this.mnuLogIn_Click);
             // 
             // pnlDeapAssessmentDetails
             // 
@@ -259,6 +268,7 @@ namespace ALVARIA
         private System.Windows.Forms.ToolStripMenuItem mnuTools;
         private System.Windows.Forms.ToolStripMenuItem mnuReport;
         private System.Windows.Forms.ToolStripMenuItem mnuOptions;
+        private System.Windows.Forms.ToolStripMenuItem mnuLogIn;
         private System.Windows.Forms.Panel pnlDeapAssessmentDetails;
         private System.Windows.Forms.Panel pnlOuterCtrlContainer;
         private ALVARIA.ucButtons ucButtons1;

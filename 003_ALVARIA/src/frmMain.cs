@@ -292,6 +292,16 @@ namespace ALVARIA
 
         private void mnuExport_Click(object sender, EventArgs e)
         {
+            // The export window reads the saved record (assessor number, date of assessment).
+            if (Utils.ALVARIASaveMode == Utils.SaveMode.Insert)
+            {
+                if (MessageBox.Show("The assessment must be saved before it is exported or uploaded. Save it now?", "Export",
+                        MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                mnuSave_Click(sender, e);
+                if (Utils.ALVARIASaveMode == Utils.SaveMode.Insert)
+                    return;
+            }
             string elecFactorMessage;
             frmExportData.CheckElectricityFactors(out elecFactorMessage);
             using (frmExportData export = new frmExportData(elecFactorMessage))
@@ -313,6 +323,11 @@ namespace ALVARIA
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     RefreshCalculations();
             }
+        }
+
+        private void mnuLogIn_Click(object sender, EventArgs e)
+        {
+            Utils.LogIn();
         }
 
         private void mnuReport_Click(object sender, EventArgs e)

@@ -76,7 +76,9 @@ namespace ALVARIA.ALVARIA_Controls
             if (oFrmLookup.ucLookup1.LookupResult != null)
             {
                 for (int loop = 0; loop < oFrmLookup.ucLookup1.LookupResult.Length; loop++)
-                { this.Parent.Controls[oFrmLookup.ucLookup1.ResultControl[loop]].Text = oFrmLookup.ucLookup1.LookupResult[loop]; }
+                { this.Parent.Controls[oFrmLookup.ucLookup1.ResultControl[loop]].Text = oFrmLookup.ucLookup1.LookupResult[loop];
+                  (this.Parent.Controls[oFrmLookup.ucLookup1.ResultControl[loop]] as ALVARIA_TextBox)?.SetAlvariaValue(); }
+                ((frmMain)FindForm()).RefreshCalculations();
             }
         }
     }

@@ -215,6 +215,7 @@ namespace ALVARIA.UserControls
             ResetComboBoxes();
 
             cbo6SpaceHeatingType.SelectedIndex = 0;
+            SetSpaceHeatingTabVisibility();   // Mono raises no SelectedIndexChanged for an unchanged index
             cbo11ChargingBasis.SelectedIndex = 1;
             cbo11SHNeed.SelectedIndex = 1;
             cbo11WHNeed.SelectedIndex = 1;

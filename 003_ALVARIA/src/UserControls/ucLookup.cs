@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
 namespace ALVARIA.UserControls
@@ -27,6 +28,21 @@ namespace ALVARIA.UserControls
         public ucLookup()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// The dictionary's Lookups row for LookupID names the source table and its select list
+        /// (each column named after the control it fills); the rows come from the assessment database.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            SqlCeCommand cmd = new SqlCeCommand("Select SourceTableName, SourceColumns From [Lookups] Where LookupID = @LookupID");
+            cmd.Parameters.Add(new SqlCeParameter { ParameterName = "@LookupID", Value = LookupID });
+            DataTable source = Utilities.Utilities.ExecuteSQL(Utilities.Utilities.Database.DICT, cmd).Tables[0];
+            if (source.Rows.Count > 0)
+                LookupTable = Utilities.Utilities.ExecuteSQL(Utilities.Utilities.Database.DEAP,
+                    "Select " + source.Rows[0]["SourceColumns"] + " From [" + source.Rows[0]["SourceTableName"] + "]").Tables[0];
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
