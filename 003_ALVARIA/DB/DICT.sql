@@ -35,6 +35,14 @@ CREATE TABLE GuiObjectsValidation (
     TypedDatatable NVARCHAR(255),
     EnabledFilter NVARCHAR(255)
 );
+-- Grid lookups (frmLookup): the source table and the select list for a LookupID; each column is named after the control it fills.
+CREATE TABLE Lookups (
+    LookupID SMALLINT NOT NULL PRIMARY KEY,
+    SourceTableName NVARCHAR(100) NOT NULL,
+    SourceColumns NVARCHAR(4000) NOT NULL
+);
+INSERT INTO Lookups (LookupID, SourceTableName, SourceColumns) VALUES (1, 'HeatingSystemControlCategories', 'HeatingSystemCategoryID As txt9HSControlCat, DeltaT As txt9TempAdjustment, Description As txt9Table4LookupValues');
+
 CREATE TABLE ALVARIAGrid (
     GUIObjectID NVARCHAR(100) NOT NULL PRIMARY KEY,
     ColumnNames NVARCHAR(4000),
@@ -1563,7 +1571,7 @@ INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, Da
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9GrossHeatEmission', 4, 'numeric', 0, 15, 2, 'Gross Heat Emission', 'Enter a number', 1, 0);
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9GroundFloorUValue', 4, 'numeric', 0, 15, 3, 'Ground Floor U Value', 'Enter a number', 1, 0);
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9GroundfloorProportion', 4, 'numeric', 0, 15, 2, 'Groundfloor Proportion', 'Enter a number', 1, 0);
-INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9HSControlCat', 4, 'numeric', 0, 15, 2, 'HS Control Cat', 'Enter a number', 1, 1);
+INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly, Lookup) VALUES ('txt9HSControlCat', 4, 'numeric', 0, 15, 2, 'HS Control Cat', 'Enter a number', 1, 1, '1');
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9HSResponsivenessCat', 4, 'numeric', 0, 15, 2, 'HS Responsiveness Cat', 'Enter a number', 1, 1);
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9MeanIntTemp', 4, 'numeric', 0, 15, 2, 'Mean Int Temp', 'Enter a number', 1, 0);
 INSERT INTO GuiObjectsValidation (GuiObjectID, GUIType, DataType, DataLength, DataPrecision, DataScale, Tooltip, ErrorMessage, IsNullable, ReadOnly) VALUES ('txt9MeanIntTempHH', 4, 'numeric', 0, 15, 2, 'Mean Int Temp HH', 'Enter a number', 1, 0);

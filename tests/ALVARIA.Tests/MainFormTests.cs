@@ -201,6 +201,37 @@ namespace ALVARIA.Tests
         }
 
         [Fact]
+        public void GridLookupCopiesTheChosenRowIntoTheScreen()
+        {
+            EnterTestHouse();
+            ALVARIAControl screen = frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucDistSystemLossesGains);
+            frmMain.list.Push(screen.GetType());
+            Button lookupButton = (Button)screen.Controls.Find("lkuptxt9HSControlCat", true)[0];
+            string[] chosen = null;
+            EventHandler chooseSecondRow = delegate
+            {
+                frmLookup lookup = Application.OpenForms.OfType<frmLookup>().FirstOrDefault(f => f.Visible);
+                if (lookup == null)
+                    return;
+                DataGridView grid = (DataGridView)lookup.ucLookup1.Controls["grdLookup"];
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                chosen = grid.Rows[1].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray();
+                ((Button)lookup.ucLookup1.Controls["btnSelect"]).PerformClick();
+            };
+            Application.Idle += chooseSecondRow;   // the lookup form is modal
+            try
+            {
+                lookupButton.PerformClick();
+            }
+            finally
+            {
+                Application.Idle -= chooseSecondRow;
+            }
+            Assert.Equal(chosen[0], Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9HSControlCat").Text);
+            Assert.Equal(chosen[2], Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9Table4LookupValues").Text);
+        }
+
+        [Fact]
         public void MandatoryFieldCheckNamesTheScreenOfAMissingFieldAndUploadStaysDisabled()
         {
             EnterTestHouse();
