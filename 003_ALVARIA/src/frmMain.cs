@@ -191,24 +191,11 @@ namespace ALVARIA
         #region Navigation
 
         /// <summary>
-        /// Shows the menu and the Start screen.
+        /// Shows the menu and the Start screen, as the record search does after opening a record.
         /// </summary>
         public void goToStart()
         {
-            pnlDeapAssessmentDetails.Visible = true;
-            ucButtons1.Visible = true;
-            if (pnlOuterCtrlContainer.Left == 10)
-            {
-                lblScreenName.Left += 115;
-                pnlOuterCtrlContainer.Left += 115;
-                pnlOuterCtrlContainer.Width -= 115;
-            }
-            list.Push(typeof(ucStart));
-            lblScreenName.Text = "Start";
-            foreach (ALVARIA_Button button in ucButtons1.Controls)
-                button.BackgroundImage = button.Name == "cmdStart"
-                    ? Properties.Resources.ALVARIA_Green_Highlighted_Button
-                    : Properties.Resources.ALVARIA_Blue_Menu_Button;
+            ((ucSearchRecords)list.GetScreenInstance(ListUserControl.ScreenName.ucSearchRecords)).goToStart();
         }
 
         /// <summary>

@@ -701,7 +701,7 @@ namespace ALVARIA.UserControls
         /// Looks up controls on the owning form by name. Each Find(...)[0] throws if the name is
         /// absent, and FindForm returns null when this control is not on a form.
         /// </summary>
-        private void goToStart()
+        internal void goToStart()
         {
             
             ((Panel)this.FindForm().Controls.Find("pnlDeapAssessmentDetails", true)[0]).Visible = true;
