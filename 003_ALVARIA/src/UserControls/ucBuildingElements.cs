@@ -3426,6 +3426,7 @@ namespace ALVARIA.UserControls {
             this.dg4WindowsData.RowsRemoved += new DataGridViewRowsRemovedEventHandler(this.dg4WindowsData_RowsRemoved);
             this.dg4WindowsData.MouseDown += new MouseEventHandler(this.dg4WindowsData_MouseDown);
             this.dg4WindowsData.MouseHover += new EventHandler(this.dg4WindowsData_MouseHover);
+            this.dg4WindowsData.CellFormatting += new DataGridViewCellFormattingEventHandler(ALVARIABuldingElementControl.dgImageColumn_CellFormatting);
             // 
             // txt4TotalGlazingArea
             // 

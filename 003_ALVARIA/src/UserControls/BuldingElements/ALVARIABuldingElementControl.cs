@@ -174,6 +174,7 @@ namespace ALVARIA.UserControls.BuldingElements
             _dgBuildingElementsData.CellClick += new DataGridViewCellEventHandler(dgBuildingElementsData_CellClick);
             _dgBuildingElementsData.MouseHover += new EventHandler(_dgBuildingElementsData_MouseHover);
             _dgBuildingElementsData.MouseDown+=new MouseEventHandler(_dgBuildingElementsData_MouseDown);
+            _dgBuildingElementsData.CellFormatting += new DataGridViewCellFormattingEventHandler(dgImageColumn_CellFormatting);
 
             _btnAdd.Click += new EventHandler(btnAdd_Click);
 
@@ -282,6 +283,17 @@ namespace ALVARIA.UserControls.BuldingElements
         }
 
         #region --Controlls events--
+        /// <summary>
+        /// The delete and copy cells hold no value; Mono paints such image cells with its error
+        /// image instead of the column's Image, so the column's Image is given as the value shown.
+        /// </summary>
+        internal static void dgImageColumn_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewImageColumn imageColumn = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewImageColumn;
+            if (e.Value == null && imageColumn != null)
+                e.Value = imageColumn.Image;
+        }
+
         private void dgBuildingElementsData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgSender = (DataGridView) sender;
