@@ -32,7 +32,15 @@ namespace ALVARIA
         public bool AllowEmpty { get; set; }
         public string MinValue { get; set; }
         public string MaxValue { get; set; }
-        public bool Enterable { get; set; }
+
+        /// <summary>
+        /// The box's ReadOnly: true locks the box, false lets the user type into it.
+        /// </summary>
+        public bool Enterable
+        {
+            get { return ReadOnly; }
+            set { ReadOnly = value; }
+        }
 
         public string ToolTip
         {

@@ -232,6 +232,49 @@ namespace ALVARIA.Tests
         }
 
         [Fact]
+        public void StoreysTypedOnDimensionsReachTheVentilationScreenAndOptionsBoxesLockInAutomaticMode()
+        {
+            EnterTestHouse();
+            ALVARIA_TextBox storeys = Box(ListUserControl.ScreenName.ucDimensions, "txt2NoStoreys");
+            ALVARIA_TextBox storeysAch = Box(ListUserControl.ScreenName.ucVentilation, "txt3StoreysACH");
+            Assert.False(storeys.ReadOnly);
+            Assert.False(Box(ListUserControl.ScreenName.ucDimensions, "txt2LivingAreaM2").ReadOnly);
+            Assert.True(storeysAch.ReadOnly);
+            foreach (int typed in new[] { 3, 1 })
+            {
+                storeys.Text = typed.ToString();
+                storeys.SetAlvariaValue();
+                _main.Form.RefreshCalculations();
+                Assert.Equal((typed - 1) * 0.1m, storeysAch.ALVARIAValue);
+            }
+
+            bool[] lockedAutomatic = null, lockedUserDefined = null;
+            EventHandler switchModes = delegate
+            {
+                ucOptions options = Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(f => f.Controls.OfType<ucOptions>()).FirstOrDefault();
+                if (options == null)
+                    return;
+                Func<bool[]> locked = () => new[] { "txt15ElecPEF", "txt15ElecCO2" }.Select(n => ((TextBox)options.Controls.Find(n, true)[0]).ReadOnly).ToArray();
+                ((RadioButton)options.Controls.Find("rdbUserDefined", true)[0]).Checked = true;
+                lockedUserDefined = locked();
+                ((RadioButton)options.Controls.Find("rdbAutoUpdate", true)[0]).Checked = true;
+                lockedAutomatic = locked();
+                ((Button)options.Controls.Find("btnCancel", true)[0]).PerformClick();
+            };
+            Application.Idle += switchModes;   // the options dialog is modal
+            try
+            {
+                ((ToolStripMenuItem)_main.Form.MainMenuStrip.Items["mnuTools"]).DropDownItems["mnuOptions"].PerformClick();
+            }
+            finally
+            {
+                Application.Idle -= switchModes;
+            }
+            Assert.Equal(new[] { true, true }, lockedAutomatic);
+            Assert.Equal(new[] { false, false }, lockedUserDefined);
+        }
+
+        [Fact]
         public void MandatoryFieldCheckNamesTheScreenOfAMissingFieldAndUploadStaysDisabled()
         {
             EnterTestHouse();

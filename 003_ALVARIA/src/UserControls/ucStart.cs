@@ -265,7 +265,7 @@ namespace ALVARIA.UserControls
         {
             IsLoading = true;
             // Index 1 on the submitted-to-NAS combo triggers its handler: the BER number is
-            // cleared, made enterable and required, and the validate button is disabled.
+            // cleared, locked and required, and the validate button is disabled.
             cbo1RatingSubmittedToNas.SelectedIndex = 1;
             cbo1MultiDwellingMPRN.SelectedIndex = 1;
             // The leading-space " yyyy" format shows only the year; only the year is used for the
@@ -514,7 +514,7 @@ namespace ALVARIA.UserControls
 
         private void cbo1RatingSubmittedToNas_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 1 is the screen default. In that state the BER box is cleared, enterable and
+            // Index 1 is the screen default. In that state the BER box is cleared, locked and
             // required, and online validation is off. Any other index allows an empty BER and
             // enables validation.
             if (cbo1RatingSubmittedToNas.SelectedIndex == 1)
