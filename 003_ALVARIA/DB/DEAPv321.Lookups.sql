@@ -1181,6 +1181,9 @@ CREATE TABLE LookUpsHtml (
     IsLocalURI BIT NOT NULL DEFAULT 0
 );
 INSERT INTO LookUpsHtml (Id, URI, IsLocalURI) VALUES (1, 'TempFactorLookUp.htm', 1);
+INSERT INTO LookUpsHtml (Id, URI, IsLocalURI) VALUES (2, 'http://127.0.0.1:8731/harp/Harp_Search.aspx?Heater=Main', 0);
+INSERT INTO LookUpsHtml (Id, URI, IsLocalURI) VALUES (3, 'http://127.0.0.1:8731/harp/Harp_Search.aspx?Heater=Water', 0);
+INSERT INTO LookUpsHtml (Id, URI, IsLocalURI) VALUES (4, 'Table4.htm', 1);
 
 CREATE TABLE ParameterLookUpsHtml (
     Id INT NOT NULL PRIMARY KEY,
@@ -1195,6 +1198,15 @@ INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, Co
 INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (2, 1, 'ucWaterHeating.cbo5LossFactor', 'txtLossFactorAvailable', 1, 2, 1);
 INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (3, 1, 'ucWaterHeating.txt5TempFactorUnadj', 'txtTempFactor', 1, 1, 0);
 INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (4, 1, 'ucWaterHeating.txt5TempFactorMultiplier', 'txtTempFactorMultiplier', 1, 2, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (5, 2, 'ucEnergyRequirements.txt6EffMainHeating', 'tdSeasonalEfficiency', 2, 1, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (6, 2, 'ucEnergyRequirements.txt6ManuName', 'tdManufacturer', 2, 2, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (7, 2, 'ucEnergyRequirements.txt6ModelName', 'tdModel', 2, 3, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (8, 3, 'ucEnergyRequirements.txt6EffMainWaterHeater', 'tdSeasonalEfficiency', 2, 1, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (9, 3, 'ucEnergyRequirements.txt6MainWHName', 'tdManufacturer', 2, 2, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (10, 3, 'ucEnergyRequirements.txt6MainWHModelName', 'tdModel', 2, 3, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (11, 4, 'ucDistSystemLossesGains.txt9HSControlCat', 'txtControlCategory', 1, 1, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (12, 4, 'ucDistSystemLossesGains.txt9HSResponsivenessCat', 'txtResponsivenessCategory', 1, 2, 0);
+INSERT INTO ParameterLookUpsHtml (Id, LookUpId, ControlDEAPId, ControlHTMLId, ControlType, SequenceOrder, Inbound) VALUES (13, 4, 'ucDistSystemLossesGains.txt9TempAdjustment', 'txtTempAdjustment', 1, 3, 0);
 
 CREATE TABLE DataUpdatesControl (
     Id INT NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
-// Stand-in for the outside assessor services (sign-in, MPRN search, BER validation, rating upload/download, data sync): SOAP over plain http on 127.0.0.1.
+// Stand-in for the outside assessor services (sign-in, MPRN search, BER validation, rating upload/download, data sync, HARP pages): SOAP and pages over plain http on 127.0.0.1.
 using System;
 using System.IO;
 using System.Linq;
@@ -63,6 +63,7 @@ namespace ServiceStandIn
                 else if (path == "/deapratingupload.asmx") SoapCall(ctx, Ratings.Upload);
                 else if (path.StartsWith("/deapratingupload.asmx/")) Ratings.Page(ctx, path.Substring(23));
                 else if (path == "/deapdownloadxml.asmx") SoapCall(ctx, Ratings.Download);
+                else if (path.StartsWith("/harp/")) Harp.Page(ctx, path.Substring(6));
                 else Send(ctx, 404, "text/plain", "Not found");
             }
             catch (Exception ex)

@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ALVARIA.ALVARIA_DataSets;
 using ALVARIA.Forms;
 using ALVARIA.UserControls;
@@ -31,12 +34,45 @@ namespace ALVARIA.Tests
                     rows.Where(r => r.Inbound == 0).Select(r => r.ControlDEAPId).ToArray());
             }
             // A lookup with no page configured shows the not-available page, with nothing to apply.
-            using (var form = new frmLookupHTML(ucLookupHTML.FormType.Table4Lookup, null, true))
+            using (var form = new frmLookupHTML(ucLookupHTML.FormType.NotSpecified, null, true))
             {
                 ucLookupHTML lookup = Open(form);
                 Assert.Equal(DeapUpdater.GetDeapDataPath() + "\\LookupNotAvailable.htm", lookup.Uri);
                 Assert.False(lookup.Controls.Find("btnLookUpApply", true)[0].Visible);
             }
+        }
+    }
+
+    public partial class MainFormTests
+    {
+        [Fact]
+        public void Table4LookupButtonOpensItsLookupOnThePageItsRowNames()
+        {
+            ALVARIAControl screen = frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucDistSystemLossesGains);
+            frmMain.list.Push(screen.GetType());
+            ucLookupHTML opened = null;
+            EventHandler readAndClose = delegate
+            {
+                frmLookupHTML form = Application.OpenForms.OfType<frmLookupHTML>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                opened = (ucLookupHTML)form.Controls.Find("ucLookupHTML1", true)[0];
+                form.Close();
+            };
+            Application.Idle += readAndClose;   // the lookup window is modal
+            try
+            {
+                // The lookup button is a picture box; a click on it raises its Click.
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(screen.Controls.Find("pictureBox1", true)[0], new object[] { EventArgs.Empty });
+            }
+            finally
+            {
+                Application.Idle -= readAndClose;
+            }
+            ALVARIA_LookupsHtml.LookUpsHtmlRow row = opened.LookUpsHtmlDataTable.Cast<ALVARIA_LookupsHtml.LookUpsHtmlRow>().Single();
+            Assert.Equal("Table4.htm", row.URI);
+            Assert.Equal(DeapUpdater.GetDeapDataPath() + "\\Table4.htm", opened.Uri);
         }
     }
 }

@@ -45,7 +45,7 @@ namespace ALVARIA.Tests
     }
 
     [Collection("ServiceStandIn")]
-    public class MainFormTests : IClassFixture<MainFormFixture>
+    public partial class MainFormTests : IClassFixture<MainFormFixture>
     {
         private readonly MainFormFixture _main;
 

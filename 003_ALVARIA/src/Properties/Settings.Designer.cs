@@ -26,7 +26,7 @@ namespace ALVARIA.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("ALVARIA.chm;LookupNotAvailable.htm;TempFactorLookUp.htm;DEAP Manual.pdf")]
+        [global::System.Configuration.DefaultSettingValueAttribute("ALVARIA.chm;LookupNotAvailable.htm;TempFactorLookUp.htm;Table4.htm;DEAP Manual.pdf")]
         public string ListOfUpdatableFiles {
             get {
                 return ((string)(this["ListOfUpdatableFiles"]));

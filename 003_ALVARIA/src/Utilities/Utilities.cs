@@ -1514,7 +1514,7 @@ namespace ALVARIA.Utilities
             if (_dpiValue == 0)
             {
                 Microsoft.Win32.RegistryKey DEAPKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion\FontDPI");
-                object reg = DEAPKey.GetValue("LogPixels");
+                object reg = DEAPKey == null ? null : DEAPKey.GetValue("LogPixels");
                 if (reg == null)
                 {
                     return 96;

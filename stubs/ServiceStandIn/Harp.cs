@@ -1,0 +1,43 @@
+// Stand-in for the outside heating appliance register (HARP) the program's lookups open: its search and details pages, from the appliances in registry.xml.
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Xml.Linq;
+
+namespace ServiceStandIn
+{
+    public static class Harp
+    {
+        /// <summary>
+        /// Harp_Search.aspx?Heater=Main lists the appliances that heat space, ?Heater=Water those that
+        /// heat water, each linking to Harp_Details.aspx?ID=n, whose cells the lookup reads.
+        /// </summary>
+        public static void Page(HttpListenerContext ctx, string name)
+        {
+            var appliances = XDocument.Load(Path.Combine(Program.DataFolder, "registry.xml")).Root.Elements("Appliance");
+            XElement a = appliances.FirstOrDefault(x => (string)x.Attribute("Id") == ctx.Request.QueryString["ID"]);
+            string html;
+            if (name == "harp_search.aspx")
+            {
+                string heats = ctx.Request.QueryString["Heater"] == "Water" ? "Water" : "Space";
+                html = "<h2>" + (heats == "Water" ? "Water heaters" : "Space heaters") + "</h2><table><tr><th>Manufacturer</th><th>Model</th><th>Seasonal efficiency [%]</th></tr>"
+                    + string.Concat(appliances.Where(x => (bool)x.Attribute(heats))
+                        .Select(x => "<tr><td><a href=\"Harp_Details.aspx?ID=" + Enc(x, "Id") + "\">" + Enc(x, "Manufacturer") + "</a></td><td>" + Enc(x, "Model")
+                                     + "</td><td>" + Enc(x, "SeasonalEfficiency") + "</td></tr>")) + "</table>";
+            }
+            else if (name == "harp_details.aspx" && a != null)
+                html = "<h2>Appliance " + Enc(a, "Id") + "</h2><table><tr><td>Manufacturer</td><td id=\"tdManufacturer\">" + Enc(a, "Manufacturer")
+                    + "</td></tr><tr><td>Model</td><td id=\"tdModel\">" + Enc(a, "Model")
+                    + "</td></tr><tr><td>Seasonal efficiency [%]</td><td id=\"tdSeasonalEfficiency\">" + Enc(a, "SeasonalEfficiency") + "</td></tr></table>";
+            else
+                html = null;
+            if (html == null) Program.Send(ctx, 404, "text/plain", "Not found");
+            else Program.Send(ctx, 200, "text/html; charset=utf-8", "<html><head><title>HARP</title></head><body>" + html + "</body></html>");
+        }
+
+        static string Enc(XElement a, string attribute)
+        {
+            return WebUtility.HtmlEncode((string)a.Attribute(attribute));
+        }
+    }
+}
