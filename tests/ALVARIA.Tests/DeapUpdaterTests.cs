@@ -80,6 +80,7 @@ namespace ALVARIA.Tests
             TestData.Load();
             object testDatabase = Settings.Default["EveryWhereDEAP"];
             Settings.Default["EveryWhereDEAP"] = "Data Source=" + path;
+            ALVARIA.Utilities.Utilities.Options = null;   // its adapter keeps the database it was made on
             var boxes = new List<string>();
             EventHandler closeBoxes = delegate
             {
@@ -115,6 +116,7 @@ namespace ALVARIA.Tests
             {
                 Application.Idle -= closeBoxes;
                 Settings.Default["EveryWhereDEAP"] = testDatabase;
+                ALVARIA.Utilities.Utilities.Options = null;
             }
         }
 
