@@ -1661,10 +1661,11 @@ namespace ALVARIA.UserControls
                 
             private void btn10OK_Click(object sender, EventArgs e)
             {
-                // Hiding keeps the form and its entered values for the next time it is shown, and
-                // nothing is written here.
+                // Ending the dialog hides it and keeps the form and its entered values for the next
+                // time it is shown, and nothing is written here. (Under Mono, Hide() ends the dialog
+                // but leaves its owner disabled.)
                 if (ValidateFields())
-                    Parent.Hide();  //action of OK to hide the screen
+                    ((Form)Parent).DialogResult = DialogResult.OK;  //action of OK to hide the screen
             }
 
         #endregion
