@@ -125,15 +125,8 @@ namespace DEAPUpdate
 
                 // The record list (RRecordName) is what the record search shows.
                 DataTable dtNames = new DataTable();
-                new SqlCeDataAdapter(new SqlCeCommand("SELECT [ResultID], [ResultName] FROM [RRecordName]") { Connection = oOld }).Fill(dtNames);
-                SqlCeCommand oInsert = new SqlCeCommand("INSERT INTO [RRecordName] ([ResultID], [ResultName], [IsDeleted], [PreviouslyLogged]) VALUES (@ResultID, @ResultName, 0, 0)") { Connection = oNew, Transaction = oTran };
-                foreach (DataRow oRow in dtNames.Rows)
-                {
-                    oInsert.Parameters.Clear();
-                    oInsert.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultID", DbType = DbType.Int32, Value = oRow["ResultID"] });
-                    oInsert.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultName", Value = oRow["ResultName"] });
-                    oInsert.ExecuteNonQuery();
-                }
+                new SqlCeDataAdapter(new SqlCeCommand("SELECT [ResultID], [ResultName], 0 AS [IsDeleted], 0 AS [PreviouslyLogged] FROM [RRecordName]") { Connection = oOld }).Fill(dtNames);
+                Insert(oTran, "RRecordName", dtNames);
 
                 // What v2.1.2 could not hold takes the values a new assessment saved by this version has: the rows of the
                 // v3-only tables, one set per record, and the v3-only columns.
@@ -199,9 +192,7 @@ namespace DEAPUpdate
                     "Conformity2008MaxFloor", "Conformity2008MaxWall", "Conformity2008MaxRoof", "Conformity2008MaxOpening", "Conformity2008ThermalEquivalent",
                     "Conformity2008TotalComplianceWithPartL", "FromCHPTotContrib", "FromCHPPartLContrib");
 
-                SqlCeCommand oVersion = new SqlCeCommand("UPDATE [DatabaseVersion] SET [Version] = @Version") { Connection = oNew, Transaction = oTran };
-                oVersion.Parameters.Add(new SqlCeParameter { ParameterName = "@Version", Value = DeapVersion });
-                oVersion.ExecuteNonQuery();
+                Execute(oTran, "UPDATE [DatabaseVersion] SET [Version] = @p0", DeapVersion);
                 oTran.Commit();
             }
         }
