@@ -45,7 +45,7 @@ CREATE TABLE Lookups (
     SourceTableName NVARCHAR(100) NOT NULL,
     SourceColumns NVARCHAR(4000) NOT NULL
 );
-INSERT INTO Lookups (LookupID, SourceTableName, SourceColumns) VALUES (1, 'HeatingSystemControlCategories', 'HeatingSystemCategoryID As txt9HSControlCat, DeltaT As txt9TempAdjustment, Description As txt9Table4LookupValues');
+INSERT INTO Lookups (LookupID, SourceTableName, SourceColumns) VALUES (1, 'HeatingSystemControlCategories', 'HeatingSystemCategoryID As txt9HSControlCat, Description As txt9Table4LookupValues');
 
 CREATE TABLE ALVARIAGrid (
     GUIObjectID NVARCHAR(100) NOT NULL PRIMARY KEY,

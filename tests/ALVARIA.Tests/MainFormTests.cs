@@ -201,12 +201,14 @@ namespace ALVARIA.Tests
         }
 
         [Fact]
-        public void GridLookupCopiesTheChosenRowIntoTheScreen()
+        public void GridLookupCopiesTheChosenCategoryAndLeavesTheTemperatureAdjustment()
         {
             EnterTestHouse();
             ALVARIAControl screen = frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucDistSystemLossesGains);
             frmMain.list.Push(screen.GetType());
             Button lookupButton = (Button)screen.Controls.Find("lkuptxt9HSControlCat", true)[0];
+            ALVARIA_TextBox tempAdjustment = Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9TempAdjustment");
+            tempAdjustment.Text = "0.1";
             string[] chosen = null;
             EventHandler chooseSecondRow = delegate
             {
@@ -228,7 +230,8 @@ namespace ALVARIA.Tests
                 Application.Idle -= chooseSecondRow;
             }
             Assert.Equal(chosen[0], Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9HSControlCat").Text);
-            Assert.Equal(chosen[2], Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9Table4LookupValues").Text);
+            Assert.Equal(chosen[1], Box(ListUserControl.ScreenName.ucDistSystemLossesGains, "txt9Table4LookupValues").Text);
+            Assert.Equal("0.1", tempAdjustment.Text);   // the calculator adds the category's DeltaT itself
         }
 
         [Fact]
