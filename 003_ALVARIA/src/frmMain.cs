@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Windows.Forms;
@@ -141,6 +142,39 @@ namespace ALVARIA
         }
 
         /// <summary>
+        /// The screens whose boxes are checked before a save, by the names the mandatory-field
+        /// check gives them.
+        /// </summary>
+        private static readonly Dictionary<Type, string> CheckedScreens = new Dictionary<Type, string>
+        {
+            { typeof(ucStart), "Start" }, { typeof(ucPropertyAssessorDetails), "Property and assessor details" },
+            { typeof(ucDimensions), "Dimensions" }, { typeof(ucVentilation), "Ventilation" },
+            { typeof(ucBuildingElements), "Building Elements" }, { typeof(ucWaterHeating), "Water Heating" },
+            { typeof(ucSolarWaterHeating), "Solar Water Heating" }, { typeof(ucLightingInternalGains), "Lighting/Internal gains" },
+            { typeof(ucNetSpaceHeatDemand), "Net Space Heat Demand" }, { typeof(ucDistSystemLossesGains), "Dist. System Losses and Gains" },
+            { typeof(ucEnergyRequirements), "Energy Requirements" }, { typeof(ucSummerInternalTemp), "Summer Internal Temperature" }
+        };
+
+        /// <summary>
+        /// The screens' own checks: every box against the dictionary, and the element grids.
+        /// Returns the screens that hold a flagged value, one a line, or an empty string.
+        /// </summary>
+        public string GetValidationErrors()
+        {
+            string errors = string.Empty;
+            foreach (ALVARIAControl screen in list)
+            {
+                if (screen is ucBuildingElements)
+                    errors += ((ucBuildingElements)screen).GetValidationErrors();
+                if (CheckedScreens.ContainsKey(screen.GetType()))
+                    errors = screen.CheckControlsValidation(screen, errors, CheckedScreens[screen.GetType()]);
+                if (screen is ucWaterHeating)   // its solar screen is in a popup of its own
+                    errors = ((ucWaterHeating)screen).ucSWH.CheckControlsValidation(((ucWaterHeating)screen).ucSWH, errors, CheckedScreens[typeof(ucSolarWaterHeating)]);
+            }
+            return errors;
+        }
+
+        /// <summary>
         /// Saves every screen in one transaction. A new assessment gets the next ResultID and its
         /// record name row.
         /// </summary>
@@ -236,6 +270,13 @@ namespace ALVARIA
 
         private void mnuSave_Click(object sender, EventArgs e)
         {
+            string errors = GetValidationErrors();
+            if (errors != string.Empty)
+            {
+                MessageBox.Show("The assessment was not saved. Correct the values flagged on these screens and save again:\n" + errors,
+                    "Save", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             string recordName = lblRecordName.Text;
             if (Utils.ALVARIASaveMode == Utils.SaveMode.Insert && !AskRecordName(ref recordName))
                 return;

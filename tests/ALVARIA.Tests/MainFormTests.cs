@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
@@ -130,6 +131,59 @@ namespace ALVARIA.Tests
                 command.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultID", Value = resultId });
                 connection.Open();
                 Assert.Equal("Saved house", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void FileSaveWritesNothingWhileAScreenHoldsAFlaggedValue()
+        {
+            EnterTestHouse();
+            Box(ListUserControl.ScreenName.ucDimensions, "txt2GFA").Text = "abc";
+            string recordName = "Flagged " + Guid.NewGuid().ToString("N");
+            ToolStripItem save = ((ToolStripMenuItem)((MenuStrip)_main.Form.Controls["menuStrip1"]).Items["mnuFile"]).DropDownItems["mnuSave"];
+            var shown = new List<string>();
+            EventHandler answer = delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    shown.Add(box.Text);
+                    TextBox name = box.Controls.OfType<TextBox>().FirstOrDefault();
+                    if (name == null)
+                        box.Close();
+                    else
+                    {
+                        name.Text = recordName;
+                        box.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            Application.Idle += answer;   // the message and the record name prompt are modal
+            try
+            {
+                save.PerformClick();
+                Assert.Equal(new[] { "Save" }, shown);
+                Assert.Equal(0, RecordsNamed(recordName));
+
+                TypeGroundFloorArea("50");
+                shown.Clear();
+                save.PerformClick();
+                Assert.Equal(new[] { "Save as" }, shown);
+                Assert.Equal(1, RecordsNamed(recordName));
+            }
+            finally
+            {
+                Application.Idle -= answer;
+            }
+        }
+
+        private static int RecordsNamed(string recordName)
+        {
+            using (SqlCeConnection connection = new SqlCeConnection(Settings.Default.EveryWhereDEAP))
+            using (SqlCeCommand command = new SqlCeCommand("SELECT COUNT(*) FROM [RRecordName] WHERE [ResultName] = @ResultName") { Connection = connection })
+            {
+                command.Parameters.Add(new SqlCeParameter { ParameterName = "@ResultName", Value = recordName });
+                connection.Open();
+                return Convert.ToInt32(command.ExecuteScalar());
             }
         }
 
