@@ -22,22 +22,16 @@ namespace ServiceStandIn
                 string heats = ctx.Request.QueryString["Heater"] == "Water" ? "Water" : "Space";
                 html = "<h2>" + (heats == "Water" ? "Water heaters" : "Space heaters") + "</h2><table><tr><th>Manufacturer</th><th>Model</th><th>Seasonal efficiency [%]</th></tr>"
                     + string.Concat(appliances.Where(x => (bool)x.Attribute(heats))
-                        .Select(x => "<tr><td><a href=\"Harp_Details.aspx?ID=" + Enc(x, "Id") + "\">" + Enc(x, "Manufacturer") + "</a></td><td>" + Enc(x, "Model")
-                                     + "</td><td>" + Enc(x, "SeasonalEfficiency") + "</td></tr>")) + "</table>";
+                        .Select(x => "<tr><td><a href=\"Harp_Details.aspx?ID=" + Program.Enc(x, "Id") + "\">" + Program.Enc(x, "Manufacturer") + "</a></td><td>" + Program.Enc(x, "Model")
+                                     + "</td><td>" + Program.Enc(x, "SeasonalEfficiency") + "</td></tr>")) + "</table>";
             }
             else if (name == "harp_details.aspx" && a != null)
-                html = "<h2>Appliance " + Enc(a, "Id") + "</h2><table><tr><td>Manufacturer</td><td id=\"tdManufacturer\">" + Enc(a, "Manufacturer")
-                    + "</td></tr><tr><td>Model</td><td id=\"tdModel\">" + Enc(a, "Model")
-                    + "</td></tr><tr><td>Seasonal efficiency [%]</td><td id=\"tdSeasonalEfficiency\">" + Enc(a, "SeasonalEfficiency") + "</td></tr></table>";
+                html = "<h2>Appliance " + Program.Enc(a, "Id") + "</h2><table><tr><td>Manufacturer</td><td id=\"tdManufacturer\">" + Program.Enc(a, "Manufacturer")
+                    + "</td></tr><tr><td>Model</td><td id=\"tdModel\">" + Program.Enc(a, "Model")
+                    + "</td></tr><tr><td>Seasonal efficiency [%]</td><td id=\"tdSeasonalEfficiency\">" + Program.Enc(a, "SeasonalEfficiency") + "</td></tr></table>";
             else
                 html = null;
-            if (html == null) Program.Send(ctx, 404, "text/plain", "Not found");
-            else Program.Send(ctx, 200, "text/html; charset=utf-8", "<html><head><title>HARP</title></head><body>" + html + "</body></html>");
-        }
-
-        static string Enc(XElement a, string attribute)
-        {
-            return WebUtility.HtmlEncode((string)a.Attribute(attribute));
+            Program.SendPage(ctx, "HARP", html);
         }
     }
 }

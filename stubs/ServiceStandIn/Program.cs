@@ -116,6 +116,19 @@ namespace ServiceStandIn
             return el == null ? null : el.Value;
         }
 
+        /// <summary>An HTML page with that title and body, or 404 when there is no body.</summary>
+        public static void SendPage(HttpListenerContext ctx, string title, string body)
+        {
+            if (body == null) Send(ctx, 404, "text/plain", "Not found");
+            else Send(ctx, 200, "text/html; charset=utf-8", "<html><head><title>" + title + "</title></head><body>" + body + "</body></html>");
+        }
+
+        /// <summary>An element's attribute, encoded for a page.</summary>
+        public static string Enc(XElement element, string attribute)
+        {
+            return WebUtility.HtmlEncode((string)element.Attribute(attribute));
+        }
+
         public static void Send(HttpListenerContext ctx, int status, string contentType, string text)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(text);

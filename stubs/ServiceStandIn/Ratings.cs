@@ -127,37 +127,31 @@ namespace ServiceStandIn
                 if (name == "notyetpublished" && acc != null)
                     html = "<h2>Ratings not yet published</h2><table>" + string.Concat(All()
                         .Where(x => (int)x.Attribute("AssessorNumber") == acc.AssessorNumber && (string)x.Attribute("Status") == "Uploaded")
-                        .Select(x => "<tr><td>" + Enc(x, "Ber") + "</td><td>" + Enc(x, "FileName") + "</td><td>" + Enc(x, "Uploaded") + "</td></tr>")) + "</table>";
+                        .Select(x => "<tr><td>" + Program.Enc(x, "Ber") + "</td><td>" + Program.Enc(x, "FileName") + "</td><td>" + Program.Enc(x, "Uploaded") + "</td></tr>")) + "</table>";
                 else if (u == null && name != "notyetpublished")
                     html = "<p>No such upload.</p>";
                 else if (name == "discard")
                 {
                     if (status == "Uploaded") { u.SetAttributeValue("Status", "Discarded"); Save(u); }
-                    html = "<p>Upload " + Enc(u, "Id") + " of BER " + Enc(u, "Ber") + " is " + Enc(u, "Status").ToLowerInvariant() + ".</p>";
+                    html = "<p>Upload " + Program.Enc(u, "Id") + " of BER " + Program.Enc(u, "Ber") + " is " + Program.Enc(u, "Status").ToLowerInvariant() + ".</p>";
                 }
                 else if (acc == null || !string.Equals(acc.UserName, (string)u.Attribute("UserName"), StringComparison.OrdinalIgnoreCase))
                     html = "<p>NAS authentication has failed.</p>";
                 else if (name == "publish")
                 {
                     if (status == "Uploaded") { u.SetAttributeValue("Status", "Published"); u.SetAttributeValue("Published", DateTime.Now); Save(u); }
-                    html = "<p>BER " + Enc(u, "Ber") + ": " + Enc(u, "Status") + ".</p>";
+                    html = "<p>BER " + Program.Enc(u, "Ber") + ": " + Program.Enc(u, "Status") + ".</p>";
                 }
                 else if (name == "result")
-                    html = "<h2>Rating upload " + Enc(u, "Id") + "</h2><p>BER number: " + Enc(u, "Ber") + "<br/>Assessor number: " + Enc(u, "AssessorNumber")
-                        + "<br/>File: " + Enc(u, "FileName") + "<br/>Status: " + Enc(u, "Status") + "</p>"
+                    html = "<h2>Rating upload " + Program.Enc(u, "Id") + "</h2><p>BER number: " + Program.Enc(u, "Ber") + "<br/>Assessor number: " + Program.Enc(u, "AssessorNumber")
+                        + "<br/>File: " + Program.Enc(u, "FileName") + "<br/>Status: " + Program.Enc(u, "Status") + "</p>"
                         + (status != "Uploaded" ? "" : Button("publishbutton", "Publish now") + Button("publishlaterbutton", "Publish later")
-                           + Button("nypbutton", "Not yet published") + "<form method=\"post\" action=\"discard?id=" + Enc(u, "Id") + "&amp;key=" + Enc(u, "Key")
+                           + Button("nypbutton", "Not yet published") + "<form method=\"post\" action=\"discard?id=" + Program.Enc(u, "Id") + "&amp;key=" + Program.Enc(u, "Key")
                            + "\"><button type=\"submit\" id=\"discardbutton\" deapid=\"discardbutton\">Discard</button></form>");
                 else
                     html = null;
             }
-            if (html == null) Program.Send(ctx, 404, "text/plain", "Not found");
-            else Program.Send(ctx, 200, "text/html; charset=utf-8", "<html><head><title>NAS</title></head><body>" + html + "</body></html>");
-        }
-
-        static string Enc(XElement u, string attribute)
-        {
-            return WebUtility.HtmlEncode((string)u.Attribute(attribute));
+            Program.SendPage(ctx, "NAS", html);
         }
 
         static string Button(string id, string text)
