@@ -67,6 +67,7 @@ namespace ALVARIA
                     if (c.HasChildren)
                     {
                         this.ClearControls(c);
+                        IsLoading = true;
                     }
 
                     // The types are matched exactly, so a subclass of these controls is not
@@ -179,7 +180,7 @@ namespace ALVARIA
                 {
                     if (c.HasChildren)
                     {
-                        ValidationErrors = this.CheckControlsValidation(c, ValidationErrors, ScreenName);
+                        ValidationErrors = this.CheckControlsValidation(c, ValidationErrors, ScreenName, ControlsToSkip);
                     }
 
                     if (c.GetType() == typeof(ALVARIA_TextBox))
