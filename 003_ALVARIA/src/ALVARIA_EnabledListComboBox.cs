@@ -290,9 +290,9 @@ namespace ALVARIA
 
 		protected override void OnValidating(CancelEventArgs e)
 		{
-			// Throws if SelectedItem is null or not a DataRowView, or if the table has no Enabled
+			// Throws if SelectedItem is not a DataRowView, or if the table has no Enabled
 			// column.
-			bool IsDisabled = this.SelectedIndex != this._previousIndex && !(bool)((DataRowView)this.SelectedItem)["Enabled"];
+			bool IsDisabled = this.SelectedIndex != this._previousIndex && this.SelectedItem != null && !(bool)((DataRowView)this.SelectedItem)["Enabled"];
 
 			base.OnValidating(e);
 		}
