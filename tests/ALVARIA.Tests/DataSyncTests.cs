@@ -69,6 +69,12 @@ namespace ALVARIA.Tests
             ChangeServiceData(data => data.Tables["AgeBands"].Select("Id = 1")[0]["Description"] = "Undated change");
             ALVARIA.DataSynchronization.Utilities.DEAPDBSync();
             Assert.Equal("Before 1900 (revised)", LocalValue("SELECT Description FROM AgeBands WHERE Id = 1"));
+
+            // A table never stamped locally is fetched, and stamped inside the sync's transaction.
+            LocalValue("DELETE FROM DataUpdatesControl WHERE TableName = 'AgeBands'");
+            ALVARIA.DataSynchronization.Utilities.DEAPDBSync();
+            Assert.Equal("Undated change", LocalValue("SELECT Description FROM AgeBands WHERE Id = 1"));
+            Assert.Equal(1, Convert.ToInt32(LocalValue("SELECT COUNT(*) FROM DataUpdatesControl WHERE TableName = 'AgeBands'")));
         }
 
         [Fact]

@@ -289,9 +289,9 @@ namespace ALVARIA.DataSynchronization.Classes
         }
 
         /// <summary>
-        /// Stamps the table with the current local time. A table with no stored date gets a new row
-        /// that is written straight to the database, outside any caller transaction. Existing rows
-        /// are changed only in memory and are saved on the next UpdateDB.
+        /// Stamps the table with the current local time. A table with no stored date gets a new row;
+        /// existing rows are changed. Both stay in memory and are saved on the next UpdateDB, inside
+        /// the caller's transaction.
         /// </summary>
         public void UpdateDateLastUpdateLocal(string tableName)
         {
@@ -300,7 +300,6 @@ namespace ALVARIA.DataSynchronization.Classes
                 // The new Id is one above the highest in memory. Ids 1, 2 and 5 give 6, and an
                 // empty table gives 1.
                 _dtDataUpdatesControlLocal.AddDataUpdatesControlRow((GetLastId() + 1), tableName, DateTime.Now);
-                _taDataUpdatesControlLocal.Update(_dtDataUpdatesControlLocal);
             }
             else
             {
