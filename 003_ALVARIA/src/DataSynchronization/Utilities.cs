@@ -51,6 +51,8 @@ namespace ALVARIA.DataSynchronization
 
             SqlCeConnection LocalConnection = DBUtils.CreateConnection(Properties.Settings.Default.EveryWhereDEAP);
             LocalConnection.Open();
+            try
+            {
 
             LocalDataUpdates.LoadLocalDataFromDB(LocalConnection, true);
             LocalDataUpdates.LoadServerData();
@@ -279,6 +281,11 @@ namespace ALVARIA.DataSynchronization
             {
                 ALVARIA.Utilities.Utilities.WriteToEventLog("No data to synchronize");
             }
+            }
+            finally
+            {
+                LocalConnection.Close();
+            }
         }
        
         #endregion
@@ -426,6 +433,11 @@ namespace ALVARIA.DataSynchronization
                 LocalTransaction.Rollback();
                 success = false;
             }
+            finally
+            {
+                LocalTransaction.Dispose();
+                LocalConnection.Close();
+            }
 
             return success;
         }
@@ -450,6 +462,10 @@ namespace ALVARIA.DataSynchronization
             {
                 ElectricityFactors.GetDefaultsFromDB(out elecPEF, out elecCO2);
                 success = false;
+            }
+            finally
+            {
+                LocalConnection.Close();
             }
 
             return success;
