@@ -376,10 +376,10 @@ namespace ALVARIA.UserControls.BuldingElements
         /// </param>
         protected override void SetScreenValuesFromRow(DataGridViewRow drRow)
         {
-            // The door count, area, AU and U-value cells must be non-null here, since ToString on
-            // a null cell throws.
-            this.txtNoOfDoors.Text = drRow.Cells[this._colNumberOfDoors.Name].Value.ToString();
-            this.txtDoorArea.Text = drRow.Cells[this._colArea.Name].Value.ToString();
+            // The AU and U-value cells must be non-null here, since ToString on a null cell
+            // throws; a null door count or area shows as an empty box.
+            this.txtNoOfDoors.Text = Convert.ToString(drRow.Cells[this._colNumberOfDoors.Name].Value);
+            this.txtDoorArea.Text = Convert.ToString(drRow.Cells[this._colArea.Name].Value);
 
             // Description
             string strDescription = (string)drRow.Cells[this._colDoorTypeDescription.Name].Value;

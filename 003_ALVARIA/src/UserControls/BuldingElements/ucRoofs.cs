@@ -608,7 +608,7 @@ namespace ALVARIA.UserControls.BuldingElements
         protected override void SetScreenValuesFromRow(DataGridViewRow drRow)
         {
             cboRoofType.SelectedValue = drRow.Cells[this._colRoofTypeID.Name].Value;
-            txtRoofArea.Text = drRow.Cells[this._colArea.Name].Value.ToString();
+            txtRoofArea.Text = Convert.ToString(drRow.Cells[this._colArea.Name].Value);
 
             string description = (string)drRow.Cells[this._colRoofTypeDescription.Name].Value;
             if (description != null)

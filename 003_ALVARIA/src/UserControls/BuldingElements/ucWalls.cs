@@ -252,7 +252,7 @@ namespace ALVARIA.UserControls.BuldingElements
         protected override void SetScreenValuesFromRow(DataGridViewRow drRow)
         {
             cboWallType.SelectedValue = drRow.Cells[_colWallTypeID.Name].Value;
-            txtWallArea.Text = drRow.Cells[_colArea.Name].Value.ToString();
+            txtWallArea.Text = Convert.ToString(drRow.Cells[_colArea.Name].Value);
             string sWall = (string)drRow.Cells[_colWallTypeDescription.Name].Value;
             if (sWall != null)
             {
