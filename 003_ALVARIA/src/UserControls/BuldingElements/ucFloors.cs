@@ -180,8 +180,9 @@ namespace ALVARIA.UserControls.BuldingElements
                 this.txt4FloorAreaWallExposedToGround.Text = string.Empty;
             }
             // The exposed wall is parsed only while its box is shown, that is for heated-basement
-            // floor types. Otherwise the box is blanked so it adds nothing to AU.
-            if (this.txt4FloorAreaWallExposedToGround.Visible)
+            // floor types, and the row holds a value. Otherwise the box is blanked so it adds nothing
+            // to AU.
+            if (this.txt4FloorAreaWallExposedToGround.Visible && oAreaExposedWall != null)
             {
                 this.txt4FloorAreaWallExposedToGround.ALVARIAValue = Decimal.Parse(this.txt4FloorAreaWallExposedToGround.Text);
             }
