@@ -255,6 +255,20 @@ namespace ALVARIA.Tests
         }
 
         [Fact]
+        public void ElementScreensTakeALetterInTheBlindsFactorAndEditADoorRowWithNoArea()
+        {
+            EnterTestHouse();
+            ucBuildingElements elements = (ucBuildingElements)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucBuildingElements);
+            Box(ListUserControl.ScreenName.ucBuildingElements, "txt4ShadingFactor").Text = "0.5x";
+
+            DataGridView doors = (DataGridView)elements.Controls.Find("dgBuildingElementsDoorData", true)[0];
+            doors.Rows[0].Cells["_colArea"].Value = null;   // as a file with no door area leaves it
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(doors, new object[] { new DataGridViewCellEventArgs(doors.Columns["_colArea"].Index, 0) });
+            Assert.Equal("", elements.Controls.Find("txtDoorArea", true)[0].Text);
+        }
+
+        [Fact]
         public void GridLookupCopiesTheChosenCategoryAndLeavesTheTemperatureAdjustment()
         {
             EnterTestHouse();

@@ -1379,12 +1379,13 @@ namespace ALVARIA.UserControls {
         }
 
         /// <summary>
-        /// Empty text leaves the previous factor. Text that is not a number makes Convert.ToDecimal
-        /// throw.
+        /// Empty text leaves the previous factor. Text that is not a number also leaves the
+        /// previous factor.
         /// </summary>
         private void txt4ShadingFactor_TextChanged(object sender, EventArgs e) {
-            if (txt4ShadingFactor.Text != string.Empty) {
-                ShadingFactorBlinds = Convert.ToDecimal(txt4ShadingFactor.Text);
+            decimal parsedFactor;
+            if (txt4ShadingFactor.Text != string.Empty && decimal.TryParse(txt4ShadingFactor.Text, out parsedFactor)) {
+                ShadingFactorBlinds = parsedFactor;
             }
         }
         /// <summary>
@@ -1564,7 +1565,10 @@ namespace ALVARIA.UserControls {
                 ALVARIA_LookupTables.SummerOverhangFactorsRow overhangItem =
                                 dsLookUpTables.SummerOverhangFactors.FindByOverhangFactorID(dtRWindowDataRow.ShadingFactorIDOverHangs);
 
-                dg4WindowsData.Rows[rowIndex].Cells["dgShadingFactorOverhangs"].Value = overhangItem.OverhangFactor;
+                // An overhang id with no row leaves the cell empty.
+                if (overhangItem != null) {
+                    dg4WindowsData.Rows[rowIndex].Cells["dgShadingFactorOverhangs"].Value = overhangItem.OverhangFactor;
+                }
 
                 // Sets the static additions for this row before the U-values below are worked out
                 // from them.
