@@ -315,15 +315,14 @@ namespace ALVARIA.UserControls
             // they are now, not as they were when the item was picked.
             SetDisplayReport();
 
-            // With nothing selected the click does nothing, so the default from the field
-            // declaration is never rendered from here.
-            if (cboSelectReport.SelectedIndex != -1)
+            // With nothing selected, or while the background load is running, the click does
+            // nothing, so the default from the field declaration is never rendered from here.
+            if (cboSelectReport.SelectedIndex != -1 && !bgReportWorker.IsBusy)
             {
                 // Must be the full manifest resource name: the default namespace, folder and file
                 // name joined with dots.
                 reportViewer.LocalReport.ReportEmbeddedResource = _strSelectedReport;
-                // Binds whatever the fields hold at this moment; if the background load has not
-                // finished, that is the previous dwelling's data or null.
+                // Binds the fields as left by the completed background load.
                 SetReportData();
                 reportViewer.RefreshReport();
                 // Hidden while a report is shown; GetAllReports makes it visible again.
