@@ -890,7 +890,9 @@ namespace ALVARIA.UserControls
 
                 //clear the values
                 txt2RoomInRoofArea.Text = string.Empty;
+                txt2RoomInRoofArea.SetAlvariaValue();
                 txt2RoomInRoofARH.Text = string.Empty;
+                txt2RoomInRoofARH.SetAlvariaValue();
 
                 //restore the status
                 Utilities.Utilities.AssessmentAltered = blnCurUpdate;
@@ -1215,6 +1217,7 @@ namespace ALVARIA.UserControls
             }
             // This runs whether or not the box has focus, so the shared room-in-roof area also
             // follows changes made by code, not just by typing.
+            textBox.SetAlvariaValue();
             Utilities.Utilities.Dimensions_roomInRoofArea = txt2RoomInRoofArea.ALVARIAValue;
         }
 
@@ -1228,11 +1231,12 @@ namespace ALVARIA.UserControls
 
                 // If the living area is missing, or the divisor is missing or zero, the share is
                 // set to 0 instead of dividing.
-                if (textBox.AlvariaRealValue != null && txt2TFA.AlvariaRealValue != null && txt2TFA.AlvariaRealValue > 0)
+                if (textBox.AlvariaRealValue != null && txt2TotFA.AlvariaRealValue != null && txt2TotFA.AlvariaRealValue > 0)
                 {
                     // Rounded to two places, away from zero. For example, 10 / 3 gives 3.33 and
-                    // 0.125 gives 0.13. The divisor is the other-floors area box.
-                    txt2LivingAreaFraction.ALVARIAValue = Math.Round(textBox.AlvariaRealValue.Value / txt2TFA.AlvariaRealValue.Value, 2, MidpointRounding.AwayFromZero);
+                    // 0.125 gives 0.13. The divisor is the total floor area box, and the share is
+                    // shown as a percentage.
+                    txt2LivingAreaFraction.ALVARIAValue = Math.Round(textBox.AlvariaRealValue.Value / txt2TotFA.AlvariaRealValue.Value * 100, 2, MidpointRounding.AwayFromZero);
                 }
                 else
                 {
