@@ -65,7 +65,7 @@ namespace ALVARIA.UserControls
             rResultsTableAdapter1.FillBy(frmMain.ALVARIAResultSet.RResults, Utilities.Utilities.ResultID);
 
             // FindByResultID returns null when no row has this ResultID. The first member access
-            // on a null row then throws, and the empty catch below swallows it, leaving the rest
+            // on a null row then throws, and the catch below reports it, leaving the rest
             // of the form unfilled.
             ALVARIA_Results.RIndividualEnergyReqsRow rRow = frmMain.ALVARIAResultSet.RIndividualEnergyReqs.FindByResultID(Utilities.Utilities.ResultID);
             ALVARIA_Results.RGroupEnergyReqsRow rRowGroup = frmMain.ALVARIAResultSet.RGroupEnergyReqs.FindByResultID(Utilities.Utilities.ResultID);
@@ -296,6 +296,8 @@ namespace ALVARIA.UserControls
             catch (Exception error)
 #pragma warning restore 168
             {
+                MessageBox.Show("An error has occurred.");
+                Log4Net.Logging.Log.WriteError(error.Message);
             }
             finally
             {
