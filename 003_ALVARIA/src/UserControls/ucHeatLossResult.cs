@@ -398,9 +398,9 @@ namespace ALVARIA.UserControls
             dr.FabricHeatLoss = txt4FabHeatLoss.ALVARIAValue;
             dr.TotalHeatLoss = txt4TotalHeatLoss.ALVARIAValue;
             dr.TotalHeatLossPerSquareMetre = txt4TotalHeatLossPerMetre.ALVARIAValue;
-            // The row is attached to the table only in Insert mode or when it was just created. An
+            // The row is attached to the table only when it was just created. An
             // existing row is changed in place and not added again.
-            if (Utilities.Utilities.ALVARIASaveMode == Utilities.Utilities.SaveMode.Insert || isNewRow)
+            if (isNewRow)
             {
                 alvariaResults.RHeatLoss.AddRHeatLossRow(dr);
             }
