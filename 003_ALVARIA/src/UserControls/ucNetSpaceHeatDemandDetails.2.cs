@@ -78,10 +78,9 @@ namespace ALVARIA.UserControls
                 int monthKey = 1;
                 foreach (MonthlyData monthlyData in calculationResults.SpaceHeatUseResult.MonthlyDataList)
                 {
-                    // The month name comes from the current culture, so the control lookups below
-                    // only match the designer names while that culture's abbreviations match them;
-                    // under another culture Find returns an empty array and the [0] index throws.
-                    string month = System.Globalization.DateTimeFormatInfo.CurrentInfo.GetAbbreviatedMonthName(monthKey);
+                    // The month name comes from the invariant culture, so the control lookups below
+                    // match the designer names whatever the machine's culture is.
+                    string month = System.Globalization.DateTimeFormatInfo.InvariantInfo.GetAbbreviatedMonthName(monthKey);
 
                     // Keys are the Orientation values cast to int; every orientation read below
                     // must be present or the indexer throws KeyNotFoundException.
