@@ -866,8 +866,8 @@ namespace ALVARIA.UserControls
             {
                 // Cell 0 is Result ID and cell 2 is Save Name, following the column order of the
                 // SELECT in findRecords. Reordering those columns changes what is loaded here.
-                // With no selected row this throws, and the outer catch ends the load quietly
-                // after the screens were already cleared.
+                // With no selected row this throws, and the outer catch shows the error after
+                // the screens were already cleared.
                 string id = grdSResults.SelectedRows[0].Cells[0].Value.ToString();
                 // Set before any screen's Populate runs below.
                 Utilities.ResultID = Utilities.convertTextToInt(id);
@@ -922,7 +922,10 @@ namespace ALVARIA.UserControls
                 if (AssessmentLoaded != null)
                     AssessmentLoaded(this, new EventArgs());
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Error " + ex.Message + " " + ex.StackTrace, "Record error");
+            }
             
             
             this.Cursor = Cursors.Default;
@@ -1054,7 +1057,7 @@ namespace ALVARIA.UserControls
 
             if (dtpSDateFrom.Enabled == true && dtpSDateTo.Enabled == true)
             {
-                sb.Append(" AND DateOfAssessment BETWEEN '" + String.Format("{0:dd-MMM-yyyy} 00:00:00", dtpSDateFrom.Text) + "' AND '" + String.Format("{0:dd-MMM-yyyy} 23:59:59", dtpSDateTo.Text) + "'");
+                sb.Append(" AND DateOfAssessment BETWEEN '" + String.Format("{0:dd-MMM-yyyy} 00:00:00", ((DateTimePicker)dtpSDateFrom).Value) + "' AND '" + String.Format("{0:dd-MMM-yyyy} 23:59:59", ((DateTimePicker)dtpSDateTo).Value) + "'");
             }
             if (cboSDwellingType.Text != string.Empty)
             {
