@@ -465,7 +465,7 @@ namespace ALVARIA.UserControls
 
             // Rating type value "P" makes the MPRN optional; every other type shows it as
             // mandatory.
-            if (cbo1TypeOfRating.SelectedValue.ToString() == "P")
+            if (Convert.ToString(cbo1TypeOfRating.SelectedValue) == "P")
             {
                 txt1GridRef.BackColor = MandatoryFields.NonMandatoryFieldColor;
             }
