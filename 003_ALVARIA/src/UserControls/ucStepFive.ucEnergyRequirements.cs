@@ -18,8 +18,8 @@ namespace ALVARIA.UserControls
         /// </summary>
         public override void PopulateFromXML(List<FieldData> ScreenData)
         {
-            // Any exception ends loading at the row that raised it. Rows after it are not applied,
-            // and CallAllSets is not reached, so the screen can be left partly filled.
+            // A row that raises an exception is skipped, and loading goes on with the next row, so
+            // CallAllSets is still reached.
             try
             {
                 // Holds the ID of the renewable technology row being read. Each EnergyTypeId,
@@ -37,6 +37,8 @@ namespace ALVARIA.UserControls
                     // Rows from every section share one pass and write to the same controls. Where
                     // individual, group and renewable data name the same box, the row read last
                     // wins.
+                    try
+                    {
                     switch ((dataRow.ControlParent))
                     {
                         // Individual (non-group) heating data. These fields feed the txt6 boxes.
@@ -270,8 +272,7 @@ namespace ALVARIA.UserControls
                             switch ((dataRow.ControlName))
                             {
                                 // Convert.ToBoolean accepts only "True" or "False" (any case) or
-                                // null. Other text throws, which ends the whole load through the
-                                // outer catch.
+                                // null. Other text throws, and that row is skipped.
                                 case "ChargingBasisHeatConsumed": Utilities.Utilities.setComboSelectedIndex(cbo11ChargingBasis, Convert.ToBoolean(dataRow.ControlValue)); break;
                                 case "HSSupplHeatFraction": txt11HeatFractionSuppl.Text = dataRow.ControlValue; txt11HeatFractionSuppl.SetAlvariaValue(); break;
                                 case "HSSupplSystemEff": txt11EffSupplSystem.Text = dataRow.ControlValue; txt11EffSupplSystem.SetAlvariaValue(); break;
@@ -302,6 +303,8 @@ namespace ALVARIA.UserControls
                             }
                             break;
                     }
+                    }
+                    catch { }
                 }
                 // Runs once, after every row has been applied, so the Set methods see the final
                 // values and not values from part of the list.
