@@ -109,6 +109,8 @@ namespace ALVARIA.Tests
         {
             EnterTestHouse();
             TypeGroundFloorArea("84");
+            ucSolarWaterHeating solar = (ucSolarWaterHeating)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucSolarWaterHeating);
+            solar.SWHPumpElecConsumption = 50m;
             _main.Form.RefreshCalculations();
             decimal rating = Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy;
             _main.Form.SaveRecord("Saved house");
@@ -118,8 +120,10 @@ namespace ALVARIA.Tests
             _main.Form.NewRecord();
             Utils.ResultID = resultId;
             Utils.ALVARIASaveMode = Utils.SaveMode.Update;
+            solar.SWHPumpElecConsumption = 12m;
             foreach (ALVARIAControl screen in frmMain.list)
                 screen.Populate();
+            Assert.Equal(50m, solar.SWHPumpElecConsumption);
 
             _main.Form.RefreshCalculations();
 

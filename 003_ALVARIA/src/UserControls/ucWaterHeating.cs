@@ -154,6 +154,7 @@ namespace ALVARIA.UserControls
             ucSWH.VolumeFactor = Convert.ToDecimal(row.VolumeFactor);
             ucSWH.SolarDHWInput = Convert.ToDecimal(row.SolarDHWInput);
             ucSWH.SolarPoweredSWHPump = row.SolarPoweredSWHPump;
+            ucSWH.SWHPumpElecConsumption = Convert.ToDecimal(row.SWHPumpElecConsumption);
             if (row.IsManufacturerNull())
                 ucSWH.Manufacturer = string.Empty;
             else
