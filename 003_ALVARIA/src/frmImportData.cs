@@ -91,6 +91,8 @@ namespace ALVARIA
         /// </summary>
         internal bool ImportDocument(AlvariaXmlDocument importALVARIAXmlDoc)
         {
+            var blnCloseForm = false;
+
             if (InvokeRequired)
             {
                 ImportDocumentCallback d = ImportDocument;
@@ -130,7 +132,7 @@ namespace ALVARIA
                         
                         if (blnElecFactorMatch)
                         {
-                            return true;
+                            blnCloseForm = true;
                         }
                         else
                         {
@@ -171,7 +173,7 @@ namespace ALVARIA
                 }
             }
 
-            return false;
+            return blnCloseForm;
         }
 
         /// <summary>
@@ -660,7 +662,7 @@ namespace ALVARIA
                 // Replace single quotes with " characters
                 findString = findString.Replace("'", "\"");
 
-                text = Regex.Replace(text, findString, findString); //Use Regex to replace all occurances
+                text = Regex.Replace(text, Regex.Escape(findString), string.Empty); //Use Regex to replace all occurances
                 // StreamWriter(path) writes UTF-8 without a byte order mark, and the StreamReader
                 // above drops any leading mark it detects, so the copy starts without one.
                 StreamWriter strWrite = new StreamWriter(newFileName); //We open the document to write

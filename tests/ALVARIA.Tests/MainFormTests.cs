@@ -93,6 +93,7 @@ namespace ALVARIA.Tests
         {
             ucResults results = (ucResults)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucResults);
             EnterTestHouse();
+            Assert.False(Utils.AssessmentAltered);   // as loaded, nothing to save yet
             _main.Form.RefreshCalculations();
             Assert.NotNull(Utils.CalculationResult);
             decimal rating = Utils.CalculationResult.EnergyRequirementsResult.EnergyReqPerMetreSquared.PrimaryEnergy;
