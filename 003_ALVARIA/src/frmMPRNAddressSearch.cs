@@ -380,11 +380,11 @@ namespace ALVARIA
                         string noNoteAddress = string.Empty;
                         string noteAddress = string.Empty;
                         // This is the last index, not the count. Split always returns at least one
-                        // element, so text with no newline gives 0 and skips the loop, leaving the
-                        // address empty. For example, "A\nB" gives 1, and the loop visits i = 0
-                        // and i = 1.
+                        // element, so text with no newline gives 0 and the loop visits i = 0 only.
+                        // For example, "A\nB" gives 1, and the loop visits i = 0 and i = 1. Empty
+                        // text skips the loop.
                         int maxLengths = lines.GetUpperBound(0);
-                        if (maxLengths > 0)
+                        if (_result.Address.Length > 0)
                         {
                             for (int i = 0; i <= maxLengths; i++)
                             {

@@ -126,6 +126,11 @@ namespace ALVARIA.Tests
                 Assert.Equal("USED FOR A PREVIOUS BER\n", TextOf(search, "lblRNotes"));
                 Assert.False(search.Controls.Find("btnDownloadAssessment", true)[0].Enabled);
             }
+            using (var search = new frmMPRNAddressSearch(null) { PassedMPRN = "10000000009" })
+            {
+                search.Show();   // the service has no address for it
+                Assert.Equal("Address not found", TextOf(search, "txtRAddress"));
+            }
 
             // The Start screen's validation: the service's register fields shown by frmBERMPRNRegister.
             foreach (string ber in new[] { "100123454", "100999990" })

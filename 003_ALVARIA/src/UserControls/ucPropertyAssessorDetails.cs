@@ -778,12 +778,12 @@ namespace ALVARIA.UserControls
                         foreach (string x in trimmables) addressLines.Remove(x);
                         lines = addressLines.ToArray();
                         // GetUpperBound gives the last index, so maxLines is the line count minus
-                        // one. At least two lines must remain. A single line gives 0 and an empty
-                        // list gives -1, and both are reported as "Address not found".
+                        // one. A single line gives 0, and an empty list gives -1, which is reported
+                        // as "Address not found".
                         int maxLines = lines.GetUpperBound(0);
                         bool flagoRegionUpdated = false;
 
-                        if (maxLines > 0)
+                        if (maxLines >= 0)
                         {
                             // The previous dwelling address and county are cleared only when a
                             // usable address came back. The postcode is never touched.
