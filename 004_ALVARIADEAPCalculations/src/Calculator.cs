@@ -101,9 +101,11 @@ namespace ALVARIA.DEAP.Calculations
 
             if (lookupDoc == null)
             {
-                // This loads by path relative to the working directory, not from the manifest
-                // resources, so the defaults file has to sit beside the process.
-                lookupDoc = XDocument.Load(name + ".LookupTables.LookupDefaults.xml");                              
+                // This loads the defaults from the manifest resources embedded in the assembly.
+                using (Stream s = assembly.GetManifestResourceStream(name + ".LookupTables.LookupDefaults.xml"))
+                {
+                    lookupDoc = XDocument.Load(s);
+                }
             }
 
             //validate schemaLookup against lookup schema

@@ -11,11 +11,12 @@ namespace ALVARIA.Tests
         [Fact]
         public void ProcessRatesTheSampleDwellingFromItsInput()
         {
-            // The default constructor reads the lookup file from the working directory.
+            // The default constructor reads its lookups from the library, whatever the working directory.
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            var calculator = new Calculator();
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             var doc = new XmlDocument();
             doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Dwelling321.xml"));
-            var calculator = new Calculator();
 
             CalculationResult small = calculator.Process(doc);
             doc.DocumentElement["DimensionDetails"]["FirstFloorArea"].InnerText = "70";
