@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using System.Runtime.CompilerServices;
+using System.Globalization;
 
 namespace ALVARIA.DEAP.Calculations
 {
@@ -248,14 +249,14 @@ namespace ALVARIA.DEAP.Calculations
                   .Elements()
                   .Where(item => item.Attribute("id").Value == monthID.ToString())
                   .Select(item => item.Element(lkup_ns + "Temperature").Value)
-                  .SingleOrDefault());
+                  .SingleOrDefault(), CultureInfo.InvariantCulture);
 
                monthMeans = Calculator.LookupXDoc.Root.Element(lkup_ns + "SolarRadiationMonthlyMeans")
                   .Elements()
                   .Where(item => item.Element(lkup_ns + "MonthID").Value == monthID.ToString())
                   .Select(item => new KeyValuePair < int, decimal >
-                                          (  int.Parse(item.Element(lkup_ns + "OrientationID").Value),
-                                                decimal.Parse(item.Element(lkup_ns + "MeanValue").Value)))
+                                          (  int.Parse(item.Element(lkup_ns + "OrientationID").Value, CultureInfo.InvariantCulture),
+                                                decimal.Parse(item.Element(lkup_ns + "MeanValue").Value, CultureInfo.InvariantCulture)))
                   .ToDictionary(x => x.Key, x => x.Value);
 
                monthData = new HeatUseMonthlyDataRef(
