@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -232,9 +233,9 @@ namespace ALVARIA.DEAP.Calculations
                     {
                         // SingleOrDefault throws if two fuel entries share this id. If no entry
                         // matches, it yields null and decimal.Parse throws on null. Parsing also
-                        // uses the current culture.
-                        SHMainEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainSHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault());
-                        SHMainCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainSHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault());
+                        // uses the invariant culture.
+                        SHMainEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainSHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+                        SHMainCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainSHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -247,8 +248,8 @@ namespace ALVARIA.DEAP.Calculations
                     }
                     else
                     {
-                        SHSuppEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppSHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault());
-                        SHSuppCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppSHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault());
+                        SHSuppEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppSHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+                        SHSuppCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppSHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -261,8 +262,8 @@ namespace ALVARIA.DEAP.Calculations
                     }
                     else
                     {
-                        WHMainEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainWHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault());
-                        WHMainCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainWHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault());
+                        WHMainEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainWHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+                        WHMainCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.mainWHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -275,8 +276,8 @@ namespace ALVARIA.DEAP.Calculations
                     }
                     else
                     {
-                        WHSuppEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppWHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault());
-                        WHSuppCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppWHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault());
+                        WHSuppEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppWHFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+                        WHSuppCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.suppWHFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -294,8 +295,8 @@ namespace ALVARIA.DEAP.Calculations
                     {
                         // FirstOrDefault is used here, unlike the heating slots, so a duplicate id
                         // takes the first entry instead of throwing.
-                        PumpFanEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == pumpFansFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault());
-                        PumpFanCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == pumpFansFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault());
+                        PumpFanEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == pumpFansFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
+                        PumpFanCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == pumpFansFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -309,8 +310,8 @@ namespace ALVARIA.DEAP.Calculations
                     }
                     else
                     {
-                        LigtingEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == lightingFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault());
-                        LightingCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == lightingFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault());
+                        LigtingEnergyConvFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == lightingFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
+                        LightingCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == lightingFuelTypeId.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -323,8 +324,8 @@ namespace ALVARIA.DEAP.Calculations
                     }
                     else
                     {
-                        CHPInputConvFactors = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.CHPFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault());
-                        CHPInputCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.CHPFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault());
+                        CHPInputConvFactors = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.CHPFuel.ToString()).Select(item => item.Element(lkup_ns + "PrimaryEnergyFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+                        CHPInputCO2EmissFactor = decimal.Parse(fuelList.Where(item => item.Attribute("id").Value == parent.CHPFuel.ToString()).Select(item => item.Element(lkup_ns + "CO2Emissions").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 
