@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -80,8 +81,8 @@ namespace ALVARIA.DEAP.Calculations
             int OvershadingIDRef = 2;
             // SingleOrDefault returns null when the id is missing. decimal.Parse then throws, so
             // the lookup document must hold exactly one entry with id 2.
-            decimal WinterSolarAccessFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "SolarAndLightAccessFactors").Elements().Where(item => item.Attribute("id").Value == OvershadingIDRef.ToString()).Select(item => item.Element(lkup_ns + "WinterSolarAccessFactor").Value).SingleOrDefault());
-            decimal LightAccessFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "SolarAndLightAccessFactors").Elements().Where(item => item.Attribute("id").Value == OvershadingIDRef.ToString()).Select(item => item.Element(lkup_ns + "LightAccessFactor").Value).SingleOrDefault());
+            decimal WinterSolarAccessFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "SolarAndLightAccessFactors").Elements().Where(item => item.Attribute("id").Value == OvershadingIDRef.ToString()).Select(item => item.Element(lkup_ns + "WinterSolarAccessFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+            decimal LightAccessFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "SolarAndLightAccessFactors").Elements().Where(item => item.Attribute("id").Value == OvershadingIDRef.ToString()).Select(item => item.Element(lkup_ns + "LightAccessFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
        
             
             //Shading factor ==0.7m
