@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -253,14 +254,14 @@ namespace ALVARIA.DEAP.Calculations
 
                     // If the fuel id is absent from FuelTypes, SingleOrDefault yields null and
                     // decimal.Parse throws. Duplicate ids also throw.
-                    PEF = decimal.Parse(matches1.SingleOrDefault());
+                    PEF = decimal.Parse(matches1.SingleOrDefault(), CultureInfo.InvariantCulture);
 
                     // 2012update: need to get CO2 emissions too
                     var matches2 = from item in lookupXDoc.Root.Element(lkup_ns + "FuelTypes").Elements()
                                    where (item.Attribute("id").Value == (boiler.BoilerFuelType.ToString()))
                                    select (item.Element(lkup_ns + "CO2Emissions").Value);
 
-                    EmissionFactor = decimal.Parse(matches2.SingleOrDefault());
+                    EmissionFactor = decimal.Parse(matches2.SingleOrDefault(), CultureInfo.InvariantCulture);
                 }
                 // PercentageHeat is weighted by factor over efficiency. Zero or negative
                 // efficiency drops that boiler from the total.
@@ -293,7 +294,7 @@ namespace ALVARIA.DEAP.Calculations
                     where (item.Attribute("id").Value == (chpFuelType.ToString()))
                     select (item.Element(lkup_ns + "PrimaryEnergyFactor").Value);
 
-                Result.CHPFuelEnergyFactor = decimal.Parse(matches1.SingleOrDefault());
+                Result.CHPFuelEnergyFactor = decimal.Parse(matches1.SingleOrDefault(), CultureInfo.InvariantCulture);
 
                 // 2012update: need to get CO2 emissions too
                 var matches2 =
@@ -301,7 +302,7 @@ namespace ALVARIA.DEAP.Calculations
                     where (item.Attribute("id").Value == (chpFuelType.ToString()))
                     select (item.Element(lkup_ns + "CO2Emissions").Value);
 
-                Result.CHPFuelEmissFactor = decimal.Parse(matches2.SingleOrDefault());
+                Result.CHPFuelEmissFactor = decimal.Parse(matches2.SingleOrDefault(), CultureInfo.InvariantCulture);
             }
             Result.ElecDisplacedEnergyFactor = Utilities.ElectricityPEF;
             Result.ElecDisplacedEmissFactor = Utilities.ElectricityCO2; // 2012update
@@ -345,12 +346,12 @@ namespace ALVARIA.DEAP.Calculations
                 Result.WasteHeatEnergyFactor = decimal.Parse(
                     (from item in lookupXDoc.Root.Element(lkup_ns + "FuelTypes").Elements()
                      where (item.Attribute("id").Value == powerStationWasteHeatFuelTypeId.ToString())
-                     select item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault());
+                     select item.Element(lkup_ns + "PrimaryEnergyFactor").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
                 // 2012update: carbon equiv. emission factor is <CO2Emissions> not <PrimaryEnergyFactor>
                 Result.WasteHeatEmissFactor = decimal.Parse(
                     (from item in lookupXDoc.Root.Element(lkup_ns + "FuelTypes").Elements()
                      where (item.Attribute("id").Value == powerStationWasteHeatFuelTypeId.ToString())
-                     select item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault());
+                     select item.Element(lkup_ns + "CO2Emissions").Value).FirstOrDefault(), CultureInfo.InvariantCulture);
                 Result.HeatDelEnergyFactor = Result.WasteHeatEnergyFactor * distLossFactor;
                 Result.HeatDelEmissFactor = Result.WasteHeatEmissFactor * distLossFactor;
             }

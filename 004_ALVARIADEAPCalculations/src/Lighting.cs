@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace ALVARIA.DEAP.Calculations
@@ -57,7 +58,7 @@ namespace ALVARIA.DEAP.Calculations
         private void Process()
         {
             XElement constantsXElement = this.lookupXDoc.Root.Element(lkup_ns + "Constants");
-            this.Result.BasicEnergyConsumpLight = decimal.Parse(constantsXElement.Element(lkup_ns + "BasicEnergyConsumptionForLighting").Value);
+            this.Result.BasicEnergyConsumpLight = decimal.Parse(constantsXElement.Element(lkup_ns + "BasicEnergyConsumptionForLighting").Value, CultureInfo.InvariantCulture);
             int numDaysInHeatingSeason = int.Parse(constantsXElement.Element(lkup_ns + "NumDaysInHeatingSeason").Value);
             this.Result.BasicEnergyConsumpLightKWhy = dimensions.Result.TotalFloorArea * this.Result.BasicEnergyConsumpLight; // SAP12 9.5
             // Percentage of low energy fixed lighting halves the consumption at most, e.g. 100%

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -90,16 +91,16 @@ namespace ALVARIA.DEAP.Calculations
             XElement constantsXElement = lookupXDoc.Root.Element(lkup_ns + "Constants");
             XElement internalHeatCapacitiesXElement = lookupXDoc.Root.Element(lkup_ns + "InternalHeatCapacities");
 
-            this.Result.ReqLivingAreaTempForHeatingHours = decimal.Parse(constantsXElement.Element(lkup_ns + "TempLivingAreaInHeatedHours").Value);
-            this.Result.ReqRestOfDwellingTempForHeatingHours = decimal.Parse(constantsXElement.Element(lkup_ns + "TempRestOfDwellingInHeatedHours").Value);
+            this.Result.ReqLivingAreaTempForHeatingHours = decimal.Parse(constantsXElement.Element(lkup_ns + "TempLivingAreaInHeatedHours").Value, CultureInfo.InvariantCulture);
+            this.Result.ReqRestOfDwellingTempForHeatingHours = decimal.Parse(constantsXElement.Element(lkup_ns + "TempRestOfDwellingInHeatedHours").Value, CultureInfo.InvariantCulture);
             // Area-weighted mean of the two set points, e.g. fraction 0.25 with 21 and 18 gives
             // 0.25*21 + 0.75*18 = 18.75.
             this.Result.ReqMeanInternalTempForHeatingHours = dimensions.Result.LivingAreaFraction * this.Result.ReqLivingAreaTempForHeatingHours + (1 - dimensions.Result.LivingAreaFraction) * this.Result.ReqRestOfDwellingTempForHeatingHours;
 
             // SingleOrDefault gives null when no row matches the category, and decimal.Parse then
             // throws, so the lookup table must hold exactly one row per category id.
-            this.Result.UtilFactorPerMetreSq = decimal.Parse(internalHeatCapacitiesXElement.Elements().Where(item => item.Attribute("id").Value == thermalMassCategory.ToString()).Select(item => item.Element(lkup_ns + "UtilisationFactor").Value).SingleOrDefault());
-            this.Result.IntermittentHeatPerMetreSq = decimal.Parse(internalHeatCapacitiesXElement.Elements().Where(item => item.Attribute("id").Value == thermalMassCategory.ToString()).Select(item => item.Element(lkup_ns + "IntermittentHeatingFactor").Value).SingleOrDefault());
+            this.Result.UtilFactorPerMetreSq = decimal.Parse(internalHeatCapacitiesXElement.Elements().Where(item => item.Attribute("id").Value == thermalMassCategory.ToString()).Select(item => item.Element(lkup_ns + "UtilisationFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+            this.Result.IntermittentHeatPerMetreSq = decimal.Parse(internalHeatCapacitiesXElement.Elements().Where(item => item.Attribute("id").Value == thermalMassCategory.ToString()).Select(item => item.Element(lkup_ns + "IntermittentHeatingFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
             this.Result.UtilFactor = this.Result.UtilFactorPerMetreSq * dimensions.Result.TotalFloorArea;
             this.Result.IntermittentHeat = this.Result.IntermittentHeatPerMetreSq * dimensions.Result.TotalFloorArea;
@@ -114,8 +115,8 @@ namespace ALVARIA.DEAP.Calculations
                 this.Result.DwellingTimeConstantUF = this.Result.UtilFactor * 1000000 / (this.structure.Result.HeatLossCoefficient * 3600);
             }
 
-            decimal utilFactorParam1 = decimal.Parse(constantsXElement.Element(lkup_ns + "UtilFactorParam1").Value);
-            decimal buildingTimeConstant = decimal.Parse(constantsXElement.Element(lkup_ns + "TimeConstantOfBuilding").Value);
+            decimal utilFactorParam1 = decimal.Parse(constantsXElement.Element(lkup_ns + "UtilFactorParam1").Value, CultureInfo.InvariantCulture);
+            decimal buildingTimeConstant = decimal.Parse(constantsXElement.Element(lkup_ns + "TimeConstantOfBuilding").Value, CultureInfo.InvariantCulture);
 
             // Stays 0 when the reference time constant is zero, which changes the utilisation
             // factor formula results in every month.
@@ -193,7 +194,7 @@ namespace ALVARIA.DEAP.Calculations
                     meanExternalTempForHeatingSeason += decimal.Parse(
                         lookupXDoc.Root.Element(lkup_ns + "MeanExternalTemperatures")
                         .Elements().Where(item => item.Attribute("id").Value == i.ToString())
-                        .Select(item => item.Element(lkup_ns + "Temperature").Value).SingleOrDefault());
+                        .Select(item => item.Element(lkup_ns + "Temperature").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 }
             }
 
@@ -220,7 +221,7 @@ namespace ALVARIA.DEAP.Calculations
                         lookupXDoc.Root.Element(lkup_ns + "SolarRadiationMonthlyMeans")
                             .Elements()
                             .Where(item => item.Element(lkup_ns + "OrientationID").Value == orientationId.ToString() && item.Element(lkup_ns + "MonthID").Value == month.ToString())
-                            .Select(item => item.Element(lkup_ns + "MeanValue").Value).SingleOrDefault());
+                            .Select(item => item.Element(lkup_ns + "MeanValue").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
                     decimal collectingArea =
                         this.structure.Windows.Result.EffCollectingAreaByOrientationList
@@ -260,7 +261,7 @@ namespace ALVARIA.DEAP.Calculations
                 extTemp = decimal.Parse(
                         lookupXDoc.Root.Element(lkup_ns + "MeanExternalTemperatures")
                         .Elements().Where(item => item.Attribute("id").Value == month.ToString())
-                        .Select(item => item.Element(lkup_ns + "Temperature").Value).SingleOrDefault());
+                        .Select(item => item.Element(lkup_ns + "Temperature").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
                 // Moves the set point toward the external temperature in proportion to the
                 // intermittency factor.

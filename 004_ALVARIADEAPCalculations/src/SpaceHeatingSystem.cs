@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -129,13 +130,13 @@ namespace ALVARIA.DEAP.Calculations
         private void Process()
         {
             XElement constValElem = lookupXDoc.Root.Element(lkup_ns + "Constants");
-            decimal dTlivingHeatedHrsDec = decimal.Parse(constValElem.Element(lkup_ns + "TempLivingAreaInHeatedHours").Value);
+            decimal dTlivingHeatedHrsDec = decimal.Parse(constValElem.Element(lkup_ns + "TempLivingAreaInHeatedHours").Value, CultureInfo.InvariantCulture);
             decimal dTLivingAreaHeatedHrs = dTlivingHeatedHrsDec + tempAdjustment;
 
             // Finds the control category whose id attribute matches; if none matches,
             // SingleOrDefault yields null and decimal.Parse throws. A duplicate id also throws.
-            decimal dTRestDwellingDeltaT = decimal.Parse(lookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == heatSystemControlCat.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault());
-            decimal dTRestOfDwellingInHeatedHrsDec = decimal.Parse(constValElem.Element(lkup_ns + "TempRestOfDwellingInHeatedHours").Value);
+            decimal dTRestDwellingDeltaT = decimal.Parse(lookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == heatSystemControlCat.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+            decimal dTRestOfDwellingInHeatedHrsDec = decimal.Parse(constValElem.Element(lkup_ns + "TempRestOfDwellingInHeatedHours").Value, CultureInfo.InvariantCulture);
             decimal dTRestOfDwellingInHeatedHrs = dTRestOfDwellingInHeatedHrsDec + dTRestDwellingDeltaT + tempAdjustment;
 
             // RdSAP 2012 - 2.4.1

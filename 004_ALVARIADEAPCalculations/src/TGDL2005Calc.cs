@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml.Linq;
 using System.Collections;
 using System.Linq;
@@ -374,7 +375,7 @@ namespace ALVARIA.DEAP.Calculations
             // a scale such as 2.0 gives "2.0" and will not match an id of "2". No match or several
             // matches both end in decimal.Parse failing, since SingleOrDefault throws on
             // duplicates and Parse throws on null.
-            decimal e20v = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == HeatingSysControlCatRef.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault());
+            decimal e20v = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == HeatingSysControlCatRef.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
             e20 = e20v;
             e21 = 18 + e20v + e17;

@@ -91,8 +91,8 @@ namespace ALVARIA.DEAP.Calculations
 
             int WinTypeID = 3;
             // The same rule applies here: there must be exactly one glazing type with id 3.
-            decimal WinddowSolarTranSmit = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "GlazingTypes").Elements().Where(item => item.Attribute("id").Value == WinTypeID.ToString()).Select(item => item.Element(lkup_ns + "SolarEnergyTransmittance").Value).SingleOrDefault());
-            decimal WindowLightEnergyTransmit = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "GlazingTypes").Elements().Where(item => item.Attribute("id").Value == WinTypeID.ToString()).Select(item => item.Element(lkup_ns + "LightTransmittance").Value).SingleOrDefault());
+            decimal WinddowSolarTranSmit = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "GlazingTypes").Elements().Where(item => item.Attribute("id").Value == WinTypeID.ToString()).Select(item => item.Element(lkup_ns + "SolarEnergyTransmittance").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+            decimal WindowLightEnergyTransmit = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "GlazingTypes").Elements().Where(item => item.Attribute("id").Value == WinTypeID.ToString()).Select(item => item.Element(lkup_ns + "LightTransmittance").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
             decimal CalNum= 0.25m * TotalFloorArea;
             // For example, 100 m² of floor gives 25. If the façade plus roof area is 40, then A =
@@ -205,8 +205,8 @@ namespace ALVARIA.DEAP.Calculations
         {
             XNamespace lkup_ns = Calculator.LKUP_XNSPACE;
             int ThermalMassCatRef = 4;
-            decimal UtilisationFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "InternalHeatCapacities").Elements().Where(item => item.Attribute("id").Value == ThermalMassCatRef.ToString()).Select(item => item.Element(lkup_ns + "UtilisationFactor").Value).SingleOrDefault());
-            decimal IntermittentHeatingFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "InternalHeatCapacities").Elements().Where(item => item.Attribute("id").Value == ThermalMassCatRef.ToString()).Select(item => item.Element(lkup_ns + "IntermittentHeatingFactor").Value).SingleOrDefault());
+            decimal UtilisationFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "InternalHeatCapacities").Elements().Where(item => item.Attribute("id").Value == ThermalMassCatRef.ToString()).Select(item => item.Element(lkup_ns + "UtilisationFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
+            decimal IntermittentHeatingFactor = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "InternalHeatCapacities").Elements().Where(item => item.Attribute("id").Value == ThermalMassCatRef.ToString()).Select(item => item.Element(lkup_ns + "IntermittentHeatingFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
             
 
             decimal heatsteady = UtilisationFactor * TotalFloorArea;
@@ -349,7 +349,7 @@ namespace ALVARIA.DEAP.Calculations
             decimal HeatingSysControlCatRef = 2;
 
             // Heating control category 2 must exist exactly once, with a DeltaT value.
-            decimal HeatingSystemControlCategory = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == HeatingSysControlCatRef.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault());
+            decimal HeatingSystemControlCategory = decimal.Parse(Calculator.LookupXDoc.Root.Element(lkup_ns + "HeatingSystemControlCategories").Elements().Where(item => item.Attribute("id").Value == HeatingSysControlCatRef.ToString()).Select(item => item.Element(lkup_ns + "DeltaT").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
 
 

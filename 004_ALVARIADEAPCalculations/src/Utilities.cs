@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 
 namespace ALVARIA.DEAP.Calculations
@@ -24,7 +25,7 @@ namespace ALVARIA.DEAP.Calculations
             decimal retValue = 0;
             if (element != null)
             {
-                decimal.TryParse(element.Value, out retValue);
+                decimal.TryParse(element.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out retValue);
             }
             return retValue;
         }
@@ -55,7 +56,7 @@ namespace ALVARIA.DEAP.Calculations
             decimal? retValue = null;
             decimal val;
 
-            if (element != null && decimal.TryParse(element.Value, out val))
+            if (element != null && decimal.TryParse(element.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out val))
             {
                 retValue = val;
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -199,12 +200,12 @@ namespace ALVARIA.DEAP.Calculations
           Result.StructureACH = decimal.Parse(
             lookupXDoc.Root.Element(lkup_ns + "StructuralInfiltration")
             .Elements()
-            .Where(item => item.Attribute("id").Value == structureType.ToString()).Select(item => item.Element(lkup_ns + "AirChangeRate").Value).SingleOrDefault());
+            .Where(item => item.Attribute("id").Value == structureType.ToString()).Select(item => item.Element(lkup_ns + "AirChangeRate").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
         
           Result.SuspFloorsACH = decimal.Parse(
             lookupXDoc.Root.Element(lkup_ns + "WoodenGroundFloors")
             .Elements()
-            .Where(item => item.Attribute("id").Value == suspendedWoodenFloor.ToString()).Select(item => item.Element(lkup_ns + "AirChangeRate").Value).SingleOrDefault());
+            .Where(item => item.Attribute("id").Value == suspendedWoodenFloor.ToString()).Select(item => item.Element(lkup_ns + "AirChangeRate").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
           Result.StructTotalACH = Result.NumStoriesACH + Result.StructureACH + Result.SuspFloorsACH + Result.PcDraughtStripACH;
           InfiltrationDueToStructure = Result.StructTotalACH;
         }

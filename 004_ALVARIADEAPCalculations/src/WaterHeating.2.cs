@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -185,7 +186,7 @@ namespace ALVARIA.DEAP.Calculations
             // SingleOrDefault throws if two entries share the id. If no entry matches, it returns
             // null and decimal.Parse throws, so each PrimaryCircuitLossID must match exactly one
             // lookup entry.
-            Result.PrimaryCircuitLoss = decimal.Parse(lookupXDoc.Root.Element(lkup_ns + "PrimaryCircuitLosses").Elements().Where(item => item.Attribute("id").Value == primaryCircuitLossID.ToString()).Select(item => item.Element(lkup_ns + "PrimaryCircuitLoss").Value).SingleOrDefault());
+            Result.PrimaryCircuitLoss = decimal.Parse(lookupXDoc.Root.Element(lkup_ns + "PrimaryCircuitLosses").Elements().Where(item => item.Attribute("id").Value == primaryCircuitLossID.ToString()).Select(item => item.Element(lkup_ns + "PrimaryCircuitLoss").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
             #endregion
 
             // For a loss of 360 and 2.94 occupants: 180 * (1 + 0.735) = 312.3.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -281,7 +282,7 @@ namespace ALVARIA.DEAP.Calculations
                 solarAccessFactor = decimal.Parse(
                     this.lookupXDoc.Root.Element(this.lkup_ns + "SolarAndLightAccessFactors")
                                         .Elements().Where(item => item.Attribute("id").Value == this.overshadingFactorID.ToString())
-                                        .Select(item => item.Element(this.lkup_ns + "WinterSolarAccessFactor").Value).SingleOrDefault());
+                                        .Select(item => item.Element(this.lkup_ns + "WinterSolarAccessFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 // Example: 2 m² x access 0.77 x frame 0.7 x transmittance 0.63 x 0.9 = 0.611 m²
                 // approximately.
                 this.EffectiveCollectingArea = this.area * solarAccessFactor * this.userDefinedFrameFactor * this.solarTransmittance
@@ -292,21 +293,21 @@ namespace ALVARIA.DEAP.Calculations
                 this.LightAccessFactor = decimal.Parse(
                     this.lookupXDoc.Root.Element(this.lkup_ns + "SolarAndLightAccessFactors")
                                         .Elements().Where(item => item.Attribute("id").Value == this.overshadingFactorID.ToString())
-                                        .Select(item => item.Element(this.lkup_ns + "LightAccessFactor").Value).SingleOrDefault());
+                                        .Select(item => item.Element(this.lkup_ns + "LightAccessFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
                 #endregion
                 #region Light Transmittance
                 this.LightTransmittance = decimal.Parse(
                     this.lookupXDoc.Root.Element(this.lkup_ns + "GlazingTypes")
                                         .Elements().Where(item => item.Attribute("id").Value == glazingTypeID.ToString())
-                                        .Select(item => item.Element(this.lkup_ns + "LightTransmittance").Value).SingleOrDefault());
+                                        .Select(item => item.Element(this.lkup_ns + "LightTransmittance").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
                 #endregion
                 #region Summer Solar Flux
                 this.SummerSolarFlux = decimal.Parse(
                     this.lookupXDoc.Root.Element(this.lkup_ns + "SummerSolarFlux")
                                         .Elements().Where(item => item.Attribute("id").Value == this.OrientationID.ToString())
-                                        .Select(item => item.Element(this.lkup_ns + "SolarFlux").Value).SingleOrDefault());
+                                        .Select(item => item.Element(this.lkup_ns + "SolarFlux").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 #endregion
                 #region Summer Solar Access Factor
                 // This reuses solarAccessFactor, overwriting the winter value, which has already
@@ -314,7 +315,7 @@ namespace ALVARIA.DEAP.Calculations
                 solarAccessFactor = decimal.Parse(
                    this.lookupXDoc.Root.Element(this.lkup_ns + "SolarAndLightAccessFactors")
                                         .Elements().Where(item => item.Attribute("id").Value == this.overshadingFactorID.ToString())
-                                        .Select(item => item.Element(this.lkup_ns + "SummerSolarAccessFactor").Value).SingleOrDefault());
+                                        .Select(item => item.Element(this.lkup_ns + "SummerSolarAccessFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
 
                 decimal overhangFactor = 0;
                 // Overhang factors are optional in the lookup; if they are absent the overhang
@@ -325,13 +326,13 @@ namespace ALVARIA.DEAP.Calculations
                     overhangFactor = decimal.Parse(
                         this.lookupXDoc.Root.Element(this.lkup_ns + "SummerOverhangFactors")
                                             .Elements().Where(item => item.Attribute("id").Value == this.shadingFactorIDOverhangs.ToString())
-                                            .Select(item => item.Element(this.lkup_ns + "OverhangFactor").Value).SingleOrDefault());
+                                            .Select(item => item.Element(this.lkup_ns + "OverhangFactor").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 }
 
                 this.shadingFactorBlinds = decimal.Parse(
                     this.lookupXDoc.Root.Element(this.lkup_ns + "SummerShadingFactors")
                                         .Elements().Where(item => item.Attribute("id").Value == this.shadingFactorIDBlinds.ToString())
-                                        .Select(item => item.Value).SingleOrDefault());
+                                        .Select(item => item.Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 // A table value of 0 means the user-supplied blinds factor is taken instead.
                 if (this.shadingFactorBlinds == 0)
                 {
@@ -362,7 +363,7 @@ namespace ALVARIA.DEAP.Calculations
                                     this.lookupXDoc.Root.Element(this.lkup_ns + "GlazingUValues")
                                                         .Elements().Where(item => item.Element(this.lkup_ns + "GlazingTypeID").Value == this.glazingTypeID.ToString()
                                                             && item.Element(this.lkup_ns + "GapID").Value == this.gapID.ToString())
-                                                        .Select(item => item.Element(this.lkup_ns + frameType).Value).SingleOrDefault());
+                                                        .Select(item => item.Element(this.lkup_ns + frameType).Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                 }
 
                 if (roofWindow)
@@ -373,7 +374,7 @@ namespace ALVARIA.DEAP.Calculations
                         adjustmentFactor = decimal.Parse(
                                                 this.lookupXDoc.Root.Element(this.lkup_ns + "GlazingUValueAdjustments")
                                                                     .Elements().Where(item => item.Attribute("id").Value == this.frameFactorID.ToString())
-                                                                    .Select(item => item.Element(this.lkup_ns + "RoofWindowAdj").Value).SingleOrDefault());
+                                                                    .Select(item => item.Element(this.lkup_ns + "RoofWindowAdj").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                         if (!isMetalFrame)
                         {
                             var glazingLayers = int.Parse(
@@ -403,7 +404,7 @@ namespace ALVARIA.DEAP.Calculations
                         adjustmentFactor =
                             decimal.Parse(this.lookupXDoc.Root.Element(this.lkup_ns + "GlazingUValueAdjustments")
                                                              .Elements().Where(item => item.Attribute("id").Value == this.frameFactorID.ToString())
-                                                             .Select(item => item.Element(this.lkup_ns + "WindowAdj").Value).SingleOrDefault());
+                                                             .Select(item => item.Element(this.lkup_ns + "WindowAdj").Value).SingleOrDefault(), CultureInfo.InvariantCulture);
                     }
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using ALVARIA.DEAP.Calculations;
@@ -27,6 +28,17 @@ namespace ALVARIA.Tests
             Assert.Equal(120m, large.DimensionsResult.TotalFloorArea);
             Assert.InRange(small.BERValue, 50m, 300m);
             Assert.NotEqual(small.BERValue, large.BERValue);
+
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");   // a decimal comma reads the lookups no differently
+            try
+            {
+                Assert.Equal(large.BERValue, calculator.Process(doc).BERValue);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Theory]
