@@ -37,9 +37,9 @@ namespace ALVARIA.Tests
         public static string BuiltFile(string name)
         {
             DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "003_ALVARIA/bin")))
+            while (!Directory.Exists(Path.Combine(dir.FullName, "ALVARIA/bin")))
                 dir = dir.Parent;
-            return Directory.GetFiles(Path.Combine(dir.FullName, "003_ALVARIA/bin"), name, SearchOption.AllDirectories).First();
+            return Directory.GetFiles(Path.Combine(dir.FullName, "ALVARIA/bin"), name, SearchOption.AllDirectories).First();
         }
     }
 }

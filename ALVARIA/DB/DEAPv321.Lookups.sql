@@ -1,5 +1,5 @@
 -- Assessment database (DEAPv321.sdf): lookup tables with their seed rows (public DEAP/SAP style figures, approximate).
--- IDs agree with the calculator lookup file 004_ALVARIADEAPCalculations/src/LookupTables/LookupDefaults.xml (see IDs.txt there).
+-- IDs agree with the calculator lookup file ALVARIA.DEAP.Calculations/src/LookupTables/LookupDefaults.xml (see IDs.txt there).
 -- Record tables are in DEAPv321.sql.
 -- ID 0 rows with an empty text are the first, nothing-chosen entry of lists whose index 0 MandatoryFields treats so.
 
