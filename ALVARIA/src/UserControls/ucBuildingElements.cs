@@ -342,10 +342,10 @@ namespace ALVARIA.UserControls {
             txt4ManufacturingRef.Visible = false;
             lbl4ManufacturingRef.Visible = false;
 
-            //IS.01.005.001 - shadingFactorBlind value is not populated in xml (while UI is populated)
+            //shadingFactorBlind value is not populated in xml (while UI is populated)
             lookupValues();
 
-            // Allow the orientation value of Horizontal for roofs (IS.01.005.004)
+            // Allow the orientation value of Horizontal for roofs
             cbo4Orientation.ValidateDisabledItems = true;
             cbo4Orientation.ErrorMessage = "The Allowed Values are: North and Horizontal";
             cbo4Orientation.IsValid = true; //initially
@@ -804,9 +804,9 @@ namespace ALVARIA.UserControls {
             txt4UValue.Text = string.Empty;
             // lookupValues at the end of this method can replace these defaults with the looked-up
             // transmittance and frame factor when those are non-zero.
-            txt4SolarTransmittance.ALVARIAValue = 0.85M;// IS.01.006.003 - These defaults were to be for Providional Rating only but this is a general issue because of how lookup values works.
+            txt4SolarTransmittance.ALVARIAValue = 0.85M;// These defaults were to be for Providional Rating only but this is a general issue because of how lookup values works.
             txt4SolarTransmittance.DisplayAlvariaValue();
-            txt4FrameFactor.ALVARIAValue = 0.7M;// IS.01.006.003 - These defaults were to be for Providional Rating only but this is a general issue because of how lookup values works.
+            txt4FrameFactor.ALVARIAValue = 0.7M;// These defaults were to be for Providional Rating only but this is a general issue because of how lookup values works.
             txt4FrameFactor.DisplayAlvariaValue();
             txt4ManufacturingRef.Text = string.Empty;
             ResetComboBox(cbo4OverhangType, 0);
@@ -894,14 +894,14 @@ namespace ALVARIA.UserControls {
                 // value again from the box.
                 txt4UValue.Text = UnadjustedUValue.ToString();
 
-                // Default solar transmittance (IS.01.003.002) 
+                // Default solar transmittance
                 if (SolarEnergyTransmittance != 0.0M) {
                     txt4SolarTransmittance.ALVARIAValue = SolarEnergyTransmittance;
                     txt4SolarTransmittance.DisplayAlvariaValue();
                 }
             }
 
-            // Default frame factor (IS.01.003.002)
+            // Default frame factor
             if (FrameFactor != 0.0M && !txt4FrameFactor.Focused) {
                 txt4FrameFactor.ALVARIAValue = FrameFactor;
                 txt4FrameFactor.DisplayAlvariaValue();
@@ -968,7 +968,6 @@ namespace ALVARIA.UserControls {
                 txt4FrameFactor.DisplayAlvariaValue();
                 dg4WindowsData.Rows[_rowToUpdate].Selected = true;
 
-                //IS.01.005.011
                 SetEditMode(InsertUpdate.Update);
 
                 ((Panel)this.Parent).AutoScrollPosition = new Point(Math.Abs(this.oldPosition.X), Math.Abs(this.oldPosition.Y));
@@ -991,7 +990,6 @@ namespace ALVARIA.UserControls {
                     dg4WindowsData.Rows.RemoveAt(e.RowIndex);
                     if (dg4WindowsData.SelectedRows.Count != 0)
                         dg4WindowsData.SelectedRows[0].Selected = false;
-                    //IS.01.005.010
                     ReInitWindowsFields();
                 }
             }
@@ -1035,7 +1033,6 @@ namespace ALVARIA.UserControls {
         /// the Update path of cmd4Add_Click therefore run a full RefreshCalculation too.
         /// </summary>
         private void dg4WindowsData_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e) {
-            //IS.01.005.009
             //Using ReInitWindowsFields() will wipe out any calculation done in the RefreshCalc() function prior to the
             //ReInitWindowFields() function.
             RefreshCalculation();
@@ -1417,7 +1414,7 @@ namespace ALVARIA.UserControls {
 
                 // User-defined, not a roof window, metal frame: nothing is added before the
                 // division.
-                if (userDefined && !roofWindow && MetalFrame != false) { // IS.01.006.001
+                if (userDefined && !roofWindow && MetalFrame != false) {
                     Uvalue = UnAdjUvalue;
                     AdjustedUvalue = Uvalue / (1 + 0.04M * Uvalue); //'ue,kat,adrwin,uwdad,dduad,faadj,nc,frc
                     txt4AdjustedUvalue.ReadOnly = true;

@@ -966,11 +966,9 @@ namespace ALVARIA.UserControls
             // null.
             row.SetField(frmMain.ALVARIAResultSet.RDimensionDetails.RoomInRoofVolumeColumn, txt2RoomInRoofVol.AlvariaRealValue);
 
-            //Added EESCHEME-5
             row.LivingAreaM2 = txt2LivingAreaM2.AlvariaRealValue;
             row.LivingAreaPercent = txt2LivingAreaFraction.ALVARIAValue;
 
-            //New For Mapping on DEAP EESCHEME-82
             row.SetField(frmMain.ALVARIAResultSet.RDimensionDetails.NoOfStoreysColumn, txt2NoStoreys.AlvariaRealValue);
 
             if (Utilities.Utilities.ALVARIASaveMode == ALVARIA.Utilities.Utilities.SaveMode.Insert)
@@ -1027,13 +1025,11 @@ namespace ALVARIA.UserControls
                 txt2RoomInRoofVol.Text = row.IsRoomInRoofVolumeNull() ? string.Empty : row.RoomInRoofVolume.ToString();
                 txt2RoomInRoofVol.SetAlvariaValue();
 
-                //Added EESCHEME-5
                 txt2LivingAreaM2.Text = row.IsLivingAreaM2Null() ? string.Empty : row.LivingAreaM2.ToString();
                 txt2LivingAreaM2.SetAlvariaValue();
                 txt2LivingAreaFraction.Text = row.IsLivingAreaPercentNull() ? string.Empty : row.LivingAreaPercent.ToString();
                 txt2LivingAreaFraction.SetAlvariaValue();
 
-                //New For Mapping on DEAP EESCHEME-82
                 txt2NoStoreys.Text = row.IsNoOfStoreysNull() ? string.Empty : row.NoOfStoreys.ToString();
                 txt2NoStoreys.SetAlvariaValue();
 
@@ -1164,7 +1160,7 @@ namespace ALVARIA.UserControls
             txt2TotFA.ALVARIAValue = r.DimensionsResult.TotalFloorArea;
             txt2TotFA.DisplayAlvariaValue();
 
-            //EESCHEME-5 Living floor area
+            // Living floor area
             txt2LivingAreaFraction.ALVARIAValue = r.DimensionsResult.LivingAreaFraction * 100;
             txt2LivingAreaFraction.DisplayAlvariaValue();
 

@@ -279,7 +279,7 @@ namespace ALVARIA.UserControls
             dtp1DateOfAssessment.Value = DateTime.Now;
             // Keeps the month and day of the existing MaxDate but moves it into the current year,
             // so no construction year later than this year can be picked.
-            dtp1DateOfConstruction.MaxDate = new DateTime(DateTime.Now.Year, dtp1DateOfConstruction.MaxDate.Month, dtp1DateOfConstruction.MaxDate.Day);//Defect 2704
+            dtp1DateOfConstruction.MaxDate = new DateTime(DateTime.Now.Year, dtp1DateOfConstruction.MaxDate.Month, dtp1DateOfConstruction.MaxDate.Day);
             dtp1DateOfConstruction.Clear();
             // Edition 3 is the same value chosen for both new-dwelling rating types; existing
             // dwellings use 0.

@@ -929,7 +929,7 @@ namespace ALVARIA.Utilities
         public static long GetNextResultId(SqlCeTransaction oTran)
         {
             // get next available result Id and put it in the Calc result class
-            // fix for bug 213: Results overwriting when editing an existing assessment
+            // Results overwriting when editing an existing assessment
             long? intMaxResults;
             int? maxResults;
             const long DEFAULT_START_RESULTID = 10000;
@@ -942,7 +942,7 @@ namespace ALVARIA.Utilities
                 maxResults = (int?)resultsTableAdapter.GetMaxResultId();
                 intMaxResults = maxResults.HasValue ? (long?)maxResults.Value : null;
 
-                // fix for bug 213: New results will start at 10,000
+                // New results start at 10,000
                 if (intMaxResults >= DEFAULT_START_RESULTID)
                 {
                     return intMaxResults.GetValueOrDefault() + 1;
