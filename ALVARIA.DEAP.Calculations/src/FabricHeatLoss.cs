@@ -102,10 +102,10 @@ namespace ALVARIA.DEAP.Calculations
         internal static decimal CalcPercentOfOpeningAreas(decimal TotalFloorArea, decimal DoorAndWindowArea)
         {
             decimal TotAreaOfOpenP = DoorAndWindowArea;
-            decimal PercOfOpigngs = 0.0m;
+            decimal PercOfOpenings = 0.0m;
             if (TotalFloorArea != 0.0m)
-                PercOfOpigngs = TotAreaOfOpenP / TotalFloorArea * 100.0m;
-            return PercOfOpigngs;
+                PercOfOpenings = TotAreaOfOpenP / TotalFloorArea * 100.0m;
+            return PercOfOpenings;
         }
 
 

@@ -115,9 +115,9 @@ namespace ALVARIA.DEAP.Calculations
                 effAreas.Area = 0;
                 Result.EffCollectingAreaByOrientationList.Add(effAreas);
             }
-            // Calculate Heat Loss
-            // sum of A x U
-            decimal totalAreaWindowsOfU = 0;
+            // Calculate Glazing Ratio
+            // Sum of A x LightAccessFactor x FrameFactor x LightTransmittance
+            decimal totalLightArea = 0;
             // Calculate Summer Solar Flux
             // Sum of SolarFlux x A x SummerSolarAccessFactor x FrameFactor x SolarTransmittance
             decimal totalAreaSummerFlux = 0;
@@ -130,9 +130,7 @@ namespace ALVARIA.DEAP.Calculations
                 current.Area += window.EffectiveCollectingArea;
 
                 Result.TotalArea += window.Area;
-                // Despite its name this sums A x light access x frame factor x light
-                // transmittance, which feeds the glazing ratio rather than heat loss.
-                totalAreaWindowsOfU += window.Area * window.LightAccessFactor * window.FrameFactor * window.LightTransmittance;
+                totalLightArea += window.Area * window.LightAccessFactor * window.FrameFactor * window.LightTransmittance;
                 // HeatLoss uses the curtain-adjusted U-value; UnadjustedHeatLoss below uses the
                 // value before the curtain step.
                 this.Result.HeatLoss += window.Area * window.AdjustedUvalue;
@@ -153,7 +151,7 @@ namespace ALVARIA.DEAP.Calculations
             }
             // Ratio is 0 when floor area is 0 to avoid dividing by zero. Example: a light sum of
             // 10 and a floor area of 90 give 10 x 0.9 / 90 = 0.1.
-            this.Result.GlazingRatio = dimensions.Result.TotalFloorArea > 0 ? (totalAreaWindowsOfU * 0.9M) / dimensions.Result.TotalFloorArea : 0;
+            this.Result.GlazingRatio = dimensions.Result.TotalFloorArea > 0 ? (totalLightArea * 0.9M) / dimensions.Result.TotalFloorArea : 0;
             // The same 0.9 factor is also applied inside each window's EffectiveCollectingArea.
             this.Result.SummerSolarGain = totalAreaSummerFlux * Window._incidentAngleFactor;
         }

@@ -870,22 +870,22 @@ namespace ALVARIA
 
             ALVARIA_TextBox txtArea = ucSWHeat.txt10ApertureArea;
             ALVARIA_TextBox txtEfficiency = ucSWHeat.txt10ZeroLossCollectorEff;
-            ALVARIA_TextBox txtlaran = ucSWHeat.txt10CollectorHeatLossCoEff;
+            ALVARIA_TextBox txtHeatLossCoeff = ucSWHeat.txt10CollectorHeatLossCoEff;
             ALVARIA_TextBox txtSolRad = ucSWHeat.txt10AnnualSolarRadiation;
             ALVARIA_TextBox txtOverfact = ucSWHeat.txt10OvershadingFactor;
             ALVARIA_TextBox txtSolarStorageVolume = ucSWHeat.txt10DedicatedSolarStorageVol;
 
             txtArea.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtArea, txtArea.Text.Trim());
             txtEfficiency.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtEfficiency, txtEfficiency.Text.Trim());
-            txtlaran.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtlaran, txtlaran.Text.Trim());
+            txtHeatLossCoeff.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtHeatLossCoeff, txtHeatLossCoeff.Text.Trim());
             txtSolRad.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtSolRad, txtSolRad.Text.Trim());
             txtOverfact.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtOverfact, txtOverfact.Text.Trim());
             txtSolarStorageVolume.IsValid = DataDictionary.DataDictionary.ValidateAlvariaTextBox(txtSolarStorageVolume, txtSolarStorageVolume.Text.Trim());
 
             if (txtArea.Text.Trim() != string.Empty && txtEfficiency.Text.Trim() != string.Empty &&
-                txtlaran.Text.Trim() != string.Empty && txtSolRad.Text.Trim() != string.Empty &&
+                txtHeatLossCoeff.Text.Trim() != string.Empty && txtSolRad.Text.Trim() != string.Empty &&
                 txtOverfact.Text.Trim() != string.Empty && txtSolarStorageVolume.Text.Trim() != string.Empty &&
-                txtArea.IsValid && txtEfficiency.IsValid && txtlaran.IsValid && txtSolRad.IsValid &&
+                txtArea.IsValid && txtEfficiency.IsValid && txtHeatLossCoeff.IsValid && txtSolRad.IsValid &&
                 txtOverfact.IsValid && txtSolarStorageVolume.IsValid && CheckMandatoryFields(ucSWHeat, false))
             {
                 return true;

@@ -39,7 +39,7 @@ namespace ALVARIA
 
                 if (Properties.Settings.Default.IgnoreWebServiceCertificates == true)
                 {
-                    ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customXertificateValidation);
+                    ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(customCertificateValidation);
                 }
 
                 ALVARIA.DEAPIntegration.UploadAuthentication authenticationResult = new ALVARIA.DEAPIntegration.UploadAuthentication();
@@ -81,7 +81,7 @@ namespace ALVARIA
 
 
         #region SSL Certificate
-        private static bool customXertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
+        private static bool customCertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
             
             if (cert.Subject == "CN=webservice.example, OU=Example Authority, O=Example Authority, L=Example City, S=Example County, C=IE")

@@ -46,7 +46,7 @@ namespace LorleVex
         /// schema, and 320 and 321 the 320 schema. Any other version returns an empty name, which
         /// callers treat as unsupported.
         /// </summary>
-        private static string GetXsdSchameFileName(int iDeapFileVersion)
+        private static string GetXsdSchemaFileName(int iDeapFileVersion)
         {
             string strFileName = "";
 
@@ -353,7 +353,7 @@ namespace LorleVex
                     });
 
             // Retrieve the Correct Schema file for the Deap version
-            string strSchemaFilePath = GetXsdSchameFileName(iDeapFileVersion);
+            string strSchemaFilePath = GetXsdSchemaFileName(iDeapFileVersion);
 
             if (strSchemaFilePath.Trim() != "")
             {

@@ -65,40 +65,40 @@ namespace DataDictionary
             // Position in colsID, used to pick the header text from the same position in colTexts.
             int i = 0;
             
-            foreach ( string contador in colsID)
+            foreach ( string columnId in colsID)
             {
                 // Every column ID must also be a GuiObjectsValidation row; its GUIType picks the
                 // column kind.
-                validationRow = dsDataDictionary.GuiObjectsValidation.FindByGuiObjectID(contador);
+                validationRow = dsDataDictionary.GuiObjectsValidation.FindByGuiObjectID(columnId);
                 if (validationRow ==null)
                 {
-                    throw (new Exception("Object \"" + contador + "\" is not in the database so can't populate ALVARIA_Grid. Building discontinued. Fix!!"));
+                    throw (new Exception("Object \"" + columnId + "\" is not in the database so can't populate ALVARIA_Grid. Building discontinued. Fix!!"));
                 }
                 // GUIType 4 gives a text column and 5 a combo column. Any other type throws, and
                 // the columns added so far stay on the grid.
                 switch (validationRow.GUIType)
                 {
                     case(short)4:
-                         ((ALVARIA_DataGridView)c).SourceDataTable.Columns.Add(contador);
+                         ((ALVARIA_DataGridView)c).SourceDataTable.Columns.Add(columnId);
                          tbCol = new ALVARIA_GridViewTextBoxColumn();
-                         tbCol.DataPropertyName = contador;
-                         tbCol.Name = contador;
+                         tbCol.DataPropertyName = columnId;
+                         tbCol.Name = columnId;
                          tbCol.HeaderText = colTexts[i];
                          tbCol.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                          ((ALVARIA_DataGridView)c).Columns.Add(tbCol);
                          break;
                     case (short)5:
-                         ((ALVARIA_DataGridView)c).SourceDataTable.Columns.Add(contador);
+                         ((ALVARIA_DataGridView)c).SourceDataTable.Columns.Add(columnId);
                          cbCol = new ALVARIA_GridViewComboColumn();
-                         cbCol.DataPropertyName = contador;
-                         cbCol.Name = contador;
+                         cbCol.DataPropertyName = columnId;
+                         cbCol.Name = columnId;
                          cbCol.HeaderText = colTexts[i];
                          cbCol.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                          cbCol.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
                          ((ALVARIA_DataGridView)c).Columns.Add(cbCol);
                          break;
                     default:
-                         throw (new Exception("DataGridView object \"" + contador + "\" not handled on grid \"" + ((Control)c).Name + "\""));
+                         throw (new Exception("DataGridView object \"" + columnId + "\" not handled on grid \"" + ((Control)c).Name + "\""));
                 }
                 i++;
             }

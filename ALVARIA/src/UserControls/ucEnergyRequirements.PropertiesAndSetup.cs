@@ -239,31 +239,31 @@ namespace ALVARIA.UserControls
             add
             {
                 System.EventHandler eventHandler;
-                System.EventHandler value2 = oo;
+                System.EventHandler current = efficencyAdjFactorsChanged;
                 // The add accessor retries Delegate.Combine until CompareExchange confirms no
                 // other thread replaced the handler list in between, so a concurrent subscription
                 // is never lost.
                 do
                 {
-                    eventHandler = value2;
-                    System.EventHandler value3 = (System.EventHandler)System.Delegate.Combine(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref oo, value3, eventHandler);
+                    eventHandler = current;
+                    System.EventHandler updated = (System.EventHandler)System.Delegate.Combine(eventHandler, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref efficencyAdjFactorsChanged, updated, eventHandler);
                 }
-                while ((object)value2 != (object)eventHandler);
+                while ((object)current != (object)eventHandler);
             }
             remove
             {
                 System.EventHandler eventHandler;
-                System.EventHandler value2 = oo;
+                System.EventHandler current = efficencyAdjFactorsChanged;
                 // Same retry loop as add: Delegate.Remove works on a snapshot, and the swap only
                 // succeeds if the list is still that snapshot.
                 do
                 {
-                    eventHandler = value2;
-                    System.EventHandler value3 = (System.EventHandler)System.Delegate.Remove(eventHandler, value);
-                    value2 = System.Threading.Interlocked.CompareExchange(ref oo, value3, eventHandler);
+                    eventHandler = current;
+                    System.EventHandler updated = (System.EventHandler)System.Delegate.Remove(eventHandler, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref efficencyAdjFactorsChanged, updated, eventHandler);
                 }
-                while ((object)value2 != (object)eventHandler);
+                while ((object)current != (object)eventHandler);
             }
         }
 
@@ -275,9 +275,9 @@ namespace ALVARIA.UserControls
                 return;
             // The null check covers the case where nobody has subscribed yet; the args passed to
             // handlers are always null.
-            if (oo != null)
+            if (efficencyAdjFactorsChanged != null)
             {
-                oo(sender, null);
+                efficencyAdjFactorsChanged(sender, null);
             }
         }
 

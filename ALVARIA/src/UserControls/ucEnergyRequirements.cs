@@ -419,7 +419,7 @@ namespace ALVARIA.UserControls
         /// target instance reachable after the control is disposed. Assigning it from one instance
         /// replaces the value every other instance sees.
         /// </summary>
-        private static EventHandler oo;
+        private static EventHandler efficencyAdjFactorsChanged;
         private bool isPopulating;
 
         /// <summary>

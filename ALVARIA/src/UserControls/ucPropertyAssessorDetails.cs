@@ -781,7 +781,7 @@ namespace ALVARIA.UserControls
                         // one. A single line gives 0, and an empty list gives -1, which is reported
                         // as "Address not found".
                         int maxLines = lines.GetUpperBound(0);
-                        bool flagoRegionUpdated = false;
+                        bool countyUpdated = false;
 
                         if (maxLines >= 0)
                         {
@@ -797,14 +797,14 @@ namespace ALVARIA.UserControls
                                 switch (lineIndex)
                                 {
                                     case 0:
-                                        flagoRegionUpdated = updateCountyField(lines[0]);
-                                        if (!flagoRegionUpdated) txt1AddressLine1.Text = lines[0];
+                                        countyUpdated = updateCountyField(lines[0]);
+                                        if (!countyUpdated) txt1AddressLine1.Text = lines[0];
                                         break;
                                     case 1:
-                                        if (!flagoRegionUpdated)
+                                        if (!countyUpdated)
                                         {
-                                            flagoRegionUpdated = updateCountyField(lines[1]);
-                                            if (!flagoRegionUpdated) txt1AddressLine2.Text = lines[1];
+                                            countyUpdated = updateCountyField(lines[1]);
+                                            if (!countyUpdated) txt1AddressLine2.Text = lines[1];
                                         }
                                         else
                                         {
@@ -812,10 +812,10 @@ namespace ALVARIA.UserControls
                                         }
                                         break;
                                     case 2:
-                                        if (!flagoRegionUpdated)
+                                        if (!countyUpdated)
                                         {
-                                            flagoRegionUpdated = updateCountyField(lines[2]);
-                                            if (!flagoRegionUpdated) txt1AddressLine3.Text = lines[2];
+                                            countyUpdated = updateCountyField(lines[2]);
+                                            if (!countyUpdated) txt1AddressLine3.Text = lines[2];
                                         }
                                         else
                                         {
@@ -830,10 +830,10 @@ namespace ALVARIA.UserControls
                                     case 8:
                                     case 9:
                                     case 10:
-                                        if (!flagoRegionUpdated)
+                                        if (!countyUpdated)
                                         {
-                                            flagoRegionUpdated = updateCountyField(lines[lineIndex]);
-                                            if (!flagoRegionUpdated)
+                                            countyUpdated = updateCountyField(lines[lineIndex]);
+                                            if (!countyUpdated)
                                             {
                                                 if (txt1AddressLine3.Text.Length == 0) txt1AddressLine3.Text = lines[lineIndex];
                                                 else txt1AddressLine3.Text += ", " + lines[lineIndex];

@@ -70,7 +70,7 @@ namespace ALVARIA.Utilities
         {
             if (Properties.Settings.Default.IgnoreWebServiceCertificates && ServicePointManager.ServerCertificateValidationCallback == null)
             {
-                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customXertificateValidation);
+                ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(customCertificateValidation);
             }
         }
 
@@ -322,10 +322,10 @@ namespace ALVARIA.Utilities
 
 
                 // get new handle for DEAP Window.
-                IEnumerable<IntPtr> windowsEnumarable = GetAllInternetExplorerHandles(null).Except(openDeapWindows);
-                if (windowsEnumarable.Count() > 0)
+                IEnumerable<IntPtr> newBrowserWindows = GetAllInternetExplorerHandles(null).Except(openDeapWindows);
+                if (newBrowserWindows.Count() > 0)
                 {
-                    _hExternalDeapWindow = windowsEnumarable.First();
+                    _hExternalDeapWindow = newBrowserWindows.First();
                 }
 
                 // if the window is still open show it as active window.
@@ -1444,7 +1444,7 @@ namespace ALVARIA.Utilities
                 }
             }
         }
-        private static bool customXertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
+        private static bool customCertificateValidation(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors error)
         {
             return error == SslPolicyErrors.None;
         }

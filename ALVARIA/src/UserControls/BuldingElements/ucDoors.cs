@@ -1061,13 +1061,13 @@ namespace ALVARIA.UserControls.BuldingElements
         /// </returns>
         private decimal? CalcAU(object uvalue, object area)
         {
-            decimal? reult = null;
+            decimal? result = null;
 
             try
             {
                 // A null argument throws on ToString, and any conversion failure is swallowed, so
                 // the result is null whenever either input cannot be used.
-                reult = ALVARIA.Utilities.Utilities.convertTextToDecimal(uvalue.ToString())
+                result = ALVARIA.Utilities.Utilities.convertTextToDecimal(uvalue.ToString())
                     * ALVARIA.Utilities.Utilities.convertTextToDecimal(area.ToString());
             }
             catch
@@ -1075,7 +1075,7 @@ namespace ALVARIA.UserControls.BuldingElements
                 // Nothing in particular to do here.
             }
 
-            return reult;
+            return result;
         }
 
         /// <summary>
