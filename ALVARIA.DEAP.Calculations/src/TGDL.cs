@@ -955,9 +955,7 @@ namespace ALVARIA.DEAP.Calculations
         {
             if (TotalEmissionsForRefHouse != 0M)
             {
-                // The Total CO2 value is cast to decimal before dividing, so the quotient stays in
-                // decimal precision.
-                TGDL2008Result.CPC = (decimal)energyRequirements.Result.Total.CO2Emissions / TotalEmissionsForRefHouse;
+                TGDL2008Result.CPC = energyRequirements.Result.Total.CO2Emissions / TotalEmissionsForRefHouse;
             }
             else
             {

@@ -151,7 +151,7 @@ namespace ALVARIA.DEAP.Calculations
 
             _dhwReqOccupant = 0.005m + 0.55m / (subTHot + 4);
             // Any value raised to the power 0 is 1, so this factor is always 1.
-            decimal reductionFactorTemp = (decimal)Math.Pow((double)(double)(120 / subTCold), 0);
+            decimal reductionFactorTemp = (decimal)Math.Pow((double)(120 / subTCold), 0);
             wHReqOccupant = subTCold * _dhwReqOccupant * reductionFactorTemp * noOfDayYear;
             energyReqWHCLD = wHReqOccupant * waterConservationFactor * reductionFactorCLDsummer;
             // The division by 2 happens first: 305 × (occupants / 4 + 1).
@@ -178,7 +178,7 @@ namespace ALVARIA.DEAP.Calculations
             decimal lightingEnergyFactorRef;
             // Above a ratio of 0.095 the factor is fixed at 0.96. Below it the quadratic applies;
             // at 0.095 it gives about 0.959, so the two branches nearly meet.
-            if (rpF > 0.095m) { lightingEnergyFactorRef = 0.96m; } else { lightingEnergyFactorRef = 52.20m * (decimal)Math.Pow((double)(double)rpF,2) - 9.94m*rpF + 1.433m; } 
+            if (rpF > 0.095m) { lightingEnergyFactorRef = 0.96m; } else { lightingEnergyFactorRef = 52.20m * (decimal)Math.Pow((double)rpF,2) - 9.94m*rpF + 1.433m; } 
             
             AnnualEnergyUsedForLightingRef = basicEnergyConsumptionLightingkWhy * refpF * lightingEnergyFactorRef;
             decimal annualEnergyUsedForLightingA = AnnualEnergyUsedForLightingRef;

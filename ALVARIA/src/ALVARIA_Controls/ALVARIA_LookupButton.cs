@@ -69,7 +69,7 @@ namespace ALVARIA.ALVARIA_Controls
         private void ALVARIA_LookupButton_Click(object sender, EventArgs e)
         {
             frmLookup oFrmLookup = new frmLookup();
-            oFrmLookup.ucLookup1.LookupID = Convert.ToInt16(this.LookupID);              
+            oFrmLookup.ucLookup1.LookupID = this.LookupID;              
             // Modal, so the results are read only after the dialog closes; a null LookupResult
             // means nothing is filled.
             oFrmLookup.ShowDialog();

@@ -593,7 +593,7 @@ namespace DataDictionary
 
                                     // Scale is checked only when precision is set, since it sits
                                     // inside that branch.
-                                    if (strDecimals.Length > Convert.ToInt16(control.DataScale))
+                                    if (strDecimals.Length > control.DataScale)
                                     {
                                         throw (new Exception("Not valid input"));
                                     }

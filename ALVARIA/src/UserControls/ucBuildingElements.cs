@@ -1077,8 +1077,8 @@ namespace ALVARIA.UserControls {
             ALVARIA_LookupTables.GlazingTypesRow GlazingTypeItem =
              dsLookUpTables.GlazingTypes.FindByGlazingTypeID(iGlass);
             GlazingLayers = Convert.ToInt16(GlazingTypeItem.GlazingLayers);
-            SolarEnergyTransmittance = Convert.ToDecimal(GlazingTypeItem.SolarEnergyTransmittance);
-            LightTransmittance = Convert.ToDecimal(GlazingTypeItem.LightTransmittance);
+            SolarEnergyTransmittance = GlazingTypeItem.SolarEnergyTransmittance;
+            LightTransmittance = GlazingTypeItem.LightTransmittance;
 
             // RoofWindowAdj is only set here for frame type 1: 0.2 for more than one glazing
             // layer, 0.3 for one. For other frames, the value set by the frame-type handler is
@@ -1127,7 +1127,7 @@ namespace ALVARIA.UserControls {
                              dsLookUpTables.GlazingUValueAdjustments.FindByFrameTypeID(iFrame);
 
             if (iFrame != 1) {
-                RoofWindowAdj = Convert.ToDecimal(GlazingUValueAdjustmentsItem.RoofWindowAdj);
+                RoofWindowAdj = GlazingUValueAdjustmentsItem.RoofWindowAdj;
             }
             else {
                 if (cbo4GlazingType.SelectedIndex != 0) {
@@ -1138,8 +1138,8 @@ namespace ALVARIA.UserControls {
                 }
             }
 
-            WindowAdj = Convert.ToDecimal(GlazingUValueAdjustmentsItem.WindowAdj);
-            FrameFactor = Convert.ToDecimal(GlazingUValueAdjustmentsItem.FrameFactor);
+            WindowAdj = GlazingUValueAdjustmentsItem.WindowAdj;
+            FrameFactor = GlazingUValueAdjustmentsItem.FrameFactor;
             lookupValues();
         }
         /// <summary>
@@ -1155,7 +1155,7 @@ namespace ALVARIA.UserControls {
                            dsLookUpTables.GlazingUValueAdjustments.FindByFrameTypeID(frameindex);
 
             if (frameindex != 1) {
-                RoofWindowAdj = Convert.ToDecimal(GlazingUValueAdjustmentsItem.RoofWindowAdj);
+                RoofWindowAdj = GlazingUValueAdjustmentsItem.RoofWindowAdj;
             }
             else {
                 // Frame 1 uses a fixed roof addition: 0.3 when GlazingTypeID is 1, otherwise 0.2.
@@ -1169,7 +1169,7 @@ namespace ALVARIA.UserControls {
                     RoofWindowAdj = 0.3M;
                 }
             }
-            WindowAdj = Convert.ToDecimal(GlazingUValueAdjustmentsItem.WindowAdj);
+            WindowAdj = GlazingUValueAdjustmentsItem.WindowAdj;
         }
         private void cbo4OverhangType_SelectedIndexChanged(object sender, EventArgs e) {
             SetOverHangDepthHeightRatio();
@@ -1264,9 +1264,9 @@ namespace ALVARIA.UserControls {
             ALVARIA_LookupTables.LightAccessFactorsRow LightAccessFactorsItem =
                              dsLookUpTables.LightAccessFactors.FindByOvershadingID(iOvershading);
 
-            SummerSolarAccessFactor = Convert.ToDecimal(LightAccessFactorsItem.SummerSolarAccessFactor);
-            WinterSolarAccessFactor = Convert.ToDecimal(LightAccessFactorsItem.WinterSolarAccessFactor);
-            LightAccessFactor = Convert.ToDecimal(LightAccessFactorsItem.LightAccessFactor);
+            SummerSolarAccessFactor = LightAccessFactorsItem.SummerSolarAccessFactor;
+            WinterSolarAccessFactor = LightAccessFactorsItem.WinterSolarAccessFactor;
+            LightAccessFactor = LightAccessFactorsItem.LightAccessFactor;
             lookupValues();
         }
         /// <summary>
@@ -1298,7 +1298,7 @@ namespace ALVARIA.UserControls {
             }
             ALVARIA_LookupTables.SummerShadingFactorsRow SummerShadingFactorsItem =
                              dsLookUpTables.SummerShadingFactors.FindByShadingFactorID(iValue);
-            ShadingFactorBlinds = Convert.ToDecimal(SummerShadingFactorsItem.ShadingFactor);
+            ShadingFactorBlinds = SummerShadingFactorsItem.ShadingFactor;
             // Writing the text fires txt4ShadingFactor_TextChanged, which parses it back into
             // ShadingFactorBlinds. A user edit in the custom box takes the same path.
             txt4ShadingFactor.Text = ShadingFactorBlinds.ToString();
@@ -1315,7 +1315,7 @@ namespace ALVARIA.UserControls {
                 ALVARIA_LookupTables.SummerOverhangFactorsRow OverhangFactorsItem =
                                 dsLookUpTables.SummerOverhangFactors.FindByOverhangFactorID(Convert.ToInt16(cbo4OverhangDepth.SelectedValue));
                 if (OverhangFactorsItem != null) {
-                    ShadingFactorOverhangs = Convert.ToDecimal(OverhangFactorsItem.OverhangFactor);
+                    ShadingFactorOverhangs = OverhangFactorsItem.OverhangFactor;
                 }
             }
             catch {
@@ -1556,7 +1556,7 @@ namespace ALVARIA.UserControls {
                 dg4WindowsData.Rows[rowIndex].Cells["dgOvershadingDesc"].Value = LightAccessFactorsItem.OvershadingDesc;
                 dg4WindowsData.Rows[rowIndex].Cells["dgSummerSolarAccessFactor"].Value = LightAccessFactorsItem.SummerSolarAccessFactor;
 
-                decimal dWinterSolarAccessFactor = Convert.ToDecimal(LightAccessFactorsItem.WinterSolarAccessFactor);
+                decimal dWinterSolarAccessFactor = LightAccessFactorsItem.WinterSolarAccessFactor;
 
                 //Shading Factor must be updated prior to AdjustedUVNoCurtains and Effective Collection Area calculations
                 ALVARIA_LookupTables.SummerOverhangFactorsRow overhangItem =
@@ -1653,7 +1653,7 @@ namespace ALVARIA.UserControls {
                         dg4WindowsData.Rows[i].Cells["dgShadingFactorOverhangs"].Value = overhangItem.OverhangFactor;
                     }
 
-                    decimal dWinterSolarAccessFactor = Convert.ToDecimal(LightAccessFactorsItem.WinterSolarAccessFactor);
+                    decimal dWinterSolarAccessFactor = LightAccessFactorsItem.WinterSolarAccessFactor;
 
                     //use setWinRoofAdj to set WindowAdj before  getAdjustedUValueWOCurtains calulation
                     setWinRoofAdj(Convert.ToInt32(dg4WindowsData.Rows[i].Cells["dgFrameFactorID"].Value), Convert.ToInt32(dg4WindowsData.Rows[i].Cells["dgGlazingTypeID"].Value));
@@ -1835,7 +1835,7 @@ namespace ALVARIA.UserControls {
 
                 // Insert: the row is added first, so the previous last row sits at Count - 2. Its
                 // reference plus one becomes the new ref (4 gives 5), and the first row gets 1.
-                if ((int)ScreenMode == (int)InsertUpdate.Insert) {
+                if (ScreenMode == InsertUpdate.Insert) {
                     rowPosition = dg4WindowsData.Rows.Add(row);
 
                     if (dg4WindowsData.Rows.Count != 1) {

@@ -150,7 +150,7 @@ namespace ALVARIA.UserControls
         {
             ucBuildingElements objucBuildingElem = (ucBuildingElements)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucBuildingElements);
           
-            this.txt9GroundFloorUValue.ALVARIAValue = Convert.ToDecimal(objucBuildingElem.ExposedFloorsWithUnderfloorHeating);
+            this.txt9GroundFloorUValue.ALVARIAValue = objucBuildingElem.ExposedFloorsWithUnderfloorHeating;
             this.txt9GroundFloorUValue.DisplayAlvariaValue();
             if(this.txt9GroundFloorUValue.ALVARIAValue != 0)
                 Utilities.Utilities.setComboSelectedIndex(cbo9UnderfloorHeating,true);

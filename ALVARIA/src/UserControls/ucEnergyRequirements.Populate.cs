@@ -80,10 +80,10 @@ namespace ALVARIA.UserControls
                 cbo6SpaceHeatingType.SelectedIndex = rRow.SelectedHeatingSys;
                 DisplayProperValue(txt6EffMainHeating, rRow.IsMainHSEffNull(), rRow, "MainHSEff");
                 DisplayProperValue(txt6EffMainHeating, rRow.IsMainHSEffNull(), rRow, "MainHSEff");
-                txt6ManuName.Text = rRow.IsMainHSManufacturerNull()? string.Empty : rRow.MainHSManufacturer.ToString();
-                txt6ModelName.Text = rRow.IsMainHSModelNull()? string.Empty : rRow.MainHSModel.ToString();
-                txt6SecondaryManuName.Text = rRow.IsSupplHSManufacturerNull() ? string.Empty : rRow.SupplHSManufacturer.ToString();
-                txt6SecondaryModelName.Text = rRow.IsSupplHSModelNull()? string.Empty : rRow.SupplHSModel.ToString();
+                txt6ManuName.Text = rRow.IsMainHSManufacturerNull()? string.Empty : rRow.MainHSManufacturer;
+                txt6ModelName.Text = rRow.IsMainHSModelNull()? string.Empty : rRow.MainHSModel;
+                txt6SecondaryManuName.Text = rRow.IsSupplHSManufacturerNull() ? string.Empty : rRow.SupplHSManufacturer;
+                txt6SecondaryModelName.Text = rRow.IsSupplHSModelNull()? string.Empty : rRow.SupplHSModel;
                 DisplayProperValue(txt6EffAdjFactorHeat, rRow.IsHSEffAdjFactorNull(), rRow, "HSEffAdjFactor");
                 DisplayProperValue(txt6SecondaryFraction, rRow.IsFractionFromSupplHSSystemNull(), rRow, "FractionFromSupplHSSystem");
                 DisplayProperValue(txt6EffSecSystem, rRow.IsSupplHSEffNull(), rRow, "SupplHSEff");
@@ -178,9 +178,8 @@ namespace ALVARIA.UserControls
                 DisplayProperValue(txt6CHPDataElectEff, rRow.IsCHPElectricalEffNull(), rRow, "CHPElectricalEff");
                 DisplayProperValue(txt6CHPDataHeatEff, rRow.IsCHPThermalEffNull(), rRow, "CHPThermalEff");
 
-                // The stored charging flag is converted to a boolean. The helper then maps that
-                // boolean to an item of cbo11ChargingBasis.
-                Utilities.Utilities.setComboSelectedIndex(cbo11ChargingBasis, Convert.ToBoolean(rRowGroup.ChargingBasedOnHeatConsumed));
+                // The helper maps the stored charging flag to an item of cbo11ChargingBasis.
+                Utilities.Utilities.setComboSelectedIndex(cbo11ChargingBasis, rRowGroup.ChargingBasedOnHeatConsumed);
                 
                 if (!rRowGroup.IsFractionFromSupplHSSystemNull())
                 {

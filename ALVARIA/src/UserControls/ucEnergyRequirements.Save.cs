@@ -43,7 +43,7 @@ namespace ALVARIA.UserControls
             // This stores the position in the list, not a looked-up key. Reordering the items in
             // cbo6SpaceHeatingType changes the meaning of values already stored. With no
             // selection, SelectedIndex is -1, and -1 is saved as is.
-            individualEnergyReqsRow.SelectedHeatingSys = Convert.ToInt32(this.cbo6SpaceHeatingType.SelectedIndex);
+            individualEnergyReqsRow.SelectedHeatingSys = this.cbo6SpaceHeatingType.SelectedIndex;
             // SetField with a nullable value writes DBNull when the box has no value. An empty
             // entry is therefore stored as null, not as zero. The typed property setters used
             // elsewhere cannot take null, which is why real-valued fields go through SetField.

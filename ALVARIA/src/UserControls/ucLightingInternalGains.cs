@@ -144,7 +144,7 @@ namespace ALVARIA.UserControls {
             ALVARIA_LookupTables.ConstantValuesRow row7 =  dsLookUpTables.ConstantValues.FindByConstantValueID(7);
             // This constant is shown until PopulateFromCalculationResult overwrites the same box
             // with a calculated value.
-            txt7BasicLightConsumption.ALVARIAValue = Convert.ToDecimal(row7.Value);
+            txt7BasicLightConsumption.ALVARIAValue = row7.Value;
             txt7BasicLightConsumption.DisplayAlvariaValue();
         }
 
@@ -164,7 +164,7 @@ namespace ALVARIA.UserControls {
                 }
                 else
                 {
-                    txt7LowEnergyOutlets.ALVARIAValue = (decimal)row.PercentLowEnergyOutlets;
+                    txt7LowEnergyOutlets.ALVARIAValue = row.PercentLowEnergyOutlets;
                     txt7LowEnergyOutlets.DisplayAlvariaValue();
                 }
             }

@@ -226,16 +226,16 @@ namespace ALVARIA.UserControls
             // must exist in ConstantValues. Both ALVARIAValue and Text are set so that the held
             // value and the shown text agree before any calculation result is present.
             ALVARIA_DataSets.ALVARIA_LookupTables.ConstantValuesRow ConstantValuesRow = dsLookUpTables.ConstantValues.FindByConstantValueID((int)Utilities.Utilities.ConstantValue.ReqMeanIntTempLivingAreaConst);
-            txt8ReqTempLivingArea.ALVARIAValue = Convert.ToDecimal(ConstantValuesRow.Value);
+            txt8ReqTempLivingArea.ALVARIAValue = ConstantValuesRow.Value;
             txt8ReqTempLivingArea.Text = ConstantValuesRow.Value.ToString();
             ConstantValuesRow = dsLookUpTables.ConstantValues.FindByConstantValueID((int)Utilities.Utilities.ConstantValue.ReqMeanIntTempRestOfDwellingConst);
-            txt8ReqTempRest.ALVARIAValue = Convert.ToDecimal(ConstantValuesRow.Value);
+            txt8ReqTempRest.ALVARIAValue = ConstantValuesRow.Value;
             txt8ReqTempRest.Text = ConstantValuesRow.Value.ToString();
             ConstantValuesRow = dsLookUpTables.ConstantValues.FindByConstantValueID((int)Utilities.Utilities.ConstantValue.UnheatedPeriodLengthConst);
-            txt8LengthUnheatedPeriod.ALVARIAValue = Convert.ToDecimal(ConstantValuesRow.Value);
+            txt8LengthUnheatedPeriod.ALVARIAValue = ConstantValuesRow.Value;
             txt8LengthUnheatedPeriod.Text = ConstantValuesRow.Value.ToString();
             ConstantValuesRow = dsLookUpTables.ConstantValues.FindByConstantValueID((int)Utilities.Utilities.ConstantValue.UnheatedPeriodsPerWeekConst);
-            txt8NoUnheatedPeriods.ALVARIAValue = Convert.ToDecimal(ConstantValuesRow.Value);
+            txt8NoUnheatedPeriods.ALVARIAValue = ConstantValuesRow.Value;
             txt8NoUnheatedPeriods.Text = ConstantValuesRow.Value.ToString();
 
             //Internal Heat Capacity

@@ -106,7 +106,7 @@ namespace ALVARIA.UserControls
             {
                 cbo1DwellingType.SelectedValue = row_RPropertyDetails.DwellingTypeID;
                 cbo1TypeOfRating.SelectedValue = row_RPropertyDetails.TypeOfRating;
-                Utils.setComboSelectedIndex(cbo1RatingSubmittedToNas, Convert.ToBoolean(row_RRecordName.PreviouslyLogged));
+                Utils.setComboSelectedIndex(cbo1RatingSubmittedToNas, row_RRecordName.PreviouslyLogged);
                 txt1GridRef.Text = row_RPropertyDetails.GridReference.Trim();
                 txt1PlanningRef.Text = row_RPropertyDetails.PlanningReference.Trim();
                 txt1BERnumber.Text = row_RPropertyDetails.BERReference.Trim();
@@ -129,7 +129,7 @@ namespace ALVARIA.UserControls
 
                 if (!row_RPropertyDetails.IsIsExtensionNull())
                 {
-                    Utils.setComboSelectedIndex(cbo1IsExtension, Convert.ToBoolean(row_RPropertyDetails.IsExtension));
+                    Utils.setComboSelectedIndex(cbo1IsExtension, row_RPropertyDetails.IsExtension);
                 }
                 else
                 {
@@ -145,7 +145,7 @@ namespace ALVARIA.UserControls
                 // only when the selected purpose row has ShowComment set to true.
                 if (!row_RPropertyDetails.IsPurposeOfRatingDescriptionNull() && !((ALVARIA_LookupTables.RatingPurposeRow)cbo1PurposeRating.SelectedDataRow).IsShowCommentNull() && ((ALVARIA_LookupTables.RatingPurposeRow)cbo1PurposeRating.SelectedDataRow).ShowComment)
                 {
-                   txt1OtherPurpose.Text = row_RPropertyDetails.PurposeOfRatingDescription.ToString();
+                   txt1OtherPurpose.Text = row_RPropertyDetails.PurposeOfRatingDescription;
                 }
 
                 // Runs after the MPRN text is loaded, so the multi-dwelling dropdown is enabled

@@ -207,9 +207,9 @@ namespace ALVARIA.UserControls
                 }
 
                 // These columns are read without a null check, unlike the numeric ones above.
-                txt3ModelName.Text = ventilationDetailsRow.VentModel.ToString();
-                txt3ManuName.Text = ventilationDetailsRow.VentManufacturer.ToString();
-                txt3NoWetRooms.Text = (ventilationDetailsRow.IsNoOfWetRoomsCommentNull()) ? string.Empty : ventilationDetailsRow.NoOfWetRoomsComment.ToString();
+                txt3ModelName.Text = ventilationDetailsRow.VentModel;
+                txt3ManuName.Text = ventilationDetailsRow.VentManufacturer;
+                txt3NoWetRooms.Text = (ventilationDetailsRow.IsNoOfWetRoomsCommentNull()) ? string.Empty : ventilationDetailsRow.NoOfWetRoomsComment;
             }
             IsLoading = false;
 

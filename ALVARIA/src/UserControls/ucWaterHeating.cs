@@ -146,24 +146,24 @@ namespace ALVARIA.UserControls
             {
                 ucSWH.CylinderStat = null;
             }
-            ucSWH.AdjUtilisationFactor = Convert.ToDecimal(row.AdjUtilisationFactor);
-            ucSWH.CollectorPerformanceFactor = Convert.ToDecimal(row.CollectorPerformanceFactor);
-            ucSWH.DedicatedStorageVolume = row.IsDedicatedStorageVolumeNull() ? (decimal?)null : Convert.ToDecimal(row.DedicatedStorageVolume);
+            ucSWH.AdjUtilisationFactor = row.AdjUtilisationFactor;
+            ucSWH.CollectorPerformanceFactor = row.CollectorPerformanceFactor;
+            ucSWH.DedicatedStorageVolume = row.IsDedicatedStorageVolumeNull() ? (decimal?)null : row.DedicatedStorageVolume;
             ucSWH.SolarStorageCombined = row.SolarStorageCombined;
-            ucSWH.VolumeRatio = Convert.ToDecimal(row.VolumeRatio);
-            ucSWH.VolumeFactor = Convert.ToDecimal(row.VolumeFactor);
-            ucSWH.SolarDHWInput = Convert.ToDecimal(row.SolarDHWInput);
+            ucSWH.VolumeRatio = row.VolumeRatio;
+            ucSWH.VolumeFactor = row.VolumeFactor;
+            ucSWH.SolarDHWInput = row.SolarDHWInput;
             ucSWH.SolarPoweredSWHPump = row.SolarPoweredSWHPump;
-            ucSWH.SWHPumpElecConsumption = Convert.ToDecimal(row.SWHPumpElecConsumption);
+            ucSWH.SWHPumpElecConsumption = row.SWHPumpElecConsumption;
             if (row.IsManufacturerNull())
                 ucSWH.Manufacturer = string.Empty;
             else
-                ucSWH.Manufacturer = row.Manufacturer.ToString();
+                ucSWH.Manufacturer = row.Manufacturer;
 
             if (row.IsModelNull())
                 ucSWH.Model = string.Empty;
             else
-                ucSWH.Model = row.Model.ToString();
+                ucSWH.Model = row.Model;
 
         }//void
 
@@ -1144,7 +1144,7 @@ namespace ALVARIA.UserControls
                     row.CollectorHeatLossCoEff = Convert.ToDecimal(ucSWH.CollectorHeatLossCoEff);
                 }
 
-                row.CollectorPerfRatio = Convert.ToDecimal(ucSWH.CollectorPerfRatio);
+                row.CollectorPerfRatio = ucSWH.CollectorPerfRatio;
 
                 if (string.IsNullOrEmpty(ucSWH.CollectorTilt))
                 {
@@ -1164,9 +1164,9 @@ namespace ALVARIA.UserControls
                     row.OvershadingFactorID = Convert.ToDecimal(ucSWH.OvershadingFactor);
                 }
 
-                row.SolarEnergyAvail = Convert.ToDecimal(ucSWH.SolarEnergyAvail);
-                row.SolarToLoadRatio = Convert.ToDecimal(ucSWH.SolarToLoadRatio);
-                row.UtilisationFactor = Convert.ToDecimal(ucSWH.UtilisationFactor);
+                row.SolarEnergyAvail = ucSWH.SolarEnergyAvail;
+                row.SolarToLoadRatio = ucSWH.SolarToLoadRatio;
+                row.UtilisationFactor = ucSWH.UtilisationFactor;
 
                 // A null answer leaves the column untouched: its old value in update mode, or
                 // whatever the new row holds on insert.
@@ -1175,8 +1175,8 @@ namespace ALVARIA.UserControls
                     row.CylinderStat = Convert.ToBoolean(ucSWH.CylinderStat);
                 }
 
-                row.AdjUtilisationFactor = Convert.ToDecimal(ucSWH.AdjUtilisationFactor);
-                row.CollectorPerformanceFactor = Convert.ToDecimal(ucSWH.CollectorPerformanceFactor);
+                row.AdjUtilisationFactor = ucSWH.AdjUtilisationFactor;
+                row.CollectorPerformanceFactor = ucSWH.CollectorPerformanceFactor;
 
                 if (ucSWH.DedicatedStorageVolume == null)
                 {
@@ -1188,13 +1188,13 @@ namespace ALVARIA.UserControls
                 }
 
                 row.SolarStorageCombined = ucSWH.SolarStorageCombined;
-                row.VolumeRatio = Convert.ToDecimal(ucSWH.VolumeRatio);
-                row.VolumeFactor = Convert.ToDecimal(ucSWH.VolumeFactor);
-                row.SolarDHWInput = Convert.ToDecimal(ucSWH.SolarDHWInput);
+                row.VolumeRatio = ucSWH.VolumeRatio;
+                row.VolumeFactor = ucSWH.VolumeFactor;
+                row.SolarDHWInput = ucSWH.SolarDHWInput;
                 row.SolarPoweredSWHPump = ucSWH.SolarPoweredSWHPump;
-                row.SWHPumpElecConsumption = Convert.ToDecimal(ucSWH.SWHPumpElecConsumption);
-                row.Manufacturer = ucSWH.Manufacturer.ToString();
-                row.Model = ucSWH.Model.ToString();
+                row.SWHPumpElecConsumption = ucSWH.SWHPumpElecConsumption;
+                row.Manufacturer = ucSWH.Manufacturer;
+                row.Model = ucSWH.Model;
             }
             catch
             {
@@ -1355,7 +1355,7 @@ namespace ALVARIA.UserControls
             // sets Height again, so the remembered or default size is what applies.
             if (this.FindForm().Height < frm.Height)
             {
-                frm.Height = (int)(((Form)this.FindForm()).Height * 0.95);
+                frm.Height = (int)(this.FindForm().Height * 0.95);
             }
             frm.GetResults += new Forms.frmLookupHTML.GetResultsHandler(HandleResultsLookUp);
             frm.GetLookupValues += this.formLookUpHtml_GetLookupValues;

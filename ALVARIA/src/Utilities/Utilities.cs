@@ -939,7 +939,7 @@ namespace ALVARIA.Utilities
                 {
                     resultsTableAdapter.EnlistTransaction(oTran);
                 }
-                maxResults = (int?)resultsTableAdapter.GetMaxResultId();
+                maxResults = resultsTableAdapter.GetMaxResultId();
                 intMaxResults = maxResults.HasValue ? (long?)maxResults.Value : null;
 
                 // New results start at 10,000
@@ -1336,10 +1336,10 @@ namespace ALVARIA.Utilities
                 Uri proxyUri = iWebProxy.GetProxy(testUri);
 
 
-                WebProxy proxy = new WebProxy(proxyUri.AbsoluteUri.ToString());
+                WebProxy proxy = new WebProxy(proxyUri.AbsoluteUri);
                 proxy.Credentials = ProxyCredential;
                 Utilities.WriteToEventLog("Proxy Address: " + proxy.Address.AbsoluteUri);
-                if (proxy.Address.AbsoluteUri == testUri.AbsoluteUri.ToString() || proxy.Address.AbsoluteUri == string.Empty)
+                if (proxy.Address.AbsoluteUri == testUri.AbsoluteUri || proxy.Address.AbsoluteUri == string.Empty)
                 {
                     return null;
                 }

@@ -212,14 +212,14 @@ namespace ALVARIA.DataSynchronization.Classes
                     {
                         // The local date is read from the database, not from the in-memory table,
                         // so unsaved changes to the in-memory table are not seen here.
-                        dtDateUpdatedLocal = GetDateLastUpdatedLocal(row.TableName.ToString());
+                        dtDateUpdatedLocal = GetDateLastUpdatedLocal(row.TableName);
                         // Equal dates still count. For example, server 10:00 and local 10:00 means
                         // the table is listed. A table with no local row gets DateTime.MinValue,
                         // so it is always listed.
                         if (row.DateUpdated >= dtDateUpdatedLocal)
                         {
-                            arlResult.Add(row.TableName.ToString());
-                            ALVARIA.Utilities.Utilities.WriteToEventLog("Table for updating: " + row.TableName.ToString());
+                            arlResult.Add(row.TableName);
+                            ALVARIA.Utilities.Utilities.WriteToEventLog("Table for updating: " + row.TableName);
                         }
                     }
 

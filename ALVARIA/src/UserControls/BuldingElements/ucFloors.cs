@@ -385,14 +385,14 @@ namespace ALVARIA.UserControls.BuldingElements
 
             try
             {
-                drRow.Cells[this._colFloorType.Name].Value = ((ALVARIA_LookupTables.FloorTypesDataTable)(DataTable)this.cbo4FloorType.TypedDataTable).FindById((int)drRow.Cells[this._colFloorTypeID.Name].Value).Description;
+                drRow.Cells[this._colFloorType.Name].Value = ((ALVARIA_LookupTables.FloorTypesDataTable)this.cbo4FloorType.TypedDataTable).FindById((int)drRow.Cells[this._colFloorTypeID.Name].Value).Description;
             }
             catch { }
             try
             {
                 if (drRow.Cells[this._colAgeBandId.Name].Value != null)
                 {
-                    drRow.Cells[this._colAgeBand.Name].Value = ((ALVARIA_LookupTables.AgeBandsDataTable)(DataTable)this.cboAgeBand.TypedDataTable).FindById((int)drRow.Cells[this._colAgeBandId.Name].Value).Description;
+                    drRow.Cells[this._colAgeBand.Name].Value = ((ALVARIA_LookupTables.AgeBandsDataTable)this.cboAgeBand.TypedDataTable).FindById((int)drRow.Cells[this._colAgeBandId.Name].Value).Description;
                 }
             }
             catch { }

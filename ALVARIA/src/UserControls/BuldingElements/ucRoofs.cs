@@ -209,7 +209,7 @@ namespace ALVARIA.UserControls.BuldingElements
                 // The value is rounded through double to the area box's DataScale, with midpoints
                 // away from zero. For example, 68.125 at scale 2 becomes 68.13. The
                 // "autocalculated" label is shown only for a non-zero result.
-                dDefaultRoomInRoofArea = (decimal)Math.Round(((double)dCalcDefaultRoomInRoofArea), (Int16)txtRoofArea.DataScale, MidpointRounding.AwayFromZero);
+                dDefaultRoomInRoofArea = (decimal)Math.Round(((double)dCalcDefaultRoomInRoofArea), txtRoofArea.DataScale, MidpointRounding.AwayFromZero);
                 txtRoofArea.Text = dDefaultRoomInRoofArea.ToString();
 
                 if (dDefaultRoomInRoofArea != 0)
@@ -577,7 +577,7 @@ namespace ALVARIA.UserControls.BuldingElements
             // The stored AU is rounded to the AU box's DataScale with midpoints away from zero.
             // For example, 12.345 at scale 2 becomes 12.35.
             if (roundedAU != null)
-                drRow.Cells[this._colAUValue.Name].Value = Convert.ToDecimal(Math.Round(((decimal)txtRoofAUValue.AlvariaRealValue), (Int16)txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero));
+                drRow.Cells[this._colAUValue.Name].Value = Math.Round((decimal)txtRoofAUValue.AlvariaRealValue, txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero);
             else
                 drRow.Cells[this._colAUValue.Name].Value = null;
             drRow.Cells[this._colRoofType.Name].Value = cboRoofType.Text;
@@ -705,7 +705,7 @@ namespace ALVARIA.UserControls.BuldingElements
                     drRow.Cells[this._colUnroundedAUValue.Name].Value = newUnroundedAUValue;
                     // The rounded AU uses the AU box's DataScale with midpoints away from zero,
                     // the same rule used when a row is saved from the screen.
-                    drRow.Cells[this._colAUValue.Name].Value = Math.Round(newUnroundedAUValue, (Int16)txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero);
+                    drRow.Cells[this._colAUValue.Name].Value = Math.Round(newUnroundedAUValue, txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero);
                     this.UpdateBuildingElement(drRow);
                 }
             }
@@ -727,7 +727,7 @@ namespace ALVARIA.UserControls.BuldingElements
             {
                 // The rounding must follow the recomputation above. A row whose unrounded AU is
                 // still null rounds to 0, because Convert.ToDecimal(null) returns 0.
-                drRow.Cells[this._colAUValue.Name].Value = Math.Round(Convert.ToDecimal(drRow.Cells[this._colUnroundedAUValue.Name].Value), (Int16)txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero);
+                drRow.Cells[this._colAUValue.Name].Value = Math.Round(Convert.ToDecimal(drRow.Cells[this._colUnroundedAUValue.Name].Value), txtRoofAUValue.DataScale, MidpointRounding.AwayFromZero);
             }
             catch { }
 
