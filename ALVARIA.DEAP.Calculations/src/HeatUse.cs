@@ -382,9 +382,7 @@ namespace ALVARIA.DEAP.Calculations
             {
                // calculate the solar gains - normally done in heating based method as well, but needed here for monthly requirement
                Decimal monthRadiationCollectorAspect = MonthlyRadiationMeans[orientationID];
-               Decimal effectiveCollectingArea = 0;
-               effectiveCollectingArea = EffectiveCollectingArea;
-               _solarGainsAspectData[orientationID - 1] = calculateMonthlySolarGainsRef(monthRadiationCollectorAspect, effectiveCollectingArea);
+               _solarGainsAspectData[orientationID - 1] = calculateMonthlySolarGainsRef(monthRadiationCollectorAspect, EffectiveCollectingArea);
                _totalSolarGainsKWHd += _solarGainsAspectData[orientationID - 1]; 
 
             }

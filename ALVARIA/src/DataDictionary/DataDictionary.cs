@@ -602,10 +602,9 @@ namespace DataDictionary
                         }
                     }
 
-                    Decimal value = 0;
                     // Any exception in this try, including the explicit throws, is caught below
                     // and turns into false.
-                    value = Convert.ToDecimal(fullTextValue);
+                    Decimal value = Convert.ToDecimal(fullTextValue);
                     
                     ///Check that the value is inside the accepted ranges
                     if (control.MinValue != string.Empty && control.MaxValue != string.Empty)

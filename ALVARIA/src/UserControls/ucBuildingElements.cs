@@ -994,10 +994,9 @@ namespace ALVARIA.UserControls {
                 }
             }
             else if (e.ColumnIndex == 1 && e.RowIndex != -1) {
-                DataGridViewRow row = new DataGridViewRow();
                 // Clone copies the row's structure but not the cell values, so the values are
                 // copied one by one.
-                row = (DataGridViewRow)dg4WindowsData.Rows[e.RowIndex].Clone();
+                DataGridViewRow row = (DataGridViewRow)dg4WindowsData.Rows[e.RowIndex].Clone();
                 for (int i = 0; i < dg4WindowsData.Columns.Count; i++) {
                     row.Cells[i].Value = dg4WindowsData.Rows[e.RowIndex].Cells[i].Value;
                 }
@@ -2095,9 +2094,7 @@ namespace ALVARIA.UserControls {
             return validationErrorMessage;
         }
         private bool validateFloorGrid() {
-            bool valid = true;
-
-            return valid;
+            return true;
         }
         /// <summary>
         /// Parses the text, stores it as the static FrameFactor and recomputes. lookupValues does

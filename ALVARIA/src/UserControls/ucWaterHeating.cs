@@ -85,9 +85,8 @@ namespace ALVARIA.UserControls
             this.txt5InsulationThickness.Enterable = true;
             // The same Enterable/ReadOnly pair that the "None" insulation branch sets.
             this.txt5InsulationThickness.ReadOnly = true;
-            int foundRow = -1;
             // FindString matches by prefix; if no entry matches, the current selection is kept.
-            foundRow = this.cbo5CircuitLoss.FindString("Boiler with uninsulated primary pipework and no cylinder thermostat");
+            int foundRow = this.cbo5CircuitLoss.FindString("Boiler with uninsulated primary pipework and no cylinder thermostat");
             if (foundRow >= 0)
             {
                 cbo5CircuitLoss.SelectedIndex = foundRow;
@@ -1264,11 +1263,9 @@ namespace ALVARIA.UserControls
 
         private decimal calcCombiBoiler()
         {
-            decimal retVal = 0;
-
             // Linear in storage volume with no clamp. For example, 25 litres gives 600 − (10 × 15)
             // = 450, 55 litres gives 0, and larger volumes go negative.
-            retVal = 600 - ((this.txt5WaterStorageVolume.ALVARIAValue - 15) * 15);
+            decimal retVal = 600 - ((this.txt5WaterStorageVolume.ALVARIAValue - 15) * 15);
 
             return retVal;
         }//decimal

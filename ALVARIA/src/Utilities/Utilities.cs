@@ -1065,8 +1065,7 @@ namespace ALVARIA.Utilities
             else
             {
                 //Check Digit should match LUHN Mod 10 algortithm
-                bool valid = false;
-                valid = checkLUHNmod10Algorithm(BERNo);
+                bool valid = checkLUHNmod10Algorithm(BERNo);
                 if (!valid)
                 {
                     errorMesage = "The BER Assessment Number that was entered is not valid";
@@ -1297,9 +1296,7 @@ namespace ALVARIA.Utilities
         /// <returns></returns>
         public static string FormatMultilineToXML(string multilineText)
         {
-            string strReturn = string.Empty;
-            strReturn = multilineText.Replace(Environment.NewLine, "&#xA;");
-            return strReturn;
+            return multilineText.Replace(Environment.NewLine, "&#xA;");
         }
 
         /// <summary>
@@ -1309,9 +1306,7 @@ namespace ALVARIA.Utilities
         /// <returns></returns>
         public static string FormatXMLToMultilineText(string text)
         {
-            string strReturn = string.Empty;
-            strReturn = text.Replace("&#xA;", Environment.NewLine);
-            return strReturn;
+            return text.Replace("&#xA;", Environment.NewLine);
         }
 
         public static void LogIn()

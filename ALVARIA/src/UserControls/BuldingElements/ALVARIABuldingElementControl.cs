@@ -315,11 +315,9 @@ namespace ALVARIA.UserControls.BuldingElements
             }
             else if (e.ColumnIndex == dgSender.Columns.IndexOf(__colCmdCopy) && e.RowIndex != -1)
             {
-                DataGridViewRow drRow = new DataGridViewRow();
-
                 // Clone copies the row's layout but not its cell values, so the loop below copies
                 // each value across.
-                drRow = (DataGridViewRow)_dgBuildingElementsData.Rows[e.RowIndex].Clone();
+                DataGridViewRow drRow = (DataGridViewRow)_dgBuildingElementsData.Rows[e.RowIndex].Clone();
 
 
                 for (int index = 0; index < _dgBuildingElementsData.Columns.Count; index++ )

@@ -366,12 +366,11 @@ namespace ALVARIA.UserControls.BuldingElements
 
         private Nullable<decimal> CalculateDefaultRoomInRoofArea()
         {
-            Nullable<decimal> dRoomInRoofArea = null;
             // Room-in-roof default area is A + 11 * sqrt(A / 1.5), where A is RoomInRoofArea. For
             // example, A = 24 gives 24 / 1.5 = 16, sqrt = 4 and 11 * 4 = 44, so the result is 68.
             // The result is never null here. A must not be negative: Math.Sqrt would return NaN,
             // and casting NaN to decimal throws OverflowException.
-            dRoomInRoofArea = RoomInRoofArea + 11.0M * ((decimal)Math.Sqrt((double)(RoomInRoofArea / 1.5M)));
+            Nullable<decimal> dRoomInRoofArea = RoomInRoofArea + 11.0M * ((decimal)Math.Sqrt((double)(RoomInRoofArea / 1.5M)));
             return dRoomInRoofArea;
         }
 
