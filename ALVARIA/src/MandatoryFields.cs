@@ -1078,7 +1078,7 @@ namespace ALVARIA
             // The first space-heating type takes the individual heating path and returns from
             // inside it. In that case the section 11 group-heating fields below are never checked,
             // whatever they hold.
-            if (cboSpaceHeatingType.SelectedIndex == 0)
+            if (cboSpaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Individual)
             {
                 if (txtEffMainHeat.Text.Trim() != string.Empty && txtAdjFactor.Text.Trim() != string.Empty
                     && txtEffMainWater.Text.Trim() != string.Empty && txtEffAdjWater.Text.Trim() != string.Empty
@@ -1151,7 +1151,7 @@ namespace ALVARIA
             {
                 // System type index 1 also requires a CHP fuel past index 0 and valid electrical
                 // and heat efficiencies.
-                if (cboSystemType.SelectedIndex == 1)
+                if (cboSystemType.SelectedIndex == (int)GroupSystemTypes.Chp)
                 {
                     if (cboCHPFuelType.SelectedIndex < 1
                         || txtCHPElecEfficiency.Text.Trim() == string.Empty

@@ -392,7 +392,7 @@ namespace ALVARIA.UserControls
         /// </summary>
         private void SetIndResultsRenewableDropDowns()
         {
-            if (cbo6SpaceHeatingType.SelectedIndex == 0)
+            if (cbo6SpaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Individual)
             {
                 // getControl can return null, for example when the results screen is not loaded.
                 // In that case the copy is skipped.
@@ -410,7 +410,7 @@ namespace ALVARIA.UserControls
         /// </summary>
         private void SetGrpResultsRenewableDropDowns()
         {
-            if (cbo6SpaceHeatingType.SelectedIndex == 1)
+            if (cbo6SpaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Group)
             {
                 ALVARIA_ComboBox cboSpaceHeatRenewable = (ALVARIA_ComboBox)(ALVARIA.Utilities.Utilities.getControl(this, "ucResults", "cbo13RenewableSpaceHeatingNeedYN"));
                 if (cboSpaceHeatRenewable != null) cboSpaceHeatRenewable.SelectedIndex = cbo11SHNeed.SelectedIndex;
@@ -678,7 +678,7 @@ namespace ALVARIA.UserControls
         /// </summary>
         private void cbo6SpaceHeatingType_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbo6SpaceHeatingType.SelectedIndex.Equals(1))
+            if (cbo6SpaceHeatingType.SelectedIndex.Equals((int)SpaceHeatingTypes.Group))
             {
                 Utilities.Utilities.SpaceHeatingType = SpaceHeatingTypes.Group;
             }

@@ -95,7 +95,7 @@ namespace ALVARIA.UserControls
             XElement energyService = new XElement(ns + "HeatingSchemeDetails");
 
             // Construct XML for space heating type
-            if (cbo6SpaceHeatingType.SelectedIndex == 0)
+            if (cbo6SpaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Individual)
             {
                 XElement individualHeating = new XElement(ns + "IndividualSchemeDetails");
                 individualHeating.AddElement(ns + "HSMainSystemEfficiency", txt6EffMainHeating.AlvariaRealValue);
@@ -185,7 +185,7 @@ namespace ALVARIA.UserControls
 
                 energyService.Add(individualHeating);
             }
-            else if (cbo6SpaceHeatingType.SelectedIndex == 1)
+            else if (cbo6SpaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Group)
             {
                 XElement groupHeating = new XElement(ns + "GroupSchemeDetails");
                 // The charging basis combo is turned into a boolean, so this element holds a

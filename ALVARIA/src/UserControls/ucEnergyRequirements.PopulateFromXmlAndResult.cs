@@ -46,7 +46,7 @@ namespace ALVARIA.UserControls
                             // Every row in this section sets the heating type to individual, and
                             // every group-scheme row sets it to group. The type left showing is
                             // the one from whichever section was read last.
-                            cbo6SpaceHeatingType.SelectedIndex = 0;
+                            cbo6SpaceHeatingType.SelectedIndex = (int)SpaceHeatingTypes.Individual;
                             switch ((dataRow.ControlName))
                             {
                                 // Numeric boxes get their Text first and then SetAlvariaValue, so
@@ -268,7 +268,7 @@ namespace ALVARIA.UserControls
 
                         // Group heating scheme data. These fields feed the txt11 boxes.
                         case "GroupSchemeDetails":
-                            cbo6SpaceHeatingType.SelectedIndex = 1;
+                            cbo6SpaceHeatingType.SelectedIndex = (int)SpaceHeatingTypes.Group;
                             switch ((dataRow.ControlName))
                             {
                                 // Convert.ToBoolean accepts only "True" or "False" (any case) or

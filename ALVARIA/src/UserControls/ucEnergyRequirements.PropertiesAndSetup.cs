@@ -165,9 +165,9 @@ namespace ALVARIA.UserControls
                 tab11SpaceWaterHeatingGroup.SelectedIndex = 0;
                 cbo6SpaceHeatingType.Focus();
                 ucStart ucS = (ucStart)frmMain.list.GetScreenInstance(ListUserControl.ScreenName.ucStart);
-                // The calculation groups and CHP data show only for editions below 2, or for an
-                // existing dwelling rated under TGDL2005.
-                if ((int)Utilities.Utilities.TGDLEdition >= 2 || Utilities.Utilities.RatingType == RatingTypes.ExistingDwelling && Utilities.Utilities.TGDLEdition != TgdlEditions.TGDL2005)
+                // The calculation groups and CHP data show only for editions before TGDL2008, or for
+                // an existing dwelling rated under TGDL2005.
+                if (Utilities.Utilities.TGDLEdition >= TgdlEditions.TGDL2008 || Utilities.Utilities.RatingType == RatingTypes.ExistingDwelling && Utilities.Utilities.TGDLEdition != TgdlEditions.TGDL2005)
                 {
                     grp6Calculation.Visible = false;
                     grp11Calculation.Visible = false;
@@ -214,7 +214,7 @@ namespace ALVARIA.UserControls
             // apply to the fresh lists.
             ResetComboBoxes();
 
-            cbo6SpaceHeatingType.SelectedIndex = 0;
+            cbo6SpaceHeatingType.SelectedIndex = (int)SpaceHeatingTypes.Individual;
             SetSpaceHeatingTabVisibility();   // Mono raises no SelectedIndexChanged for an unchanged index
             cbo11ChargingBasis.SelectedIndex = 1;
             cbo11SHNeed.SelectedIndex = 1;

@@ -693,7 +693,7 @@ namespace ALVARIA.UserControls
             // Index 1 of the space heating type combo reads the cbo11 (group) need combos and
             // index 0 reads the cbo6 (individual) ones. Any other index leaves both renewable need
             // combos unchanged.
-            if (spaceHeatingType.SelectedIndex == 1)
+            if (spaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Group)
             {
                 //Get the Renewable material
                 ALVARIA_ComboBox comboSHNeed = (ALVARIA_ComboBox)Utilities.Utilities.getControl(this, "ucEnergyRequirements", "cbo11SHNeed");
@@ -713,7 +713,7 @@ namespace ALVARIA.UserControls
                     cbo13RenewableWaterHeatingNeedYN.SelectedIndex = comboWHNeed.SelectedIndex;
                 }
             }
-            else if (spaceHeatingType.SelectedIndex == 0)
+            else if (spaceHeatingType.SelectedIndex == (int)SpaceHeatingTypes.Individual)
             {
                 //Get the Renewable material
                 ALVARIA_ComboBox comboSHNeed = (ALVARIA_ComboBox)Utilities.Utilities.getControl(this, "ucEnergyRequirements", "cbo6SHNeed");

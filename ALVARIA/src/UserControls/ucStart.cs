@@ -283,7 +283,7 @@ namespace ALVARIA.UserControls
             dtp1DateOfConstruction.Clear();
             // Edition 3 is the same value chosen for both new-dwelling rating types; existing
             // dwellings use 0.
-            cbo1TgdlEdition.SelectedValue = 3;
+            cbo1TgdlEdition.SelectedValue = (int)TgdlEditions.TGDL2011;
             cbo1IsExtension.SelectedIndex = 0;
             EnableMultiDwellingMPRNdropdown();
             IsLoading = false;
@@ -438,19 +438,19 @@ namespace ALVARIA.UserControls
                 if (((ALVARIA_LookupTables.RatingTypeRow)cbo1TypeOfRating.SelectedDataRow).IsExistingDwelling)
                 {
                     Utils.RatingType = RatingTypes.ExistingDwelling;
-                    cbo1TgdlEdition.SelectedValue = 0;
+                    cbo1TgdlEdition.SelectedValue = (int)TgdlEditions.None;
                     dtp1DateOfPlans.Enabled = false;
                 }
                 else if (((ALVARIA_LookupTables.RatingTypeRow)cbo1TypeOfRating.SelectedDataRow).Description == "New Dwelling - Final")
                 {
                     Utils.RatingType = RatingTypes.NewDwellingFinal;
-                    cbo1TgdlEdition.SelectedValue = 3;
+                    cbo1TgdlEdition.SelectedValue = (int)TgdlEditions.TGDL2011;
                     dtp1DateOfPlans.Enabled = true;
                 }
                 else
                 {
                     Utils.RatingType = RatingTypes.NewDwellingProvisional;
-                    cbo1TgdlEdition.SelectedValue = 3;
+                    cbo1TgdlEdition.SelectedValue = (int)TgdlEditions.TGDL2011;
                     dtp1DateOfPlans.Enabled = true;
                 }
 

@@ -1038,7 +1038,7 @@ namespace ALVARIA.UserControls.BuldingElements
                 // Every row must have a roof type id found in the lookup table. A missing id fails
                 // to parse, and an unknown id makes FindById return null.
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 1)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.PitchedRoofInsulatedOnSlope)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                     // The unboxing needs the unrounded AU cell to hold a decimal.
@@ -1068,7 +1068,7 @@ namespace ALVARIA.UserControls.BuldingElements
             foreach (DataGridViewRow gridRow in this._dgBuildingElementsData.Rows)
             {
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 2)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.PitchedRoofInsulatedOnCeiling)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                     dTempHeatLoss += (decimal)gridRow.Cells[this._colUnroundedAUValue.Name].Value;
@@ -1098,7 +1098,7 @@ namespace ALVARIA.UserControls.BuldingElements
             foreach (DataGridViewRow gridRow in this._dgBuildingElementsData.Rows)
             {
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 3)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.FlatRoof)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                     dTempHeatLoss += (decimal)gridRow.Cells[this._colUnroundedAUValue.Name].Value;
@@ -1125,7 +1125,7 @@ namespace ALVARIA.UserControls.BuldingElements
             foreach (DataGridViewRow gridRow in this._dgBuildingElementsData.Rows)
             {
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 1)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.PitchedRoofInsulatedOnSlope)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                 }
@@ -1147,7 +1147,7 @@ namespace ALVARIA.UserControls.BuldingElements
             foreach (DataGridViewRow gridRow in this._dgBuildingElementsData.Rows)
             {
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 2)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.PitchedRoofInsulatedOnCeiling)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                 }
@@ -1169,7 +1169,7 @@ namespace ALVARIA.UserControls.BuldingElements
             foreach (DataGridViewRow gridRow in this._dgBuildingElementsData.Rows)
             {
                 currRow = tableRoofTypes.FindById(int.Parse(gridRow.Cells[this._colRoofTypeID.Name].Value.ToString()));
-                if (currRow.TGDLRoofTypeId == 3)
+                if (currRow.TGDLRoofTypeId == (int)TGDLRoofTypes.FlatRoof)
                 {
                     dTempArea += decimal.Parse(gridRow.Cells[this._colArea.Name].Value.ToString());
                 }
