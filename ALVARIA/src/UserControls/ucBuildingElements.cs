@@ -1375,12 +1375,11 @@ namespace ALVARIA.UserControls {
         }
 
         /// <summary>
-        /// Empty text leaves the previous factor. Text that is not a number also leaves the
-        /// previous factor.
+        /// Empty text, or text that is not a number, leaves the previous factor.
         /// </summary>
         private void txt4ShadingFactor_TextChanged(object sender, EventArgs e) {
             decimal parsedFactor;
-            if (txt4ShadingFactor.Text != string.Empty && decimal.TryParse(txt4ShadingFactor.Text, out parsedFactor)) {
+            if (decimal.TryParse(txt4ShadingFactor.Text, out parsedFactor)) {
                 ShadingFactorBlinds = parsedFactor;
             }
         }

@@ -1206,14 +1206,13 @@ namespace ALVARIA.UserControls
         private void txt2RoomInRoofArea_TextChanged(object sender, EventArgs e)
         {
             var textBox = (ALVARIA_TextBox)sender;
+            // The value is read whether or not the box has focus, so the shared room-in-roof area
+            // also follows changes made by code, not just by typing.
+            textBox.SetAlvariaValue();
             if (textBox.Focused)
             {
-                textBox.SetAlvariaValue();
                 ReCalculate();
             }
-            // This runs whether or not the box has focus, so the shared room-in-roof area also
-            // follows changes made by code, not just by typing.
-            textBox.SetAlvariaValue();
             Utilities.Utilities.Dimensions_roomInRoofArea = txt2RoomInRoofArea.ALVARIAValue;
         }
 
