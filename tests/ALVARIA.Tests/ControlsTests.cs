@@ -1,4 +1,7 @@
+using System;
 using System.Reflection;
+using System.Windows.Forms;
+using ALVARIA.ALVARIA_Controls;
 using ALVARIA.ALVARIA_DataSets;
 using Xunit;
 
@@ -33,6 +36,25 @@ namespace ALVARIA.Tests
             Assert.True(txt.AlvariaValidate());
             Assert.Equal(string.Empty, txt.errorProvider1.GetError(txt));
             Assert.Equal(2.5m, txt.AlvariaRealValue);
+        }
+
+        [Fact]
+        public void DatePickerHoldsAPickedDateShowsADateSetAfterClearingAndKeepsATypedYearInRange()
+        {
+            ALVARIA_DateTimePicker picker = new ALVARIA_DateTimePicker { AllowEmpty = true, Format = DateTimePickerFormat.Long, MinValue = "2000-06-01" };
+            picker.Value = new DateTime(2010, 3, 10);
+            picker.Clear();
+            ((DateTimePicker)picker).Value = new DateTime(2011, 4, 12);   // picked in the calendar
+            Assert.Equal(new DateTime(2011, 4, 12), picker.Value);
+
+            picker.Value = null;
+            picker.Value = new DateTime(2011, 4, 12);
+            Assert.Equal(DateTimePickerFormat.Long, picker.Format);
+
+            TextBox year = (TextBox)typeof(ALVARIA_DateTimePicker).GetField("textBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(picker);
+            year.Text = "2000";
+            typeof(ALVARIA_DateTimePicker).GetMethod("OnTextBoxValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picker, new object[] { year, EventArgs.Empty });
+            Assert.Equal(new DateTime(2000, 6, 1), picker.Value);
         }
     }
 }

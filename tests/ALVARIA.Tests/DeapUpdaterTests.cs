@@ -54,7 +54,7 @@ namespace ALVARIA.Tests
             string path = MakeDatabase("DEAPv321.sdf", new DEAP212(),
                 "CREATE TABLE RRecordName (ResultID int, ResultName nvarchar(100))",
                 "INSERT INTO RRecordName (ResultID, ResultName) VALUES (10001, 'Old house')",
-                "INSERT INTO RPropertyDetails (ResultID, DwellingTypeID, AddressLine1, DateOfAssessment, AssessorPhone) VALUES (10001, 1, '1 Main St', '2009-05-01 00:00:00', '0123')",
+                "INSERT INTO RPropertyDetails (ResultID, DwellingTypeID, AddressLine1, DateOfAssessment, DateOfPlans, AssessorPhone) VALUES (10001, 1, '1 Main St', '2009-05-01 00:00:00', '2009-04-01 00:00:00', '0123')",
                 "INSERT INTO RVentilationDetails (ResultID, NoOfChimenys, ChhimneyFlow, NoOfStoreys, TotalACH, VentilationMethodID, WoodenFloorID) VALUES (10001, 1, 40, 2, 0.75, 1, 1)",
                 "INSERT INTO RResults (ResultID, TotalPerMPrimaryEnergy) VALUES (10001, 180.5)",
                 "INSERT INTO RWaterHeating (ResultID, WaterStorageVolume, InsulationTypeID, CombiElecConsumptionID) VALUES (10001, 120, 1, 1)",

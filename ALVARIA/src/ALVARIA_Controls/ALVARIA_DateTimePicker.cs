@@ -223,6 +223,9 @@ namespace ALVARIA.ALVARIA_Controls
             }
 
             base.Value = value.Value;
+            // A date equal to the one the picker held raises no ValueChanged, so the blank
+            // format of a cleared picker is put back here.
+            SetBlankDate(false);
          }
       }
 
@@ -442,16 +445,18 @@ namespace ALVARIA.ALVARIA_Controls
             bOk = true;
 
             // Let's set the value...
-
+            DateTime typed;
 
             if (base.Value.Month == 2 && base.Value.Day > 28)
             {
-               this.Value = new DateTime(nYear, base.Value.Month, 28);
+               typed = new DateTime(nYear, base.Value.Month, 28);
             }
             else
             {
-               this.Value = new DateTime(nYear, base.Value.Month , base.Value.Day);
+               typed = new DateTime(nYear, base.Value.Month , base.Value.Day);
             }
+            // In the first or last allowed year the month and day may lie outside the range.
+            this.Value = typed < this.MinDate ? this.MinDate : typed > this.MaxDate ? this.MaxDate : typed;
 
             SetTextboxVisibility(false);
             this.textBox.Text = "";
@@ -525,6 +530,8 @@ namespace ALVARIA.ALVARIA_Controls
       /// </summary>
       private void OnValueChanged(object sender, EventArgs e)
       {
+         // A date picked in the calendar is the value, also after the date was cleared.
+         _value = base.Value;
          SetBlankDate(false);
          SetTextboxVisibility(false);
       }

@@ -995,7 +995,7 @@ namespace ALVARIA.UserControls
             IsLoading = true;
             rDimensionDetailsTableAdapter1.FillByResultID(frmMain.ALVARIAResultSet.RDimensionDetails, Utilities.Utilities.ResultID);
             // If no row exists for this result, the first access below throws. The catch then
-            // leaves the remaining boxes as they were.
+            // shows the error and leaves the remaining boxes as they were.
             var row = frmMain.ALVARIAResultSet.RDimensionDetails.FindByResultID(Utilities.Utilities.ResultID);
 
             try
@@ -1034,8 +1034,9 @@ namespace ALVARIA.UserControls
                 txt2NoStoreys.SetAlvariaValue();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Control: " + Name + "\nError " + ex.Message + " " + ex.StackTrace, "Record error");
             }
             // This runs after the catch, so IsLoading is cleared even when reading fails.
             IsLoading = false;

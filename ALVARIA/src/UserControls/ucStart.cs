@@ -92,7 +92,7 @@ namespace ALVARIA.UserControls
         public override void Populate()
         {
             // IsLoading stays true for the whole load and is cleared at the end even when a field
-            // throws, because the catch below swallows the exception.
+            // throws, because the catch below reports the exception and goes on.
             IsLoading = true;
             this.rPropertyDetailsTableAdapter.FillByResultId(frmMain.ALVARIAResultSet.RPropertyDetails,
                 Utils.ResultID);
@@ -101,7 +101,7 @@ namespace ALVARIA.UserControls
             ALVARIA_DataSets.ALVARIA_Results.RRecordNameRow row_RRecordName = frmMain.ALVARIAResultSet.RRecordName.FindByResultID(Utils.ResultID);
 
             // An exception on any field, including a missing row for the current ResultID, stops
-            // the remaining assignments. The screen keeps whatever was already set.
+            // the remaining assignments and is shown. The screen keeps whatever was already set.
             try
             {
                 cbo1DwellingType.SelectedValue = row_RPropertyDetails.DwellingTypeID;
@@ -152,8 +152,9 @@ namespace ALVARIA.UserControls
                 // only for a valid, non-empty MPRN.
                 EnableMultiDwellingMPRNdropdown();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Control: " + Name + "\nError " + ex.Message + " " + ex.StackTrace, "Record error");
             }
             dtp1DateOfAssessment.Select();
             IsLoading = false;
