@@ -995,7 +995,7 @@ namespace ALVARIA.UserControls
             IsLoading = true;
             rDimensionDetailsTableAdapter1.FillByResultID(frmMain.ALVARIAResultSet.RDimensionDetails, Utilities.Utilities.ResultID);
             // If no row exists for this result, the first access below throws. The catch then
-            // shows the error and leaves the remaining boxes as they were.
+            // passes it on and leaves the remaining boxes as they were.
             var row = frmMain.ALVARIAResultSet.RDimensionDetails.FindByResultID(Utilities.Utilities.ResultID);
 
             try
@@ -1034,11 +1034,13 @@ namespace ALVARIA.UserControls
                 txt2NoStoreys.SetAlvariaValue();
 
             }
-            catch (Exception ex)
+            catch
             {
-                MessageBox.Show("Control: " + Name + "\nError " + ex.Message + " " + ex.StackTrace, "Record error");
+                // The record's loader reports the failing screen.
+                IsLoading = false;
+                throw;
             }
-            // This runs after the catch, so IsLoading is cleared even when reading fails.
+            // The catch clears IsLoading too, so it is cleared even when reading fails.
             IsLoading = false;
         }
 

@@ -358,8 +358,8 @@ namespace ALVARIA.UserControls
             ALVARIA_DataSets.ALVARIA_Results.RPropertyDetailsRow propDetailsRow;
             propDetailsRow = frmMain.ALVARIAResultSet.RPropertyDetails.FindByResultID(Utilities.Utilities.ResultID);
 
-            // An exception stops copying at the failing field and is shown. Fields before it show
-            // the new values, and later ones keep what they had. If no row matched ResultID,
+            // An exception stops copying at the failing field and is passed on. Fields before it
+            // show the new values, and later ones keep what they had. If no row matched ResultID,
             // propDetailsRow is null and nothing is copied.
             try
             {
@@ -405,9 +405,11 @@ namespace ALVARIA.UserControls
                 txt1OwnerPostCode.Text = propDetailsRow.OwnerPostCode;
                 btn1CopyMPRNaddress.Enabled = Utilities.Utilities.AssessorDetails.AssessorAuthenticated;
             }
-            catch (Exception ex)
+            catch
             {
-                System.Windows.Forms.MessageBox.Show("Control: " + Name + "\nError " + ex.Message + " " + ex.StackTrace, "Record error");
+                // The record's loader reports the failing screen.
+                IsLoading = false;
+                throw;
             }
 
             IsLoading = false;

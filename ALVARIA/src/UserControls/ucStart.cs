@@ -91,8 +91,8 @@ namespace ALVARIA.UserControls
         /// </summary>
         public override void Populate()
         {
-            // IsLoading stays true for the whole load and is cleared at the end even when a field
-            // throws, because the catch below reports the exception and goes on.
+            // IsLoading stays true for the whole load and is cleared even when a field throws,
+            // before the catch below hands the exception on.
             IsLoading = true;
             this.rPropertyDetailsTableAdapter.FillByResultId(frmMain.ALVARIAResultSet.RPropertyDetails,
                 Utils.ResultID);
@@ -101,7 +101,7 @@ namespace ALVARIA.UserControls
             ALVARIA_DataSets.ALVARIA_Results.RRecordNameRow row_RRecordName = frmMain.ALVARIAResultSet.RRecordName.FindByResultID(Utils.ResultID);
 
             // An exception on any field, including a missing row for the current ResultID, stops
-            // the remaining assignments and is shown. The screen keeps whatever was already set.
+            // the remaining assignments and is passed on. The screen keeps whatever was already set.
             try
             {
                 cbo1DwellingType.SelectedValue = row_RPropertyDetails.DwellingTypeID;
@@ -152,9 +152,11 @@ namespace ALVARIA.UserControls
                 // only for a valid, non-empty MPRN.
                 EnableMultiDwellingMPRNdropdown();
             }
-            catch (Exception ex)
+            catch
             {
-                MessageBox.Show("Control: " + Name + "\nError " + ex.Message + " " + ex.StackTrace, "Record error");
+                // The record's loader reports the failing screen.
+                IsLoading = false;
+                throw;
             }
             dtp1DateOfAssessment.Select();
             IsLoading = false;
